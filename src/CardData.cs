@@ -1,0 +1,7 @@
+/// <summary>
+/// Empty base for per-game saved hand state; subclasses add the fields.
+/// </summary>
+public class CardData
+{
+    
+}

@@ -1,0 +1,119 @@
+using System.Collections.Generic;
+using CoreFramework.MessageEvent;
+using CoreFramework.Dispatcher;
+using CoreFramework.Network;
+using CoreFramework;
+using MessageModel;
+using MessageUI.Maubinh;
+using MessageModel.MaubinhModel;
+using Google.ProtocolBuffers;
+/// <summary>
+/// Routes Maubinh sub-commands to IMaubinhGameUpdate listeners and mirrors resync data into the
+/// cached room state.
+/// </summary>
+public class MaubinhEventProcessor : ISubMessageBroadCaster
+{
+
+    public MaubinhEventProcessor ()
+    {
+    }
+
+    /// <summary>
+    /// Returns false for any sub-command not handled here, so the caller can hand the message on
+    /// elsewhere.
+    /// </summary>
+    public  bool OnBroadCastMessage (IDispatchResult result)
+    {
+        MessageEventMgr messageMgr = CoreFramework.Singleton.DefaultInstance<MessageEventMgr>.Default;
+        // The cast result is used without a null check, so a dispatch result of another type
+        // throws here.
+        GameMessageDispatchResult res = result as GameMessageDispatchResult;
+        bool isMessageProcessed = true;
+        switch (res.MessageSubCommand) {
+        case 7:
+            {
+                MsgStart startRes = res.Model as MsgStart;
+                messageMgr.BroadcastEvent<IMaubinhGameUpdate> (x => x.OnStartGame (startRes.HandInfo, startRes.GameDuration));
+            }
+            break;
+        case 30:
+            {
+                MsgMaubinhCheckCard checkCardRes = res.Model as MsgMaubinhCheckCard;
+                messageMgr.BroadcastEvent<IMaubinhGameUpdate> (x => x.OnUpdateHandType (checkCardRes.HandInfo));
+            }
+            break;
+        case 43:
+            {
+                MsgFinishTurn finishTurnRes = res.Model as MsgFinishTurn;
+                messageMgr.BroadcastEvent<IMaubinhGameUpdate> (x => x.OnUserFinishTurn (finishTurnRes.UserId, finishTurnRes.IsFinish));
+            }
+            break;
+        case 12:
+            {
+                MsgResult resultRes = res.Model as MsgResult;
+                messageMgr.BroadcastEvent<IMaubinhGameUpdate> (x => x.OnShowGameResult (resultRes.GameResults, resultRes.JackpotResults));
+            }
+            break;
+        case 49:
+            {
+                // Only users already in the cached room list are updated; balance entries for
+                // users not in the list are ignored.
+                List<UserInRoomInfor> list = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InRoomInforData.ListUser;
+                var res49 = res.Model as MsgCheckMoney;
+                var profile = CoreFramework.Singleton.DefaultInstance<ProfileController>.Default;
+                for (int i = 0; i < list.Count; i++) {
+                    UserInRoomInfor roomUser = list [i];
+                    // The inner loop stops at the first matching entry, so when an id appears
+                    // twice only its first amount is applied.
+                    foreach (var item in res49.CurrentDatas) {
+                        if (roomUser.UserId == item.UserId) {
+                            // The local profile is updated before listeners run, so handlers that
+                            // read the profile see the new balance.
+                            if (profile.IsUser (item.UserId)) {
+                                profile.Profile.Money = item.Money;
+                            }
+                            roomUser.Money = item.Money;
+                            // Fires once per matched room user, so listeners may get several
+                            // OnCheckMoney calls from one message.
+                            messageMgr.BroadcastEvent<IMaubinhGameUpdate> (x => x.OnCheckMoney (item.UserId, item.Money));
+                            break;
+                        }
+                    }
+                }
+               
+            }
+            break;
+        case 19:
+            MsgGamePlaying res19 = res.Model as MsgGamePlaying;
+            messageMgr.BroadcastEvent<IMaubinhGameUpdate> (x => x.OnUpdateGameData (res19.GameTimeRemained, 
+                                                               res19.GameDuration, res19.CurrentDatas));
+            // Listeners are notified before the cache is written; if the room holds no Maubinh
+            // model, only the broadcast happens.
+            var dataModel = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as MaubinhInGameDataModel;
+            if (dataModel != null)
+            {
+                dataModel.IsRoomPlaying = true;
+                dataModel.CurrentDuration = res19.GameTimeRemained;
+                dataModel.GameDuration = res19.GameDuration;
+                // Copies the server list so the cache does not share the message's collection.
+                dataModel.ListDatas = new List<UserInMaubinhRoomCurrentData>(res19.CurrentDatas);
+            }
+            break;
+        case 52:
+            // Sub-command 52 reuses the MsgStart payload, but only its hand is read to refresh the
+            // local hand.
+            MsgStart startRes52 = res.Model as MsgStart;
+            messageMgr.BroadcastEvent<IMaubinhGameUpdate>(x => x.OnRefreshHand(startRes52.HandInfo));
+            var dataModel10 = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as MaubinhInGameDataModel;
+            if(dataModel10 != null)
+            {
+                dataModel10.UserHandInfo = startRes52.HandInfo;
+            }
+            break;
+        default:
+            isMessageProcessed = false;
+            break;
+        }
+        return isMessageProcessed;
+    }
+}

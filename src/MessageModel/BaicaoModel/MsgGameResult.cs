@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using com.tinyline.tiny;
+
+namespace MessageModel.BaicaoModel
+{
+    /// <summary>
+    /// End-of-game results; one entry per user in ListResults.
+    /// </summary>
+    public class MsgGameResult : CoreFramework.CoreModel.IMessageBaseModel
+    {
+        public MsgGameResult()
+        {
+
+        }
+        public List<BaicaoUserResult> ListResults { set; get; }
+    }
+}

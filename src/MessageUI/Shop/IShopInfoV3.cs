@@ -1,0 +1,10 @@
+using MessageModel.ShopModel;
+
+using CoreFramework.MessageEvent;
+
+namespace MessageUI.Shop {
+    public interface IShopInfoV3 : IMessageEventListener
+    {
+        void OnGetListShopInfo(ShopPackageInfoResponse listInfo);
+    }
+}

@@ -1,0 +1,182 @@
+using System.Collections.Generic;
+using CoreFramework.MessageEvent;
+using CoreFramework.Dispatcher;
+using CoreFramework.Network;
+using CoreFramework;
+using MessageModel;
+using MessageUI.Phom;
+using MessageModel.PhomModel;
+using Google.ProtocolBuffers;
+/// <summary>
+/// Routes Phom sub-commands to IPhomGameUpdate listeners and mirrors resync data into the cached
+/// room state.
+/// </summary>
+public class PhomEventProcessor : ISubMessageBroadCaster
+{
+
+    public PhomEventProcessor ()
+    {
+
+    }
+
+    public  bool OnBroadCastMessage (IDispatchResult result)
+    {
+        MessageEventMgr messageMgr = CoreFramework.Singleton.DefaultInstance<MessageEventMgr>.Default;
+        GameMessageDispatchResult res = result as GameMessageDispatchResult;
+        bool isMessageProcessed = true;
+        switch (res.MessageSubCommand) {
+        case 7:
+            {
+                MsgStart startRes = res.Model as MsgStart;
+                // Start is sent as three events in order: game start, then whose turn it is (never
+                // an extra turn), then the deck count.
+                messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnStartGame (startRes.GameDuration, 
+                                                                        startRes.ListCards, startRes.UserGotTurnId));
+                messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnPlayerTurn (startRes.UserGotTurnId, false));
+                messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnUpdateCardRemain(startRes.RemainCards));
+            }
+            break;
+        case 28:
+            {
+                MsgGetCard getCardRes = res.Model as MsgGetCard;
+                messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnGetCard (getCardRes.UserGotCardId,
+                                                                      getCardRes.CardId, getCardRes.ListCreatePhom));
+                messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnUpdateCardRemain(getCardRes.RemainCards));
+            }
+            break;
+        case 4:
+            {
+                MsgMove moveRes = res.Model as MsgMove;
+                // The move is sent before the turn change so the played card is shown before the
+                // turn indicator moves.
+                messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnPlayerMove (moveRes.UserDoMoveId,
+                                                                        moveRes.PlayedCardId));
+                messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnPlayerTurn (moveRes.UserGotTurnId,
+                                                                         moveRes.IsExtraTurn));
+
+                int userId = CoreFramework.Singleton.DefaultInstance<ProfileController>.Default.Profile.UserId;
+                // The eat prompt is only sent to the local player taking the next turn, and only
+                // with the first meld offered; any others are dropped.
+                if (moveRes.ListPhom.Count > 0 && moveRes.UserGotTurnId == userId) {
+                    messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnPlayerCanEatCard (moveRes.UserDoMoveId,
+                                                                       moveRes.PlayedCardId, moveRes.ListPhom[0]));
+                }
+            }
+            break;
+        case 40:
+            {
+                MsgEatCard eatCardRes = res.Model as MsgEatCard;
+                messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnPlayerEatCard (eatCardRes.UserEatCardId,
+                                                                        eatCardRes.CardEatedId, eatCardRes.UserPlayedCardId,
+                                                                        eatCardRes.ListPhomCreated));
+            }
+            break;
+        case 66:
+            {
+                MsgTransferCard transferRes = res.Model as MsgTransferCard;
+                messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnCardPlayedTransfer (transferRes.FromUserId,
+                                                                        transferRes.ToUserId, transferRes.CardTransferId));
+            }
+            break;
+        case 45:
+            {
+                MsgCheckPhom checkRes = res.Model as MsgCheckPhom;
+                messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnCheckPhom (checkRes.IsPhom, checkRes.ListCheckPhom));
+            }
+            break;
+        case 44:
+            {
+                MsgResetPhom resetRes = res.Model as MsgResetPhom;
+                messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnResetPhom (resetRes.IsSuccess));
+            }
+            break;
+        case 39:
+            {
+                MsgAddCards addCardRes = res.Model as MsgAddCards;
+                messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnAddCard (addCardRes.UserToAddId, addCardRes.CardAddedId,
+                                                                      addCardRes.ListCardIdWillBeAdded));
+            }
+            break;
+        case 41:
+            {
+                MsgShowPhom showPhomRes = res.Model as MsgShowPhom;
+                messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnShowPhom (showPhomRes.UserShowId,
+                                                                       showPhomRes.ListPhom));
+
+                PhomInGameDataModel dataModel4 = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as PhomInGameDataModel;
+                // ListInfos is only filled by the resync in case 19, so before a resync the melds
+                // shown are not cached.
+                if(dataModel4 != null && dataModel4.ListInfos != null)
+                {
+                    foreach(var item in dataModel4.ListInfos)
+                    {
+                        if(item.UserId == showPhomRes.UserShowId)
+                        {
+                            // Every cached entry with this user id gets its own copy of the shown
+                            // melds.
+                            item.PhomShowedCards = new ListCreateCardPhom(showPhomRes.ListPhom); 
+                        }
+                    }
+                }
+            }
+            break;
+        case 43:
+            MsgFinish finishRes = res.Model as MsgFinish;
+            // One OnShowResult event per player comes before the single OnEndGame, so listeners
+            // have all results when the game ends.
+            foreach (var item in finishRes.ListInfo) {
+                messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnShowResult (item.UserId, item.Score, item.RankWin, item.CardsLeft));
+            }
+            messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnEndGame());
+            break;
+        case 52:
+            MsgStart startRes52 = res.Model as MsgStart;
+            messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnRefreshHand(startRes52.ListCards, startRes52.ListPhom));
+            var dataModel52 = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as PhomInGameDataModel;
+            if(dataModel52 != null)
+            {
+                // The hand is copied, but the meld list is stored as the message's own object.
+                dataModel52.ListHandCards = new List<int>(startRes52.ListCards);
+                dataModel52.ListPhom = startRes52.ListPhom;
+            }
+            break;
+        case 19:
+            MsgGamePlaying res19 = res.Model as MsgGamePlaying;
+            // FirstHaId is passed through as-is.
+            messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnUpdateGameData(res19.RemainDuration, res19.GameDuration,
+                res19.RemainCard, res19.FirstHaId, res19.CurrentUserMoveId, res19.ListUserInfo));
+            var dataModel = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as PhomInGameDataModel;
+            if(dataModel != null)
+            {
+                dataModel.IsRoomPlaying = true;
+                dataModel.CurrentDuration = res19.RemainDuration;
+                dataModel.GameDuration = res19.GameDuration;
+                dataModel.UserGotTurnId = res19.CurrentUserMoveId;
+                dataModel.RemainCards = res19.RemainCard;
+                // Replaces the whole cached player list, which also drops any melds cached earlier
+                // by case 41.
+                dataModel.ListInfos = new List<PhomUserInfo>(res19.ListUserInfo);
+            }
+            break;
+        case 67:
+            MsgUpdateListAction res67 = res.Model as MsgUpdateListAction;
+            messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnUpdateListAction(res67.Actions));
+            var dataModel67 = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as PhomInGameDataModel;
+            if(dataModel67 != null)
+            {
+                // The action list is copied so later messages do not change the cached actions.
+                dataModel67.ListAction = new List<PhomListActionEx>(res67.Actions);
+            }
+            break;
+        case 42:
+            MsgU resU = res.Model as MsgU;
+            messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnPlayerGotU (resU.UserGotUId, 
+                    resU.UserPlayedId, (int)GeneralFactory.ConvertPhomRank((PhomUResult)resU.PhomUResult)));
+            break;
+        default:
+            isMessageProcessed = false;
+            break;
+        }
+        return isMessageProcessed;
+    }
+}
