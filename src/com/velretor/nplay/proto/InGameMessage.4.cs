@@ -2,15 +2,9 @@ namespace com.velretor.nplay.proto {
 
   using pb = global::Google.ProtocolBuffers;
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class InGameMessage : pb::GeneratedMessage<InGameMessage, InGameMessage.Builder> {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed partial class Builder : pb::GeneratedBuilder<InGameMessage, Builder> {
-      /// <summary>
-      /// The message every accessor reads and every mutator writes. Each field pairs a stored value
-      /// with a has-flag, and the flag, not the value, says whether the field is present.
-      /// </summary>
-      private InGameMessage result;
       public bool HasCommand {
         // Only the flag is read here. Use it when the stored command alone cannot show whether the
         // field was ever set.
@@ -708,11 +702,6 @@ namespace com.velretor.nplay.proto {
       /// </summary>
       public bool HasKickResponse {
         get { return result.hasKickResponse; }
-      }
-      public global::com.velretor.nplay.proto.KickResponse KickResponse {
-        get { return result.KickResponse; }
-        // Assignment delegates to SetKickResponse, as with the other message-typed properties.
-        set { SetKickResponse(value); }
       }
     }
     

@@ -7,18 +7,8 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace com.velretor.nplay.proto {
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class InGameMessage : pb::GeneratedMessage<InGameMessage, InGameMessage.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed partial class Builder : pb::GeneratedBuilder<InGameMessage, Builder> {
-      /// <summary>
-      /// The builder fills this one InGameMessage in place. Each optional part is held as a
-      /// has-flag plus a field, and every setter, merger and clearer writes the two as a pair. The
-      /// Has properties read only the flag, never the field, so a new part must keep them in step.
-      /// Setting one part never clears another, so a single message can carry a kick response, a
-      /// chat line and a ready state together.
-      /// </summary>
-      private InGameMessage result;
       /// <summary>
       /// Assigning this property goes through SetKickResponse, so assigning null throws instead of
       /// clearing. Use ClearKickResponse to drop the part.

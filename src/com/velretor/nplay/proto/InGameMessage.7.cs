@@ -724,6 +724,81 @@ namespace com.velretor.nplay.proto {
       public bool HasTienLenMienBacMessage {
         get { return result.hasTienLenMienBacMessage; }
       }
+      public com.velretor.nplay.proto.TienLenMienBacMessage TienLenMienBacMessage {
+        get { return result.TienLenMienBacMessage; }
+        set { SetTienLenMienBacMessage(value); }
+      }
+      public Builder SetTienLenMienBacMessage(com.velretor.nplay.proto.TienLenMienBacMessage value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasTienLenMienBacMessage = true;
+        result.tienLenMienBacMessage_ = value;
+        return this;
+      }
+      public Builder SetTienLenMienBacMessage(com.velretor.nplay.proto.TienLenMienBacMessage.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasTienLenMienBacMessage = true;
+        result.tienLenMienBacMessage_ = builderForValue.Build();
+        return this;
+      }
+      
+      public com.velretor.nplay.proto.LiengMessage LiengMessage {
+        get { return result.LiengMessage; }
+        set { SetLiengMessage(value); }
+      }
+      public Builder SetLiengMessage(com.velretor.nplay.proto.LiengMessage value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasLiengMessage = true;
+        result.liengMessage_ = value;
+        return this;
+      }
+      public Builder SetLiengMessage(com.velretor.nplay.proto.LiengMessage.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasLiengMessage = true;
+        result.liengMessage_ = builderForValue.Build();
+        return this;
+      }
+      
+      public com.velretor.nplay.proto.GetListRoomMsg LstRoomMsg {
+        get { return result.LstRoomMsg; }
+        set { SetLstRoomMsg(value); }
+      }
+      public Builder SetLstRoomMsg(com.velretor.nplay.proto.GetListRoomMsg value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasLstRoomMsg = true;
+        result.lstRoomMsg_ = value;
+        return this;
+      }
+      public Builder SetLstRoomMsg(com.velretor.nplay.proto.GetListRoomMsg.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasLstRoomMsg = true;
+        result.lstRoomMsg_ = builderForValue.Build();
+        return this;
+      }
+      
+      public com.velretor.nplay.proto.JoinRoomMsgV2 JoinRoomMsgV2 {
+        get { return result.JoinRoomMsgV2; }
+        set { SetJoinRoomMsgV2(value); }
+      }
+      public Builder SetJoinRoomMsgV2(com.velretor.nplay.proto.JoinRoomMsgV2 value) {
+        pb::ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasJoinRoomMsgV2 = true;
+        result.joinRoomMsgV2_ = value;
+        return this;
+      }
+      public Builder SetJoinRoomMsgV2(com.velretor.nplay.proto.JoinRoomMsgV2.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasJoinRoomMsgV2 = true;
+        result.joinRoomMsgV2_ = builderForValue.Build();
+        return this;
+      }
     }
   }
   

@@ -11,11 +11,6 @@ namespace com.velretor.nplay.proto {
   public sealed partial class SystemMessage : pb::GeneratedMessage<SystemMessage, SystemMessage.Builder> {
     public sealed partial class Builder : pb::GeneratedBuilder<SystemMessage, Builder> {
       /// <summary>
-      /// The message under construction. Every accessor below reads and writes it directly, so each
-      /// HasX and getter reflects the latest Set, Merge or Clear.
-      /// </summary>
-      private SystemMessage result;
-      /// <summary>
       /// Presence is tracked apart from the value because Command always yields a value, even when
       /// never set.
       /// </summary>

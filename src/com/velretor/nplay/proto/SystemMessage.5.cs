@@ -10,11 +10,6 @@ namespace com.velretor.nplay.proto {
   public sealed partial class SystemMessage : GeneratedMessage<SystemMessage, SystemMessage.Builder> {
     public sealed partial class Builder : GeneratedBuilder<SystemMessage, Builder> {
       /// <summary>
-      /// The message being built. Every mutator below calls PrepareBuilder before it writes here,
-      /// and each presence flag and its field are changed together in one call.
-      /// </summary>
-      private SystemMessage result;
-      /// <summary>
       /// Merges value into the special deals part rather than replacing it. If the part is unset,
       /// value is stored as given. Otherwise the two are combined by the usual protobuf merge
       /// rules: fields set in value override, repeated fields are appended, and sub-messages merge

@@ -41,7 +41,7 @@ namespace com.velretor.nplay.proto {
     internal static pbd::MessageDescriptor internal__static_BaiCaoGamePlayingMessage_Player__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::BaiCaoGamePlayingMessage.Types.Player, global::BaiCaoGamePlayingMessage.Types.Player.Builder> internal__static_BaiCaoGamePlayingMessage_Player__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_BaiCaoMessage__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::BaiCaoMessage, global::BaiCaoMessage.Builder> internal__static_BaiCaoMessage__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::com.velretor.nplay.proto.BaiCaoMessage, global::com.velretor.nplay.proto.BaiCaoMessage.Builder> internal__static_BaiCaoMessage__FieldAccessorTable;
     #endregion
     #region Descriptor
     /// <summary>
@@ -157,7 +157,7 @@ namespace com.velretor.nplay.proto {
         // follow the wrapper's field order in the schema.
         internal__static_BaiCaoMessage__Descriptor = Descriptor.MessageTypes[7];
         internal__static_BaiCaoMessage__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::BaiCaoMessage, global::BaiCaoMessage.Builder>(internal__static_BaiCaoMessage__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::com.velretor.nplay.proto.BaiCaoMessage, global::com.velretor.nplay.proto.BaiCaoMessage.Builder>(internal__static_BaiCaoMessage__Descriptor,
                 new string[] { "BaiCaoSetBetMoney", "BaiCaoStartGameResponse", "BaiCaoResultResponse", "BaiCaoMoveMessage", "BaiCaoStopGameResponse", "BaiCaoJoinRoomSuccess", "BaiCaoGamePlayingMessage", });
         // Extensions from this file and from both imported schemas are registered so that option
         // extensions set in the schema are decoded as typed values rather than left as unknown
@@ -165,7 +165,7 @@ namespace com.velretor.nplay.proto {
         pb::ExtensionRegistry registry = pb::ExtensionRegistry.CreateInstance();
         RegisterAllExtensions(registry);
         global::Google.ProtocolBuffers.DescriptorProtos.CSharpOptions.RegisterAllExtensions(registry);
-        global::define.RegisterAllExtensions(registry);
+        global::com.velretor.nplay.proto.define.RegisterAllExtensions(registry);
         return registry;
       };
       // Each dependency must be passed in the same order as the schema's imports. Reading each
@@ -174,7 +174,7 @@ namespace com.velretor.nplay.proto {
       pbd::FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
           new pbd::FileDescriptor[] {
           global::Google.ProtocolBuffers.DescriptorProtos.CSharpOptions.Descriptor, 
-          global::define.Descriptor, 
+          global::com.velretor.nplay.proto.define.Descriptor, 
           }, assigner);
     }
     #endregion

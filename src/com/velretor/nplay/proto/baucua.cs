@@ -56,7 +56,7 @@ namespace com.velretor.nplay.proto {
     internal static pbd::MessageDescriptor internal__static_BauCuaUpdateInfo_Player__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::BauCuaUpdateInfo.Types.Player, global::BauCuaUpdateInfo.Types.Player.Builder> internal__static_BauCuaUpdateInfo_Player__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_BauCuaMessage__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::BauCuaMessage, global::BauCuaMessage.Builder> internal__static_BauCuaMessage__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::com.velretor.nplay.proto.BauCuaMessage, global::com.velretor.nplay.proto.BauCuaMessage.Builder> internal__static_BauCuaMessage__FieldAccessorTable;
     #endregion
     #region Descriptor
     /// <summary>
@@ -226,7 +226,7 @@ namespace com.velretor.nplay.proto {
         // "BauCuaBauCuaUpdateInfo" is the name as it stands. It must match the property on
         // BauCuaMessage, so keep it unchanged unless both sides change.
         internal__static_BauCuaMessage__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::BauCuaMessage, global::BauCuaMessage.Builder>(internal__static_BauCuaMessage__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::com.velretor.nplay.proto.BauCuaMessage, global::com.velretor.nplay.proto.BauCuaMessage.Builder>(internal__static_BauCuaMessage__Descriptor,
                 new string[] { "Command", "BauCuaStartGameResponse", "BauCuaJoinGameSuccess", "BauCuaPlayingGame", "BauCuaBettingRequest", "BauCuaBettingResponse", "BauCuaCancelBettingRequest", "BauCuaCancelBettingResponse", "BauCuaRollDice", "BauCuaFinishMessage", "BauCuaBauCuaUpdateInfo", });
         // A fresh registry, filled only with this file's extensions and those of the files it
         // depends on.

@@ -57,7 +57,7 @@ namespace com.velretor.nplay.proto {
     internal static pbd::MessageDescriptor internal__static_CatteForceFinish__Descriptor;
     internal static pb::FieldAccess.FieldAccessorTable<global::CatteForceFinish, global::CatteForceFinish.Builder> internal__static_CatteForceFinish__FieldAccessorTable;
     internal static pbd::MessageDescriptor internal__static_CatteMessage__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::CatteMessage, global::CatteMessage.Builder> internal__static_CatteMessage__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::com.velretor.nplay.proto.CatteMessage, global::com.velretor.nplay.proto.CatteMessage.Builder> internal__static_CatteMessage__FieldAccessorTable;
     #endregion
     #region Descriptor
     /// <summary>
@@ -234,7 +234,7 @@ namespace com.velretor.nplay.proto {
         // field, and lists twelve names for its twelve fields.
         internal__static_CatteMessage__Descriptor = Descriptor.MessageTypes[15];
         internal__static_CatteMessage__FieldAccessorTable = 
-          new pb::FieldAccess.FieldAccessorTable<global::CatteMessage, global::CatteMessage.Builder>(internal__static_CatteMessage__Descriptor,
+          new pb::FieldAccess.FieldAccessorTable<global::com.velretor.nplay.proto.CatteMessage, global::com.velretor.nplay.proto.CatteMessage.Builder>(internal__static_CatteMessage__Descriptor,
               new string[] { "Command", "CatteStartGameMessage", "CatteMoveMessage", "CattePlayingMessage", "CatteResultMessage", "CatteShowCardMessage", "CatteStatusMessage", "CatteEatCardMessage", "CatteJoinRoomSuccess", "CatteNextTurn", "CatteStopGame", "CatteForceFinish", });
         // A fresh registry is built each time the assigner runs. Nothing is shared with other
         // files' registries.
@@ -243,7 +243,7 @@ namespace com.velretor.nplay.proto {
         // The extensions from each imported file are added so their options in the embedded data
         // can be read.
         global::Google.ProtocolBuffers.DescriptorProtos.CSharpOptions.RegisterAllExtensions(registry);
-        global::define.RegisterAllExtensions(registry);
+        global::com.velretor.nplay.proto.define.RegisterAllExtensions(registry);
         return registry;
       };
       // Reading each dependency's Descriptor property runs that file's static constructor first.
@@ -252,7 +252,7 @@ namespace com.velretor.nplay.proto {
       pbd::FileDescriptor.InternalBuildGeneratedFileFrom(descriptorData,
           new pbd::FileDescriptor[] {
             global::Google.ProtocolBuffers.DescriptorProtos.CSharpOptions.Descriptor, 
-            global::define.Descriptor, 
+            global::com.velretor.nplay.proto.define.Descriptor, 
           }, assigner);
     }
     #endregion

@@ -41,7 +41,7 @@ namespace com.velretor.nplay.proto {
     /// The wrapper message that carries any one of the game messages above.
     /// </summary>
     internal static pbd::MessageDescriptor internal__static_TienLenNhatAnTatMessage__Descriptor;
-    internal static pb::FieldAccess.FieldAccessorTable<global::TienLenNhatAnTatMessage, global::TienLenNhatAnTatMessage.Builder> internal__static_TienLenNhatAnTatMessage__FieldAccessorTable;
+    internal static pb::FieldAccess.FieldAccessorTable<global::com.velretor.nplay.proto.TienLenNhatAnTatMessage, global::com.velretor.nplay.proto.TienLenNhatAnTatMessage.Builder> internal__static_TienLenNhatAnTatMessage__FieldAccessorTable;
     #endregion
     #region Descriptor
     /// <summary>
@@ -153,7 +153,7 @@ namespace com.velretor.nplay.proto {
                 new string[] { "CurrentUserId", "PlayerMoveId", "Type", "Content", });
         internal__static_TienLenNhatAnTatMessage__Descriptor = Descriptor.MessageTypes[10];
         internal__static_TienLenNhatAnTatMessage__FieldAccessorTable = 
-            new pb::FieldAccess.FieldAccessorTable<global::TienLenNhatAnTatMessage, global::TienLenNhatAnTatMessage.Builder>(internal__static_TienLenNhatAnTatMessage__Descriptor,
+            new pb::FieldAccess.FieldAccessorTable<global::com.velretor.nplay.proto.TienLenNhatAnTatMessage, global::com.velretor.nplay.proto.TienLenNhatAnTatMessage.Builder>(internal__static_TienLenNhatAnTatMessage__Descriptor,
                 new string[] { "TienLenSkipTurn", "TienLenGamePlaying", "TienLenMoveCard", "TienLenStartGame", "TienLenForceFinish", "TienLenShowCard", "TienLenResult", "TienLenStopGame", "TienLenPunish", });
         // The registry returned here lets custom options in the descriptor data be read. It
         // includes this file's extensions and those of both dependencies.
