@@ -1,5 +1,5 @@
 using CoreFramework;
-using Model;
+using FreeNcoinModel = Model.FreeNcoinModel;
 using NativeUtilities.SocialNative;
 using UnityEngine;
 using UnityEngine.Advertisements;

@@ -1,4 +1,4 @@
-using Model;
+using FreeNcoinModel = Model.FreeNcoinModel;
 using UnityEngine;
 using UnityEngine.UI;
 

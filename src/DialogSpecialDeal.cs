@@ -11,7 +11,7 @@ using MessageModel;
 public class DialogSpecialDeal : DialogBase
 {
     private static DialogSpecialDeal _instance;
-    public static SystemModel.MsgHasSpecialDeal Data;
+    public static MessageModel.SystemModel.MsgHasSpecialDeal Data;
     public static float Deadline = -1;
 
     [SerializeField]
@@ -29,7 +29,7 @@ public class DialogSpecialDeal : DialogBase
 
     private float mRemainTime;
 
-    public static void Show(SystemModel.MsgHasSpecialDeal data)
+    public static void Show(MessageModel.SystemModel.MsgHasSpecialDeal data)
     {
         if (_instance == null)
         {
@@ -47,7 +47,7 @@ public class DialogSpecialDeal : DialogBase
         }
     }
 
-    public void SetContent(SystemModel.MsgHasSpecialDeal data)
+    public void SetContent(MessageModel.SystemModel.MsgHasSpecialDeal data)
     {
         mDescription.text = data.Description;
         mPercent.text = data.Percent;

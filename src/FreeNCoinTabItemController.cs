@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;
-using Model;
+using FreeNcoinModel = Model.FreeNcoinModel;
 
 /// <summary>
 /// One header tab; activating it fades in its highlight and requests that tab's content from the

@@ -1,9 +1,10 @@
+using com.velretor.nplay.proto;
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;
 using DG.Tweening;
 using CoreFramework;
-using Model;
+using FreeNcoinModel = Model.FreeNcoinModel;
 
 public class FreeNCoinTabScrollViewController : MonoBehaviour
 {
@@ -39,7 +40,7 @@ public class FreeNCoinTabScrollViewController : MonoBehaviour
     {
         for (int i = 0; i < _listTabItemController.Count; i++)
         {
-            _listTabItemController[i].SetNoti(Singleton.DefaultInstance<IngameNotificationController>.Default.GetFreeNcoinTabStatus(_listTabItemController[i].FreeNcoinTabType) 
+            _listTabItemController[i].SetNoti(CoreFramework.Singleton.DefaultInstance<IngameNotificationController>.Default.GetFreeNcoinTabStatus(_listTabItemController[i].FreeNcoinTabType) 
                 != NotifyStatusType.OFF);
         }
     }
@@ -132,9 +133,9 @@ public class FreeNCoinTabScrollViewController : MonoBehaviour
     /// </summary>
     private void CheckAndOffNotify(FreeNcoinModel.FreeNcoinTypeEx tabType)
     {
-        if (Singleton.DefaultInstance<IngameNotificationController>.Default.GetFreeNcoinTabStatus(tabType) != NotifyStatusType.ON_MANDATORY)
+        if (CoreFramework.Singleton.DefaultInstance<IngameNotificationController>.Default.GetFreeNcoinTabStatus(tabType) != NotifyStatusType.ON_MANDATORY)
         {
-            Singleton.DefaultInstance<IngameNotificationController>.Default.SetFreeNcoinTabStatus(tabType, NotifyStatusType.OFF);
+            CoreFramework.Singleton.DefaultInstance<IngameNotificationController>.Default.SetFreeNcoinTabStatus(tabType, NotifyStatusType.OFF);
         }
     }
 

@@ -10,7 +10,7 @@ using MessageShared;
 using MessageUI.IngameNotification;
 using CoreFramework;
 using CoreFramework.SceneManager;
-using Model;
+using FreeNcoinModel = Model.FreeNcoinModel;
 
 /// <summary>
 /// Scene controller for the free-coin lobby screen; receives service callbacks through the
@@ -121,7 +121,7 @@ public class FreeNcoinSceneController : BaseSceneControllerV2, IFreeNcoinInfo, I
         _giftCodeCanvasGroup = _giftCodeController.GetComponent<CanvasGroup>();
 
         FreeNcoinService.GetFreeNcoinTabs();
-        OnUpdateCurrentUserMoney(Singleton.DefaultInstance<ProfileController>.Default.Profile.Money);
+        OnUpdateCurrentUserMoney(CoreFramework.Singleton.DefaultInstance<ProfileController>.Default.Profile.Money);
 
         // The indicator is dismissed in OnGetTabData or OnNotifyError.
         LoadingIndicator.Show();
@@ -140,7 +140,7 @@ public class FreeNcoinSceneController : BaseSceneControllerV2, IFreeNcoinInfo, I
         IsShow = false;
 
         // Refreshes notification badges after this scene may have turned tab notifications off.
-        Singleton.DefaultInstance<IngameNotificationController>.Default.UpdateNotification();
+        CoreFramework.Singleton.DefaultInstance<IngameNotificationController>.Default.UpdateNotification();
     }
 
     #endregion
@@ -399,11 +399,11 @@ public class FreeNcoinSceneController : BaseSceneControllerV2, IFreeNcoinInfo, I
         {
             if(!isDealerTable)
             {
-                LoadScene(GeneralFactory.GetGameSceneById(Singleton.DefaultInstance<LobbyController>.Default.ListGameData.CurrentGameId) ,true);
+                LoadScene(GeneralFactory.GetGameSceneById(CoreFramework.Singleton.DefaultInstance<LobbyController>.Default.ListGameData.CurrentGameId) ,true);
             }
             else
             {
-                LoadScene(GeneralFactory.GetGameSceneById(Singleton.DefaultInstance<LobbyController>.Default.ListGameData.CurrentGameId * 100), true);
+                LoadScene(GeneralFactory.GetGameSceneById(CoreFramework.Singleton.DefaultInstance<LobbyController>.Default.ListGameData.CurrentGameId * 100), true);
             }
         }
         else

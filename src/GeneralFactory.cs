@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Core;
-using Core.Entities;
 using UnityEngine;
 public static class GeneralFactory
 {

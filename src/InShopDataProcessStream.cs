@@ -5,7 +5,6 @@ using CoreFramework.Stream;
 using com.velretor.nplay.proto;
 using CoreFramework.CoreModel;
 using MessageModel.ShopModel;
-using GmbH.Extensions;
 
 
 /// <summary>

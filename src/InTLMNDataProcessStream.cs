@@ -4,10 +4,8 @@ using System.Collections;
 using CoreFramework.Stream;
 using System.Collections.Generic;
 using CoreFramework.CoreModel;
-using ConstDefine;
 using com.velretor.nplay.proto;
 using MessageModel.TlmnModel;
-using DataProcess;
 
 /// <summary>
 /// Maps one in-game server message to a client message model. Subclasses override the Create

@@ -1,7 +1,6 @@
 using CoreFramework.MessageEvent;
 using MessageModel.IngameModel;
 using MessageShared;
-using MessageShared.Game.Maubinh;
 using MessageUI.InRoom;
 using System;
 using System.Collections.Generic;

@@ -3,9 +3,7 @@ using UnityEngine.UI;
 using System.Collections;
 using System.Collections.Generic;
 using MessageUI.InRoom;
-using Zenject;
 using AppRoot;
-using UnityEngine.Assertions;
 using CoreFramework;
 using CoreFramework.MessageEvent;
 

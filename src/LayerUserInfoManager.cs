@@ -3,9 +3,7 @@ using CoreFramework;
 using CoreFramework.MessageEvent;
 using MessageUI.InRoom;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnityEngine.UI;
-using Zenject;
 using AppRoot;
 
 /// <summary>

@@ -229,21 +229,21 @@ public class MailBoxItemController : MonoBehaviour
     {
         if (_giftMailStatus == GiftMailStatus.DELETE_ABLE)
         {
-            _mailItemBtnReceive.GetComponent<Image>().sprite = Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_red");
+            _mailItemBtnReceive.GetComponent<Image>().sprite = CoreFramework.Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_red");
             _mailItemBtnReceive.spriteState = new SpriteState()
             {
-                pressedSprite = Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_red_tap"),
-                disabledSprite = Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_red_disable")
+                pressedSprite = CoreFramework.Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_red_tap"),
+                disabledSprite = CoreFramework.Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_red_disable")
             };
             _mailItemBtnReceiveText.text = "Xoá";
         }
         else
         {
-            _mailItemBtnReceive.GetComponent<Image>().sprite = Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_blue");
+            _mailItemBtnReceive.GetComponent<Image>().sprite = CoreFramework.Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_blue");
             _mailItemBtnReceive.spriteState = new SpriteState()
             {
-                pressedSprite = Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_blue_tap"),
-                disabledSprite = Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_blue_disable")
+                pressedSprite = CoreFramework.Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_blue_tap"),
+                disabledSprite = CoreFramework.Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_blue_disable")
             };
             if (_giftMailStatus == GiftMailStatus.TRANSFER_TO_GAME)
             {
@@ -439,11 +439,11 @@ public class MailBoxItemController : MonoBehaviour
     {
         if (_mailBoxType == MailBoxType.MAIL_CARDPAY)
         {
-            _mailItemBtnReceive.GetComponent<Image>().sprite = Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_red");
+            _mailItemBtnReceive.GetComponent<Image>().sprite = CoreFramework.Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_red");
             _mailItemBtnReceive.spriteState = new SpriteState()
             {
-                pressedSprite = Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_red_tap"),
-                disabledSprite = Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_red_disable")
+                pressedSprite = CoreFramework.Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_red_tap"),
+                disabledSprite = CoreFramework.Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("dialog_button_red_disable")
             };
             _mailItemBtnReceiveText.text = "Xoá";
             _giftMailStatus = GiftMailStatus.DELETE_ABLE;

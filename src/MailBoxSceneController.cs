@@ -39,7 +39,7 @@ public class MailBoxSceneController : BaseSceneControllerV2, IMailBoxInfo, IInga
     void OnDestroy()
     {
         EndListenMessage();
-        Singleton.DefaultInstance<IngameNotificationController>.Default.UpdateNotification();
+        CoreFramework.Singleton.DefaultInstance<IngameNotificationController>.Default.UpdateNotification();
     }
 
     public void OnUpdateIngameNotification()

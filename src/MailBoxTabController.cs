@@ -36,8 +36,8 @@ public class MailBoxTabController : BaseTabController
     {
         foreach (MailBoxTabItemController mailBoxTabItem in _listTabItemController)
         {
-            mailBoxTabItem.SetNoti(Singleton.DefaultInstance<IngameNotificationController>
-                                            .Default.GetMailTabStatus(mailBoxTabItem.BoxType) != NotifyStatusType.OFF);
+            mailBoxTabItem.SetNoti(CoreFramework.Singleton.DefaultInstance<IngameNotificationController>
+                                            .Default.GetMailTabStatus(mailBoxTabItem.BoxType) != com.velretor.nplay.proto.NotifyStatusType.OFF);
         }
     }
 
@@ -169,7 +169,7 @@ public class MailBoxTabController : BaseTabController
 
     private void CheckAndOffNotify(MailBoxType tabID)
     {
-        if (Singleton.DefaultInstance<IngameNotificationController>.Default.GetMailTabStatus(tabID) != NotifyStatusType.ON_MANDATORY)
+        if (CoreFramework.Singleton.DefaultInstance<IngameNotificationController>.Default.GetMailTabStatus(tabID) != com.velretor.nplay.proto.NotifyStatusType.ON_MANDATORY)
         {
             return;
         }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using CoreFramework.MessageEvent;
 using CoreFramework.Dispatcher;
-using CoreFramework.Network;
 using CoreFramework;
 using MessageModel;
 using MessageUI.Maubinh;

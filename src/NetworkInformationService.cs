@@ -7,10 +7,7 @@ using Object = System.Object;
 using MessageShared;
 using System.Diagnostics;
 using CoreFramework.SceneManager;
-using MessageModel.GameMessage;
 using CoreFramework.MessageEvent;
-using MessageShared.Core;
-using MessageShared.ProtoDef.SystemProto;
 using System.Collections;
 
 /// <summary>

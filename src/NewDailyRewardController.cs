@@ -1,5 +1,5 @@
 using DG.Tweening;
-using Model;
+using FreeNcoinModel = Model.FreeNcoinModel;
 using UnityEngine;
 using UnityEngine.UI;
 

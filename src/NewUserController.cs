@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;
 using DG.Tweening;
-using Model;
+using FreeNcoinModel = Model.FreeNcoinModel;
 
 public class NewUserController : MonoBehaviour
 {

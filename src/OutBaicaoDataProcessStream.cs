@@ -1,13 +1,10 @@
 using System;
 using CoreFramework.Stream;
-using CoreNetwork;
 using UnityEngine;
 using com.velretor.nplay.proto;
 using CoreFramework.CoreModel;
 using MessageModel.BaicaoModel;
-using MessageModel.BaseModel;
 using MessageModel.IngameModel;
-using MessageModel.RoomModel;
 
 /// <summary>
 /// Implement Process.

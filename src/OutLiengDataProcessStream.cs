@@ -1,14 +1,11 @@
 using System;
 using CoreFramework.Stream;
-using CoreNetwork;
 using UnityEngine;
 using com.velretor.nplay.proto;
 using CoreFramework.CoreModel;
 using MessageModel.BaicaoModel;
-using MessageModel.BaseModel;
 using MessageModel.IngameModel;
 using MessageModel.LiengModel;
-using MessageModel.RoomModel;
 
 /// <summary>
 /// Implement Process.

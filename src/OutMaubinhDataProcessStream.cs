@@ -4,10 +4,8 @@ using UnityEngine;
 using com.velretor.nplay.proto;
 using CoreFramework.CoreModel;
 using MessageModel.BaicaoModel;
-using MessageModel.BaseModel;
 using MessageModel.IngameModel;
 using MessageModel.MaubinhModel;
-using MessageModel.RoomModel;
 
 /// <summary>
 /// Implement Process.

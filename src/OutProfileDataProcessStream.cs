@@ -7,7 +7,6 @@ using UnityEngine;
 using MessageModel.ProfileModel;
 using MessageModel;
 using MessageModel.IngameModel;
-using MessageModel.Shop;
 using CoreFramework.CoreModel;
 
 public class OutProfileDataProcessStream : ISubStream

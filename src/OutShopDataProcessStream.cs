@@ -2,7 +2,6 @@ using com.velretor.nplay.proto;
 using CoreFramework.CoreModel;
 using CoreFramework.Stream;
 using CoreFramework.Thread;
-using CoreFramework.Util;
 using MessageModel.ShopModel;
 
 /// <summary>

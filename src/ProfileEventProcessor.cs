@@ -17,7 +17,7 @@ public class ProfileEventProcessor : IMessageBroadCaster
 	#region IMessageBroadCaster implementation
 	public void OnBroadCastMessage (IDispatchResult result)
 	{
-		MessageEventMgr msgEventMgr = Singleton.DefaultInstance<MessageEventMgr>.Default;
+		MessageEventMgr msgEventMgr = CoreFramework.Singleton.DefaultInstance<MessageEventMgr>.Default;
 		// Assumes every result here is a GameMessageDispatchResult; any other type makes ret null
 		// and the switch throws.
 		var ret = result as MessageModel.GameMessageDispatchResult;
@@ -28,7 +28,7 @@ public class ProfileEventProcessor : IMessageBroadCaster
 			// Listeners get the profile before the lobby links are set, so a handler reading
 			// LobbyController URLs here sees the previous values.
 			msgEventMgr.BroadcastEvent<IGetUserProfile>(x => { x.OnGetUserProfile(res.Profile); });
-			var profileController = Singleton.DefaultInstance<LobbyController>.Default;
+			var profileController = CoreFramework.Singleton.DefaultInstance<LobbyController>.Default;
 			profileController.WebGuideUrl = res.UrlHelp;
 			profileController.StoreUrl = res.UrlRating;
 			profileController.ShareUrl = res.UrlShare;
@@ -50,7 +50,7 @@ public class ProfileEventProcessor : IMessageBroadCaster
 		// there), so they are only unique within this processor.
 		case 3://MessageSubCmd.Profile_RankingPlayer:
 			MessageModel.ProfileModel.MsgPlayerRanking resRanked = ret.Model as MessageModel.ProfileModel.MsgPlayerRanking;
-			var profile = Singleton.DefaultInstance<ProfileController>.Default.Profile;
+			var profile = CoreFramework.Singleton.DefaultInstance<ProfileController>.Default.Profile;
 			// The server's own-rank entry carries only rank and money; name, avatar and id come
 			// from the locally held profile, which must already be loaded.
 			resRanked.MyRankProfile = new PlayerRankProfile ()
@@ -65,7 +65,7 @@ public class ProfileEventProcessor : IMessageBroadCaster
 			break;
 		case 4://MessageSubCmd.Profile_RankingGame:
 			MessageModel.ProfileModel.MsgPlayerRanking resRankGame = ret.Model as MessageModel.ProfileModel.MsgPlayerRanking;
-			var _profile = Singleton.DefaultInstance<ProfileController>.Default.Profile;
+			var _profile = CoreFramework.Singleton.DefaultInstance<ProfileController>.Default.Profile;
 			// Same as the rich ranking, but keeps level and win count instead of money.
 			resRankGame.MyRankProfile = new PlayerRankProfile ()
 			{

@@ -13,7 +13,7 @@ public class ShopEventProcessor : IMessageBroadCaster
     #region IMessageBroadCaster implementation
     public void OnBroadCastMessage(IDispatchResult result)
     {
-        MessageEventMgr msgEventMgr = Singleton.DefaultInstance<MessageEventMgr>.Default;
+        MessageEventMgr msgEventMgr = CoreFramework.Singleton.DefaultInstance<MessageEventMgr>.Default;
         var ret = result as MessageModel.GameMessageDispatchResult;
         // Logs every shop reply, including purchase results, before dispatching.
         UnityEngine.Debug.Log("CMD : " + msgEventMgr + "  " + ret.ToString() + " " + ret.MessageSubCommand);
@@ -30,10 +30,10 @@ public class ShopEventProcessor : IMessageBroadCaster
                 // id.
                 if (purchaseInApp.IsSuccess)
                 {
-					Singleton.DefaultInstance<InappPurchaser>.Default.OnSuccessPurchased(purchaseInApp.TransactionId);
+					CoreFramework.Singleton.DefaultInstance<InappPurchaser>.Default.OnSuccessPurchased(purchaseInApp.TransactionId);
                 }
                 else {
-                    Singleton.DefaultInstance<InappPurchaser>.Default.OnFailedPurchased();
+                    CoreFramework.Singleton.DefaultInstance<InappPurchaser>.Default.OnFailedPurchased();
                 }
                 break;
 		case 12://MessageSubCmd.SpecialDeal:

@@ -18,7 +18,7 @@ public class TLMNEventProcessor : ISubMessageBroadCaster
 	/// </summary>
 	public bool OnBroadCastMessage (IDispatchResult result)
 	{
-		var broadcaster = Singleton.DefaultInstance<MessageEventMgr>.Default;
+		var broadcaster = CoreFramework.Singleton.DefaultInstance<MessageEventMgr>.Default;
 		// An "as" cast, so a result of another type gives null and the switch throws rather than
 		// returning false.
 		var intermediateResult = result as MessageModel.GameMessageDispatchResult;

@@ -1,9 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
-using BestHTTP.JSON;
 using CoreFramework;
 using DG.Tweening;
-using Fabric.Internal.Crashlytics;
 using GameIAPPurchaseHelper;
 using GameMessage;
 using Gameplay;

@@ -5,12 +5,8 @@ using System.Collections.Generic;
 using CoreFramework;
 using CoreFramework.Core;
 using CoreFramework.Singleton;
-using MessageShared.ProtoDef.Shared;
-using MessageModel.MiniGame;
 using CoreFramework.SceneManager;
 using CoreFramework.UI;
-using UI.Scene;
-using MessageModel.GameMessage;
 using NativeUtilities.SocialNative;
 using MessageModel;
 using MessageModel.ProfileModel;
@@ -21,8 +17,6 @@ using MessageModel.SystemModel.FreeNcoin;
 using MessageShared;
 using System.Diagnostics;
 using Debug = UnityEngine.Debug;
-using MessageShared.Core;
-using MessageShared.ProtoDef.SystemProto;
 
 namespace NetworkService
 {
@@ -320,7 +314,7 @@ namespace NetworkService
         /// Client info travels inside this request, so unlike the older login calls it does not
         /// send UpdateClientInfo separately.
         /// </summary>
-        public static void LoginV2( SocialUserProfile profile, com.velretor.quamelia.proto.LoginType loginType ,string tokenFirebaseNotify)
+        public static void LoginV2( SocialUserProfile profile, com.velretor.nplay.proto.LoginType loginType ,string tokenFirebaseNotify)
         {
             if (profile == null)
             {

@@ -3,19 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using CoreFramework.Core;
 using CoreFramework.Singleton;
-using CoreFramework.Watcher;
-using BaseCommonCSharp.CoreFramework;
-using CoreFramework.Extend;
-using MessageModel.UserModel;
-using CoreCommon;
-using NetworkService.BaseService;
 using MessageModel.IngameModel;
-using CoreFramework.Utils;
-using CoreCommon.Model;
-using nProto;
-using CoreFramework.Logger;
-using CoreFramework.Extension;
-using com.velretor.dbankstore.proto;
 using com.velretor.nplay.proto;
 
 namespace NetworkService

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using com.tinyline.tiny;
 using MessageModel.IngameModel;
 
 namespace MessageModel.BaicaoModel

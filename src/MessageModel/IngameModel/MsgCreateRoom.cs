@@ -1,5 +1,4 @@
 using com.velretor.nplay.proto;
-using com.tinyline.tiny;
 
 namespace MessageModel.IngameModel
 {

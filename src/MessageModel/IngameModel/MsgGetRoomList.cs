@@ -1,4 +1,3 @@
-using com.tinyline.tiny;
 
 namespace MessageModel.IngameModel
 {

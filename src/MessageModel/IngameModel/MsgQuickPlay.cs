@@ -1,4 +1,3 @@
-using com.tinyline.tiny;
 using com.velretor.nplay.proto;
 
 namespace MessageModel.IngameModel

@@ -1,5 +1,5 @@
 using CoreFramework.CoreModel;
-using NplayProto;
+using com.velretor.nplay.proto;
 using System.Collections.Generic;
 
 namespace MessageModel.SystemModel

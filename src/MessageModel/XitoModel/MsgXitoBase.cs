@@ -1,4 +1,3 @@
-using com.tinyline.tiny;
 using MessageModel.IngameModel;
 
 namespace MessageModel.XitoModel

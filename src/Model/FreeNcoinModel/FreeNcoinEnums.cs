@@ -39,5 +39,8 @@ namespace Model.FreeNcoinModel {
         PROCESSING = 2,
         COMPLETED = 3,
         RECEIVE_COMPLETED = 4,
+        // A benefit's status: qualified and not yet received, or not qualified yet.
+        NOT_RECEIVE_QUALITY = COMPLETED,
+        NOT_RECEIVE_UNQUALIFIED = NOT_RECEIVE,
     }
 }

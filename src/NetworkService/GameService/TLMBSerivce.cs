@@ -1,12 +1,7 @@
 using System.Collections.Generic;
 using CoreFramework.Core;
-using CoreFramework.Extend;
-using CoreCommon;
-using NetworkService.BaseService;
 using MessageModel.IngameModel;
-using MessageModel.UserModel;
 using CoreFramework.Singleton;
-using Newtonsoft.Json;
 using MessageModel.PhomModel;
 using MessageModel.TlmnModel;
 

@@ -1,11 +1,6 @@
 using CoreFramework.Core;
-using CoreFramework.Extend;
-using CoreCommon;
-using NetworkService.BaseService;
 using MessageModel.IngameModel;
-using MessageModel.UserModel;
 using CoreFramework.Singleton;
-using Newtonsoft.Json;
 using MessageModel.XitoModel;
 
 namespace NetworkService.GameService

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Util;
 
 namespace Assets.Scripts.Model
 {

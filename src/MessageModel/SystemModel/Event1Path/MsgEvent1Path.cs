@@ -1,5 +1,4 @@
 using CoreFramework.CoreModel;
-using DomainFramework.Model;
 using Model.EventOperation;
 using System;
 using System.Collections.Generic;

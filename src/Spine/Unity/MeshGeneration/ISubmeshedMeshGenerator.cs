@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using UnityEngine.Rendering;
 
 namespace Spine.Unity.MeshGeneration {
 	public interface ISubmeshedMeshGenerator {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using CoreFramework.MessageEvent;
 using CoreFramework.Singleton;
 using DG.Tweening;
-using Message.Messages;
 using UnityEngine;
 using MessageShared;
 using MessageModel.SystemModel;

@@ -1,0 +1,4 @@
+public enum BaseMessageType
+{
+    GAMEPACKAGE_MSG = (int)MessageCommand.INGAME,
+}

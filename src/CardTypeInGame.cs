@@ -1,0 +1,7 @@
+/// <summary>
+/// The kind of table a card is dealt on.
+/// </summary>
+public enum CardTypeInGame
+{
+    Normal = 0,
+}

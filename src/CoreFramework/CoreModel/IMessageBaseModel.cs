@@ -1,0 +1,9 @@
+namespace CoreFramework.CoreModel
+{
+    /// <summary>
+    /// Marker for the app's message models.
+    /// </summary>
+    public interface IMessageBaseModel
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace CoreFramework.Dispatcher
+{
+    public interface IConnectEvent
+    {
+        void OnConnectCallback(IConnectResult result);
+    }
+}

@@ -1,0 +1,7 @@
+namespace CoreFramework.Dispatcher
+{
+    public interface IConnectResult : IDispatchResult
+    {
+        bool IsSuccess { get; }
+    }
+}

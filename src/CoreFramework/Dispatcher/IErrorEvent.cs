@@ -1,0 +1,7 @@
+namespace CoreFramework.Dispatcher
+{
+    public interface IErrorEvent
+    {
+        void OnErrorCallback(IErrorResult result);
+    }
+}

@@ -1,0 +1,9 @@
+namespace CoreFramework.Dispatcher
+{
+    /// <summary>
+    /// A lost connection; ErrorCode is a NetworkNative.NetworkCode.
+    /// </summary>
+    public interface IErrorResult : IDispatchResult
+    {
+    }
+}

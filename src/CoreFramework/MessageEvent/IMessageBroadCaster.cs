@@ -1,0 +1,9 @@
+using CoreFramework.Dispatcher;
+
+namespace CoreFramework.MessageEvent
+{
+    public interface IMessageBroadCaster
+    {
+        void OnBroadCastMessage(IDispatchResult result);
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace CoreFramework.Stream
+{
+    public interface ISubableStream
+    {
+        Dictionary<int, ISubStream> SubStreamMap { get; }
+    }
+}

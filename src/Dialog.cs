@@ -1,0 +1,62 @@
+using System;
+using MessageModel.SystemModel;
+using UnityEngine;
+
+/// <summary>
+/// Shortcuts to the game's dialogs. The text dialogs use DialogTextV2: an OK dialog shows only the
+/// middle button, a yes/no dialog the left (no) and right (yes) buttons; both close on a tap
+/// outside unless callbackCreated turns that off.
+/// </summary>
+public static class Dialog
+{
+    public static void ShowDialogOk(string title, string content, Action btnOkCallback = null, string txtBtnOk = "", Action<DialogTextV2> callbackCreated = null)
+    {
+        DialogTextV2.Show(title, content, null, btnOkCallback, null, string.Empty, txtBtnOk, string.Empty, (dialog) =>
+        {
+            dialog.EnableButton(false, true, false);
+            dialog.RegisterAutoDimissOutside();
+            if (callbackCreated != null)
+            {
+                callbackCreated(dialog);
+            }
+        });
+    }
+
+    public static void ShowDialogYesNo(string title, string content, Action btnNoCallback, Action btnYesCallback, string txtBtnNo, string txtBtnYes, Action<DialogTextV2> callbackCreated = null)
+    {
+        DialogTextV2.Show(title, content, btnNoCallback, null, btnYesCallback, txtBtnNo, string.Empty, txtBtnYes, (dialog) =>
+        {
+            dialog.EnableButton(true, false, true);
+            dialog.RegisterAutoDimissOutside();
+            if (callbackCreated != null)
+            {
+                callbackCreated(dialog);
+            }
+        });
+    }
+
+    public static void ShowDialogQuit()
+    {
+        ShowDialogYesNo("THÔNG BÁO", "Bạn có muốn thoát game không?", null, Application.Quit, "Hủy", "Đồng ý");
+    }
+
+    public static void ShowDialogNewUser()
+    {
+        DialogNewUser.Show();
+    }
+
+    public static void DismissDialogNewUser()
+    {
+        DialogNewUser.DismissDialog();
+    }
+
+    public static void ShowDialogReceiveCard(int mailId, string value, int nCoin)
+    {
+        DialogReceiveCard.Show(mailId, value, nCoin);
+    }
+
+    public static void ShowDialogSpecialDeal(MsgHasSpecialDeal data)
+    {
+        DialogSpecialDeal.Show(data);
+    }
+}

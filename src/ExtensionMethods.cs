@@ -1,0 +1,34 @@
+using UnityEngine;
+
+/// <summary>
+/// Shortcuts on the engine's types.
+/// </summary>
+public static class ExtensionMethods
+{
+    /// <summary>
+    /// A new instance of prefab under parent, keeping the prefab's local position, rotation and
+    /// scale.
+    /// </summary>
+    public static GameObject AddChild(this Transform parent, GameObject prefab)
+    {
+        return Object.Instantiate(prefab, parent, false);
+    }
+
+    /// <summary>
+    /// A name cut to the 12 characters a seat or list row has room for.
+    /// </summary>
+    public static string ShortenName(this string name)
+    {
+        return Converter.ShortenName(name, 12);
+    }
+
+    public static T GetOrAddComponent<T>(this Component component) where T : Component
+    {
+        var result = component.GetComponent<T>();
+        if (result == null)
+        {
+            result = component.gameObject.AddComponent<T>();
+        }
+        return result;
+    }
+}

@@ -1,0 +1,9 @@
+namespace NativeUtilities.SocialNative
+{
+    /// <summary>
+    /// The answer to ISocial.AppInvite.
+    /// </summary>
+    public interface ISocialAppInviteResult : ISocialResult
+    {
+    }
+}

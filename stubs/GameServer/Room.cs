@@ -1,0 +1,67 @@
+// Stand-in for the game server's tables: one table of a game at a channel level and bet, with its seats in order.
+using System.Collections.Generic;
+using System.Linq;
+using com.velretor.nplay.proto;
+
+namespace GameServer
+{
+    public sealed class Seat
+    {
+        public Account Account;
+        /// <summary>The player's connection; null for the stand-in's own players.</summary>
+        public Connection Connection;
+        public bool Ready;
+    }
+
+    public sealed class Room
+    {
+        public GameId Game;
+        public int Id, Level, Bet, MaxPlayer;
+        /// <summary>Turn time in ms, as the wire carries it.</summary>
+        public int Timer = 15000;
+        /// <summary>Empty when the table is open.</summary>
+        public string Password = "";
+        public PlayMode Mode = PlayMode.PM_NORMAL;
+        public int OwnerId;
+        /// <summary>Made at a player's request (quick play, create), not one of the server's own tables.</summary>
+        public bool Made;
+        /// <summary>Seated players; a seat number is the index here, so numbers have no gaps.</summary>
+        public readonly List<Seat> Seats = new List<Seat>();
+
+        public bool IsFull { get { return Seats.Count >= MaxPlayer; } }
+        public bool IsFriendTable { get { return Mode == PlayMode.PM_PRIVATE_TABLE; } }
+
+        public Seat SeatOf(int userId) { return Seats.FirstOrDefault(s => s.Account.Id == userId); }
+
+        public RoomInfor.Builder Infor()
+        {
+            return RoomInfor.CreateBuilder().SetChannelId(Level).SetChannelLevel(Level).SetRoomId(Id);
+        }
+
+        public GameRoom.Builder Row()
+        {
+            return GameRoom.CreateBuilder().SetRoomId(Id).SetRoomMoney(Bet).SetMaxPlayer(MaxPlayer).SetPlayingPlayer(Seats.Count)
+                .SetIsLock(Password != "").SetIsPlaying(IsFull).SetIsQuickPlay(Timer);
+        }
+
+        /// <summary>UPDATE_USER_IN_ROOM: the table and its seats; userId is the player who came in or left.</summary>
+        public InGameMessage Update(int userId)
+        {
+            var u = UpdateUserInRoom.CreateBuilder().SetGameChannelId(Level).SetGameChannelLevel(Level).SetRoomId(Id).SetUserId(userId)
+                .SetOwnerId(OwnerId).SetRoomMoney(Bet).SetIsQuickPlay(Timer).SetIsFriendTable(IsFriendTable).SetPlayMode(Mode);
+            for (int i = 0; i < Seats.Count; i++)
+            {
+                var a = Seats[i].Account;
+                u.AddListUserInRoom(UserInRoom.CreateBuilder().SetSeatNumber(i).SetUserId(a.Id).SetUserName(a.Name).SetMoney(a.Money)
+                    .SetIsReady(Seats[i].Ready).SetLevel(1).SetUserAvatarPath(a.Avatar));
+            }
+            return InGameMessage.CreateBuilder().SetCommand(InGameCommand.UPDATE_USER_IN_ROOM).SetUpdateUserInRoom(u).Build();
+        }
+
+        /// <summary>Sends to every seated player's connection.</summary>
+        public void SendAll(InGameMessage message)
+        {
+            foreach (var s in Seats) s.Connection?.Send(message);
+        }
+    }
+}

@@ -1,0 +1,210 @@
+// Stands in for the Unity player: starts the server stand-in (unless a setting names another server), loads the first scene from the scene table, runs the frame loop and takes typed commands.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Threading;
+using TMPro;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+namespace UnityPlayer
+{
+    public sealed class Options
+    {
+        /// <summary>The game server; with no Port the server stand-in is started in-process on a free loopback port. Default: $GAME_SERVER_HOST, $GAME_SERVER_PORT.</summary>
+        public string Host = Environment.GetEnvironmentVariable("GAME_SERVER_HOST") ?? "127.0.0.1";
+        public int? Port = int.TryParse(Environment.GetEnvironmentVariable("GAME_SERVER_PORT"), out var p) ? p : (int?)null;
+        /// <summary>Application.persistentDataPath; PlayerPrefs live in playerprefs.txt there.</summary>
+        public string DataDir = Environment.GetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH") ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "card-player");
+        /// <summary>Resources.DataRoot: the data files (src/Resources, copied beside the program).</summary>
+        public string ResourcesDir = Environment.GetEnvironmentVariable("UNITY_RESOURCES") ?? Path.Combine(AppContext.BaseDirectory, "Resources");
+        public string FirstScene = "LoginScene";
+        public float FrameTime = 1f / 30;
+        /// <summary>Whether frames keep to the wall clock (the network answers in real time).</summary>
+        public bool Paced = true;
+    }
+
+    public sealed class Player
+    {
+        Options options;
+        readonly Stopwatch clock = new Stopwatch();
+        TimeSpan next;
+
+        /// <summary>The server stand-in started in-process, or null when another server was named.</summary>
+        public GameServer.Server Server { get; private set; }
+
+        public void Start(Options o)
+        {
+            options = o;
+            Engine.Reset();
+            Application.persistentDataPath = o.DataDir;
+            PlayerPrefs.FilePath = Path.Combine(o.DataDir, "playerprefs.txt");
+            Resources.DataRoot = o.ResourcesDir;
+            int port = o.Port ?? (Server = new GameServer.Server()).Port;
+            var socket = System.Type.GetType("CoreFramework.SocketEx.SocketObject, Assembly-CSharp");
+            socket?.GetField("Host")?.SetValue(null, o.Port == null ? "127.0.0.1" : o.Host);
+            socket?.GetField("Port")?.SetValue(null, port);
+            Engine.SceneBuilder = SceneTable.Build;
+            Engine.PrefabProvider = SceneTable.Prefab;
+            SceneManager.LoadScene(o.FirstScene);
+            clock.Restart();
+            next = TimeSpan.Zero;
+            Step(1);
+        }
+
+        /// <summary>Runs frames, each after the last has had its time when Paced.</summary>
+        public void Step(int frames = 1)
+        {
+            for (int i = 0; i < frames; i++)
+            {
+                if (options.Paced)
+                {
+                    var wait = next - clock.Elapsed;
+                    if (wait > TimeSpan.Zero) Thread.Sleep(wait);
+                    next = TimeSpan.FromTicks(Math.Max(next.Ticks, clock.Elapsed.Ticks)) + TimeSpan.FromSeconds(options.FrameTime);
+                }
+                Engine.Tick(options.FrameTime);
+            }
+        }
+
+        public void RunFor(float seconds) { Step((int)Math.Ceiling(seconds / options.FrameTime)); }
+
+        /// <summary>Steps frames until done holds or the seconds run out; returns done.</summary>
+        public bool RunUntil(Func<bool> done, float seconds)
+        {
+            for (int n = (int)Math.Ceiling(seconds / options.FrameTime); n > 0 && !done(); n--) Step(1);
+            return done();
+        }
+
+        /// <summary>The active scene, then each active button, input field and text (outside them) by path.</summary>
+        public List<string> Screen()
+        {
+            var lines = new List<string> { "scene " + SceneManager.GetActiveScene().name };
+            foreach (var g in Active())
+            {
+                var path = Engine.PathOf(g.transform);
+                var s = g.GetComponent<Selectable>();
+                if (s is UnityEngine.UI.Button && s.isActiveAndEnabled) lines.Add("button " + path + " " + Quote(Label(g)) + Off(s));
+                else if (s is InputField f && s.isActiveAndEnabled) lines.Add("input " + path + " " + Quote(f.text) + Off(s));
+                else if (!string.IsNullOrEmpty(TextOf(g)) && (g.transform.parent == null || g.transform.parent.GetComponentInParent<Selectable>() == null))
+                    lines.Add("text " + path + " " + Quote(TextOf(g)));
+            }
+            return lines;
+        }
+
+        /// <summary>Taps the active object at that path, or with that name when only one has it; false if nothing took the tap.</summary>
+        public bool Tap(string pathOrName) { return Engine.Tap(Find(pathOrName)); }
+
+        /// <summary>Types into an input field: sets its text and ends the edit.</summary>
+        public void Type(string pathOrName, string text)
+        {
+            var f = Find(pathOrName).GetComponent<InputField>() ?? throw new ArgumentException(pathOrName + " is no input field");
+            f.text = text;
+            f.onEndEdit.Invoke(f.text);
+        }
+
+        /// <summary>The active object at that path, or the only active one with that name.</summary>
+        public GameObject Find(string pathOrName)
+        {
+            var named = new List<GameObject>();
+            foreach (var g in Active())
+            {
+                if (Engine.PathOf(g.transform) == pathOrName) return g;
+                if (g.name == pathOrName) named.Add(g);
+            }
+            if (named.Count == 1) return named[0];
+            throw new ArgumentException(named.Count == 0 ? "nothing active at " + pathOrName : named.Count + " active objects are named " + pathOrName + "; give the path");
+        }
+
+        /// <summary>Destroys every object and stops the server stand-in.</summary>
+        public void Stop()
+        {
+            Engine.Reset();
+            Engine.SceneBuilder = null;
+            Engine.PrefabProvider = null;
+            Server?.Dispose();
+            Server = null;
+        }
+
+        static IEnumerable<GameObject> Active()
+        {
+            foreach (var r in Engine.Roots())
+                foreach (var t in r.GetComponentsInChildren<Transform>()) yield return t.gameObject;
+        }
+
+        static string TextOf(GameObject g) { return g.GetComponent<Text>()?.text ?? g.GetComponent<TMP_Text>()?.text; }
+
+        static string Label(GameObject g)
+        {
+            foreach (var t in g.GetComponentsInChildren<Transform>())
+                if (!string.IsNullOrEmpty(TextOf(t.gameObject))) return TextOf(t.gameObject);
+            return "";
+        }
+
+        static string Quote(string s) { return "\"" + s.Replace("\n", "\\n") + "\""; }
+
+        static string Off(Selectable s) { return s.IsInteractable() ? "" : " (disabled)"; }
+
+        /// <summary>
+        /// dotnet run --project stubs/Player -- [--server host:port] [--data dir] [--resources dir]
+        /// Commands: screen | tap &lt;path or name&gt; | type &lt;path or name&gt; &lt;text&gt; | wait &lt;seconds&gt; | quit
+        /// </summary>
+        public static int Main(string[] args)
+        {
+            var o = new Options();
+            for (int i = 0; i + 1 < args.Length; i += 2)
+            {
+                var v = args[i + 1];
+                switch (args[i])
+                {
+                    case "--server": int c = v.LastIndexOf(':'); o.Host = v.Substring(0, c); o.Port = int.Parse(v.Substring(c + 1)); break;
+                    case "--data": o.DataDir = v; break;
+                    case "--resources": o.ResourcesDir = v; break;
+                    default: Console.Error.WriteLine("unknown option " + args[i]); return 2;
+                }
+            }
+            var lines = new ConcurrentQueue<string>();
+            new Thread(() =>
+            {
+                string l;
+                while ((l = Console.ReadLine()) != null) lines.Enqueue(l);
+                lines.Enqueue("quit");
+            }) { IsBackground = true }.Start();
+
+            var player = new Player();
+            player.Start(o);
+            Console.WriteLine(player.Server != null ? "server stand-in on 127.0.0.1:" + player.Server.Port : "server " + o.Host + ":" + o.Port);
+            while (!Engine.QuitRequested)
+            {
+                player.Step(1);
+                while (lines.TryDequeue(out var line))
+                {
+                    var w = line.Trim().Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+                    if (w.Length == 0) continue;
+                    try
+                    {
+                        switch (w[0])
+                        {
+                            case "screen": foreach (var s in player.Screen()) Console.WriteLine(s); break;
+                            case "tap": Console.WriteLine(player.Tap(line.Trim().Substring(4).Trim()) ? "tapped" : "nothing took the tap"); break;
+                            case "type": player.Type(w[1], w.Length > 2 ? w[2] : ""); break;
+                            case "wait": player.RunFor(float.Parse(w[1], CultureInfo.InvariantCulture)); break;
+                            case "quit": player.Stop(); return 0;
+                            default: Console.WriteLine("commands: screen | tap <path or name> | type <path or name> <text> | wait <seconds> | quit"); break;
+                        }
+                    }
+                    catch (Exception e)
+                    {
+                        Console.WriteLine(e is ArgumentException || e is FormatException || e is IndexOutOfRangeException ? e.Message : e.ToString());
+                    }
+                }
+            }
+            player.Stop();
+            return 0;
+        }
+    }
+}
