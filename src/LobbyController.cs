@@ -22,6 +22,8 @@ public class LobbyController : DefaultInstance<LobbyController>, ILobbyInfor
 
     public bool IsHideGiftCoin { get; set; }
 
+    public bool IsBlockInvite { get; set; }
+
     public void Initialize()
     {
         ListGameData = new GameList();

@@ -67,6 +67,7 @@ namespace GameServer
             }
             catch (SocketException) { }
             catch (ObjectDisposedException) { }
+            catch (InvalidOperationException) { }
         }
 
         internal void Handle(Connection c, MessageCommand command, object message)
