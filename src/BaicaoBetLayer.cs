@@ -1,4 +1,3 @@
-using CoreFramework.EventManager;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;

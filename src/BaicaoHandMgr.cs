@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using CoreFramework.EventManager;
-using CoreFramework.LogManager;
 using DG.Tweening;
 using NetworkService.GameService;
 using UnityEngine;

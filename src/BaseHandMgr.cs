@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using DG.Tweening;
 using UnityEngine;
-using CoreFramework.LogManager;
 using System;
 using Random = UnityEngine.Random;
 

@@ -15,6 +15,14 @@ public static class Converter
     }
 
     /// <summary>
+    /// A countdown as minutes and seconds: 125 gives "02:05".
+    /// </summary>
+    public static string ConvertTime(int second)
+    {
+        return string.Format("{0:00}:{1:00}", second / 60, second % 60);
+    }
+
+    /// <summary>
     /// A countdown as hours, minutes and seconds: 3725 gives "01:02:05".
     /// </summary>
     public static string ConvertTime2(int second)

@@ -40,6 +40,35 @@ public static class Dialog
         ShowDialogYesNo("THÔNG BÁO", "Bạn có muốn thoát game không?", null, Application.Quit, "Hủy", "Đồng ý");
     }
 
+    public static void ShowDialogReport(int userId)
+    {
+        DialogReportV2.Show("BÁO CÁO", userId, "Hủy", "Gửi", "Chọn người chơi", "Chọn lý do");
+    }
+
+    public static void ShowDialogLogout()
+    {
+        DialogImageV2.ShowWithImage("ĐĂNG XUẤT", "Bạn có muốn đăng xuất không?", ResourceSetting.Prefabs.CDialogImageText.VIconLogout,
+            null, null, NetworkService.CoreService.Logout, "Hủy", string.Empty, "Đồng ý", (dialog) =>
+            {
+                dialog.EnableButton(true, false, true);
+            });
+    }
+
+    /// <summary>
+    /// The support dialog carries the user's id, which support asks for.
+    /// </summary>
+    public static void ShowDialogSupportText()
+    {
+        DialogBase.CreateDialog<DialogTextV2>(ResourceSetting.Prefabs.CDialogText.VDialogSupportText, (dialog) =>
+        {
+            dialog.ShowDialog("HỖ TRỢ", "Khi cần hỗ trợ, hãy gửi kèm mã người chơi của bạn: " + ProfileController.Default.Profile.UserId + ".",
+                null, null, null, string.Empty, "Đóng", string.Empty);
+            dialog.EnableButton(false, true, false);
+            dialog.RegisterAutoDimissOutside();
+            dialog.AutoManage(DialogMgr.DialogAttribute.Transparency.TRANSPARENCY_DIM_2_TIMES);
+        });
+    }
+
     public static void ShowDialogNewUser()
     {
         DialogNewUser.Show();

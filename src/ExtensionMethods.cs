@@ -31,4 +31,21 @@ public static class ExtensionMethods
         }
         return result;
     }
+
+    /// <summary>
+    /// The last child, drawn above its siblings.
+    /// </summary>
+    public static Transform GetChildAtLast(this Transform transform)
+    {
+        return transform.GetChild(transform.childCount - 1);
+    }
+
+    /// <summary>
+    /// Sets both offsets from the anchors at once.
+    /// </summary>
+    public static void UpdateOffset(this RectTransform transform, Vector2 offsetMin, Vector2 offsetMax)
+    {
+        transform.offsetMin = offsetMin;
+        transform.offsetMax = offsetMax;
+    }
 }

@@ -2,7 +2,6 @@ using System;
 using CoreFramework.MessageEvent;
 using CoreFramework.Singleton;
 using MessageModel.SystemModel.Jackpot;
-using Models;
 using NetworkService.SystemSubService;
 using UnityEngine;
 using UnityEngine.UI;

@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using System.Collections;
 using System.Collections.Generic;
 using MessageUI.InRoom;
-using AppRoot;
 using CoreFramework;
 using CoreFramework.MessageEvent;
 

@@ -4,7 +4,6 @@ using CoreFramework.MessageEvent;
 using MessageUI.InRoom;
 using UnityEngine;
 using UnityEngine.UI;
-using AppRoot;
 
 /// <summary>
 /// Single-instance popup showing another player's profile with kick, change-owner, report and

@@ -251,6 +251,8 @@ public class LoginSceneViewController : BaseSceneControllerV2, MessageUI.MainMen
     public void OnUserLoginSuccess()
     {
         UserProfile _profile = ProfileController.Default.Profile;
+        // The server took the login: the next start logs this user in again by itself.
+        PlayerPrefs.SetString("KLastUserID", SocialManager.Instance.UserProfile.UserId);
         // kiểm tra display name
         if (string.IsNullOrEmpty(_profile.DisplayName))
         {

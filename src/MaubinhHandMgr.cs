@@ -2,7 +2,6 @@ using UnityEngine.UI;
 using System.Collections.Generic;
 using UnityEngine;
 using DG.Tweening;
-using Light.GUITools;
 using System;
 
 /// <summary>

@@ -1,4 +1,3 @@
-using dts;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using dts;
 using UnityEngine;
 
 using System.Collections.Generic;

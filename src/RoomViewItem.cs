@@ -73,11 +73,12 @@ public class RoomViewItem : MonoBehaviour {
     }
 
     /// <summary>
-    /// Only updates fields the compact room info carries; index, lock and status icons keep their
-    /// previous values.
+    /// Only updates fields the compact room info carries; lock and status icons keep their previous
+    /// values.
     /// </summary>
-    public void UpdateRoomInfoV2(int betMoney, int ccu, bool isJackpot)
+    public void UpdateRoomInfoV2(int index, int betMoney, int ccu, bool isJackpot)
     {
+        _roomIndex = index;
         _betMoney = betMoney;
 
         if (_roomMoney)

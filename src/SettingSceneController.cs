@@ -72,8 +72,8 @@ public class SettingSceneController : BaseSceneControllerV2, IQRCodeInfo, IMessa
         // This activates the first tab in the list. If that is the GENCODE tab, it sends a QR
         // request straight away.
         OnTabItemClick(_listTabItem[0]);
-        // With no stored login type, the default is TEST, which hides the code tab.
-        var loginType = (com.velretor.nplay.proto.LoginType)PlayerPrefs.GetInt("LoginType", (int)com.velretor.nplay.proto.LoginType.TEST);
+        // With no stored login type, the default is 0, no login type, which hides the code tab.
+        var loginType = (com.velretor.nplay.proto.LoginType)PlayerPrefs.GetInt("LoginType", 0);
         for (int i= _listTabItem.Count - 1; i >= 0; i--)
         {
             // The code tab is shown only for GUEST or GAMECENTER logins.

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Core;
-using Core.Entities;
 
 public static class ShopFactory {
     /// <summary>

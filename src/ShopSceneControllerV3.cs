@@ -8,11 +8,8 @@ using MessageShared;
 using UnityEngine;
 using UnityEngine.UI;
 using NativeUtilities.PhoneNative;
-using RegistrationDemo.Protobuf;
 using Firebase.Analytics;
 using CoreFramework.Singleton;
-using AF.UI.Button;
-using AF.UI.Dialog;
 
 /// <summary>
 /// Shop screen: requests the shop list, picks a starting tab, runs the special-deal countdown and

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using MessageModel.ShopModel;
-using AF.UI.Dialog;
 
 /// <summary>
 /// Scratch card tab: the player enters a serial and a code, which are sent with the chosen carrier.

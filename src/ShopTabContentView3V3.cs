@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using MessageModel.ShopModel;
 using NativeUtilities.PhoneNative;
 using TALRILIA.UI;
-using AF.UI.Dialog;
 
 /// <summary>
 /// Premium SMS tab: choosing a carrier and a price leads to a confirmation before the SMS is sent.

@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using CoreFramework.Singleton;
 using System;
-using AF.UI.Dialog;
 
 /// <summary>
 /// Shows the player's coin balance, read from the profile at start and refreshed through the money

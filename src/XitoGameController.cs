@@ -2,13 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using CoreFramework;
 using DG.Tweening;
-using GameIAPPurchaseHelper;
-using GameMessage;
-using Gameplay;
-using LogModuleSpace;
-using MessageUI.RankingPanel;
 using MessageUI.Xito;
-using Network;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -44,12 +44,15 @@ namespace UnityPlayer
             Application.persistentDataPath = o.DataDir;
             PlayerPrefs.FilePath = Path.Combine(o.DataDir, "playerprefs.txt");
             Resources.DataRoot = o.ResourcesDir;
+            SystemInfo.deviceUniqueIdentifier = DeviceId(o.DataDir);
+            if (o.Port == null) GameServer.Accounts.File = Path.Combine(o.DataDir, "accounts.json");
             int port = o.Port ?? (Server = new GameServer.Server()).Port;
             var socket = System.Type.GetType("CoreFramework.SocketEx.SocketObject, Assembly-CSharp");
             socket?.GetField("Host")?.SetValue(null, o.Port == null ? "127.0.0.1" : o.Host);
             socket?.GetField("Port")?.SetValue(null, port);
             Engine.SceneBuilder = SceneTable.Build;
             Engine.PrefabProvider = SceneTable.Prefab;
+            Engine.FieldFiller = SceneTable.Field;
             SceneManager.LoadScene(o.FirstScene);
             clock.Restart();
             next = TimeSpan.Zero;
@@ -90,7 +93,8 @@ namespace UnityPlayer
                 var s = g.GetComponent<Selectable>();
                 if (s is UnityEngine.UI.Button && s.isActiveAndEnabled) lines.Add("button " + path + " " + Quote(Label(g)) + Off(s));
                 else if (s is InputField f && s.isActiveAndEnabled) lines.Add("input " + path + " " + Quote(f.text) + Off(s));
-                else if (!string.IsNullOrEmpty(TextOf(g)) && (g.transform.parent == null || g.transform.parent.GetComponentInParent<Selectable>() == null))
+                else if (s is Toggle o && s.isActiveAndEnabled) lines.Add("toggle " + path + " " + Quote(Label(g)) + (o.isOn ? " on" : " off") + Off(s));
+                else if (!string.IsNullOrEmpty(TextOf(g)) && Owner(g.transform.parent) == null)
                     lines.Add("text " + path + " " + Quote(TextOf(g)));
             }
             return lines;
@@ -120,12 +124,36 @@ namespace UnityPlayer
             throw new ArgumentException(named.Count == 0 ? "nothing active at " + pathOrName : named.Count + " active objects are named " + pathOrName + "; give the path");
         }
 
-        /// <summary>Destroys every object and stops the server stand-in.</summary>
+        /// <summary>The device's id, made once per data directory as an install would.</summary>
+        static string DeviceId(string dir)
+        {
+            var file = Path.Combine(dir, "device-id.txt");
+            if (!File.Exists(file))
+            {
+                Directory.CreateDirectory(dir);
+                File.WriteAllText(file, Guid.NewGuid().ToString("N"));
+            }
+            return File.ReadAllText(file).Trim();
+        }
+
+        /// <summary>The game's static state a new process would not have: its network layer, torn down as a logout does, and these types' static fields.</summary>
+        static readonly string[] Fresh = { "LoginSceneViewController", "NativeUtilities.SocialNative.SocialManager" };
+
+        /// <summary>Destroys every object, leaves the game's statics as a new process has them and stops the server stand-in.</summary>
         public void Stop()
         {
+            var game = System.Reflection.Assembly.Load("Assembly-CSharp");
+            game.GetType("NetworkService.CoreService")?.GetMethod("Cleanup")?.Invoke(null, null);
+            foreach (var t in Array.ConvertAll(Fresh, n => game.GetType(n)))
+            {
+                foreach (var f in t.GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
+                    if (!f.IsLiteral && !f.IsInitOnly) f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
+                t.TypeInitializer?.Invoke(null, null);
+            }
             Engine.Reset();
             Engine.SceneBuilder = null;
             Engine.PrefabProvider = null;
+            Engine.FieldFiller = null;
             Server?.Dispose();
             Server = null;
         }
@@ -138,11 +166,37 @@ namespace UnityPlayer
 
         static string TextOf(GameObject g) { return g.GetComponent<Text>()?.text ?? g.GetComponent<TMP_Text>()?.text; }
 
+        /// <summary>The button or field whose label a text at t is: the nearest one above with no other selectable below it (a dialog's tap-outside layer holds whole dialogs).</summary>
+        static Selectable Owner(Transform t)
+        {
+            var s = t == null ? null : t.GetComponentInParent<Selectable>();
+            return s == null || Tappables(s.gameObject) == 1 ? s : null;
+        }
+
+        /// <summary>The buttons, toggles and fields at or under g (a slider inside a row is part of its picture).</summary>
+        static int Tappables(GameObject g)
+        {
+            int n = 0;
+            foreach (var s in g.GetComponentsInChildren<Selectable>()) if (s is UnityEngine.UI.Button || s is Toggle || s is InputField) n++;
+            return n;
+        }
+
+        /// <summary>The active texts under a button or toggle, joined; a button whose first text is empty shows a picture, named by its sprite.</summary>
         static string Label(GameObject g)
         {
+            if (Tappables(g) > 1) return "";
+            var parts = new List<string>();
+            bool first = true;
             foreach (var t in g.GetComponentsInChildren<Transform>())
-                if (!string.IsNullOrEmpty(TextOf(t.gameObject))) return TextOf(t.gameObject);
-            return "";
+            {
+                var s = TextOf(t.gameObject);
+                if (s == null) continue;
+                var picture = g.GetComponent<Image>()?.sprite;
+                if (first && s == "" && picture != null) parts.Add(picture.name);
+                if (s != "") parts.Add(s);
+                first = false;
+            }
+            return string.Join(" | ", parts);
         }
 
         static string Quote(string s) { return "\"" + s.Replace("\n", "\\n") + "\""; }

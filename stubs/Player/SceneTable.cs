@@ -16,9 +16,13 @@ namespace UnityPlayer
         public Obj[] Children = new Obj[0];
         /// <summary>"[Type.]event -> Type.Method": a persistent call from a UnityEvent of this object to a behaviour of the same scene or prefab.</summary>
         public string[] Calls = new string[0];
+        /// <summary>"Type.field = value": a serialized field as the file sets it; a reference is a path below the object, a list's paths are comma-separated.</summary>
+        public string[] Set = new string[0];
         /// <summary>The text of the first Text at or under the object (a button's label).</summary>
         public string Text;
         public string Tag;
+        /// <summary>Saved inactive in the file (a hidden panel, a dropdown).</summary>
+        public bool Inactive;
 
         public Obj(string name, params string[] types)
         {
@@ -34,9 +38,35 @@ namespace UnityPlayer
             return new Obj("Canvas", "CoreFramework.UI.CanvasManager") { Children = new[] { new Obj("Main", "UnityEngine.Canvas"), new Obj("Overlay", "UnityEngine.Canvas") } };
         }
 
+        static Obj Toggle(string name, string label, string handler)
+        {
+            return new Obj(name) { Calls = new[] { "onValueChanged -> " + handler }, Children = new[] { new Obj("Label", "UnityEngine.UI.Text") { Text = label } } };
+        }
+
         static Obj Button(string name, string label, string handler)
         {
             return new Obj(name, "UnityEngine.UI.Button") { Text = label, Calls = new[] { "onClick -> " + handler } };
+        }
+
+        /// <summary>A small mark with its meaning as text (a red dot, a badge, an icon).</summary>
+        static Obj Badge(string name, string meaning)
+        {
+            return new Obj(name) { Children = new[] { new Obj("Label", "UnityEngine.UI.Text") { Text = meaning } } };
+        }
+
+        /// <summary>The lobby's game icons, one per game the lobby shows; each shows its game's picture.</summary>
+        static readonly Obj[] GameIcons = Array.ConvertAll(new[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10 }, i =>
+            new Obj("IconGame" + i, "UnityEngine.UI.Button", "IconGameView") { Children = new[] { Badge("_iconJackpot", "Hũ") } });
+
+        static Obj[] Table(string scene)
+        {
+            return new[] { Canvases(), new Obj(scene, "SceneNetworkController") };
+        }
+
+        /// <summary>A row of the board list: a bet (V2) or a table (V1).</summary>
+        static Obj RoomItem(string name, params Obj[] marks)
+        {
+            return new Obj(name, "UnityEngine.UI.Button", "RoomViewItem") { Children = marks };
         }
 
         static readonly Dictionary<string, Obj[]> Scenes = new Dictionary<string, Obj[]>
@@ -62,12 +92,160 @@ namespace UnityPlayer
                     },
                 },
             },
+            ["GameEntryScene"] = new[]
+            {
+                Canvases(),
+                // A root of its own, set up before the scene controller's Start opens it.
+                new Obj("Menu", "GameEntryMenuController", "UnityEngine.UI.Image")
+                {
+                    Children = new[]
+                    {
+                        Button("ButtonProfile", "Hồ sơ", "GameEntrySceneController.OnProfileClick"),
+                        Button("ButtonMailBox", "Hộp thư", "GameEntrySceneController.OnMailBoxClick"),
+                        Button("ButtonRanking", "Xếp hạng", "GameEntrySceneController.OnRankingClick"),
+                        Button("ButtonFriend", "Bạn bè", "GameEntrySceneController.OnFriendClick"),
+                        Button("ButtonFreeNcoin", "Nhận xu", "GameEntrySceneController.OnFreeNcoinClick"),
+                        Badge("_mailBoxRedDot", "thư mới"),
+                        Badge("_freeNcoinRedDot", "xu miễn phí"),
+                    },
+                },
+                new Obj("GameEntryScene", "GameEntrySceneController", "SceneNetworkController")
+                {
+                    Calls = new[] { "SceneNetworkController.OnReconnected -> GameEntrySceneController.OnReconnected" },
+                    Children = new[]
+                    {
+                        new Obj("mGroupTop", "UnityEngine.CanvasGroup")
+                        {
+                            Children = new[]
+                            {
+                                Button("ButtonShop", "Cửa hàng", "GameEntrySceneController.OnShopClick"),
+                                Button("ButtonEvent", "Sự kiện", "GameEntrySceneController.OnEventClick"),
+                                Button("ButtonSetting", "Cài đặt", "GameEntrySceneController.OnSettingClick"),
+                            },
+                        },
+                        new Obj("mGameListController")
+                        {
+                            Set = new[] { "GameEntryGameListController.mIconGameViews = " + string.Join(", ", Array.ConvertAll(GameIcons, i => i.Name)) },
+                            Children = GameIcons,
+                        },
+                    },
+                },
+            },
+            ["BoardListScene"] = new[]
+            {
+                Canvases(),
+                new Obj("BoardListScene", "BoardListSceneController", "SceneNetworkController")
+                {
+                    Children = new[]
+                    {
+                        Button("ButtonBack", "Quay lại", "BoardListSceneController.OnBackButtonPressed"),
+                        new Obj("_tabController")
+                        {
+                            Children = new[]
+                            {
+                                new Obj("TabBet", "UnityEngine.UI.Button") { Text = "Mức cược" },
+                                new Obj("TabNormal", "UnityEngine.UI.Button") { Text = "Bình dân" },
+                                new Obj("TabBoss", "UnityEngine.UI.Button") { Text = "Đại gia" },
+                                new Obj("TabVip", "UnityEngine.UI.Button") { Text = "VIP" },
+                            },
+                        },
+                        new Obj("_listViewController")
+                        {
+                            Children = new[]
+                            {
+                                Button("ButtonMoneySorter", "Sắp xếp theo mức cược", "BoardListListViewController.OnMoneySorterClick"),
+                                new Obj("_moneySorterDropdown")
+                                {
+                                    Inactive = true,
+                                    Children = new[]
+                                    {
+                                        Button("ButtonAscending", "Cược thấp trước", "BoardListListViewController.OnSortAscendingClick"),
+                                        Button("ButtonDescending", "Cược cao trước", "BoardListListViewController.OnSortDescendingClick"),
+                                    },
+                                },
+                                new Obj("_listViewBet") { Set = new[] { "ReuseableListView._itemPrefab = prefab Prefabs/BoardList/BetItem" } },
+                                new Obj("_listViewRoom") { Set = new[] { "ReuseableListView._itemPrefab = prefab Prefabs/BoardList/RoomItem" } },
+                                new Obj("_textNoRoom") { Text = "Không có bàn nào phù hợp.", Inactive = true },
+                                new Obj("Tutorial", "BoardListTutorialController")
+                                {
+                                    Children = new[]
+                                    {
+                                        new Obj("_overlay", "UnityEngine.UI.Image")
+                                        {
+                                            Inactive = true,
+                                            Children = new[]
+                                            {
+                                                new Obj("Guide", "UnityEngine.UI.Text") { Text = "Chọn mức cược hoặc bàn để vào chơi; sắp xếp bàn theo mức cược ở đây." },
+                                                Button("ButtonGotIt", "Đã hiểu", "BoardListTutorialController.Hide"),
+                                            },
+                                        },
+                                    },
+                                },
+                            },
+                        },
+                        new Obj("_inputSearch") { Children = new[] { new Obj("Placeholder") { Text = "Số bàn" } } },
+                        Button("ButtonSearch", "Tìm bàn", "BoardListSceneController.OnSearchClick"),
+                        Button("ButtonFilter", "Lọc bàn", "BoardListSceneController.OnFilterClick"),
+                        Button("ButtonCreateRoom", "Tạo bàn", "BoardListSceneController.OnCreateRoomClick"),
+                        Button("ButtonPrivate", "Bàn riêng", "BoardListSceneController.OnPrivateTableClick"),
+                        Button("ButtonPlayNow", "Chơi ngay", "BoardListSceneController.OnPlayNowClick"),
+                    },
+                },
+            },
+            // The tables: their controllers are not in the build yet, so a table scene holds what compiles.
+            ["GameTLMNScene"] = Table("GameTLMNScene"),
+            ["GameMaubinhScene"] = Table("GameMaubinhScene"),
+            ["GamePhomScene"] = Table("GamePhomScene"),
+            ["GameXitoScene"] = Table("GameXitoScene"),
+            ["GameBaicaoScene"] = Table("GameBaicaoScene"),
+            ["GameBaicaoDealerScene"] = Table("GameBaicaoDealerScene"),
+            ["GameLiengScene"] = Table("GameLiengScene"),
         };
+
+        static readonly string[] AutoDismiss = { "DialogBase._isAutoDismiss = true", "DialogBase._isAutoDestroy = true" };
 
         static readonly Dictionary<string, Obj> Prefabs = new Dictionary<string, Obj>
         {
             ["Prefabs/DialogLayer/DialogLayer"] = new Obj("DialogLayer", "UnityEngine.UI.Image", "UnityEngine.UI.Button") { Tag = "DialogLayer" },
-            ["Prefabs/DialogText/DialogText"] = new Obj("DialogText", "DialogTextV2"),
+            ["Prefabs/DialogText/DialogText"] = new Obj("DialogText", "DialogTextV2") { Set = AutoDismiss },
+            ["Prefabs/BoardList/BetItem"] = RoomItem("BetItem", new Obj("_roomNumber") { Text = "Mức cược" }, Badge("_iconJackpot", "hũ")),
+            ["Prefabs/BoardList/RoomItem"] = RoomItem("RoomItem", Badge("_sliderMaxPlayer", "đầy"), Badge("_iconLock", "khóa")),
+            ["Prefabs/DialogInput/DialogInput"] = new Obj("DialogInput", "DialogInputV2") { Set = AutoDismiss },
+            ["Prefabs/SettingBoardList/SettingBoardList"] = new Obj("SettingBoardList", "SettingBoardListManager", "UnityEngine.Animator")
+            {
+                Children = new[]
+                {
+                    Toggle("_toggleLockedRoom", "Ẩn bàn khóa", "SettingBoardListManager.OnValueChanged_LockedRoom"),
+                    Toggle("_toggleFullRoom", "Ẩn bàn đầy", "SettingBoardListManager.OnValueChanged_FullRoom"),
+                    Toggle("_toggleEmptyRoom", "Ẩn bàn trống", "SettingBoardListManager.OnValueChanged_EmptyRoom"),
+                    // The hide animation's last frame calls DeactiveSettingPanel.
+                    new Obj("ButtonClose", "UnityEngine.UI.Button")
+                    {
+                        Text = "Đóng",
+                        Calls = new[] { "onClick -> SettingBoardListManager.OnReportBtnClick", "onClick -> SettingBoardListManager.DeactiveSettingPanel" },
+                    },
+                },
+            },
+            ["Prefabs/LoadingIndicator/LoadingIndicator"] = new Obj("LoadingIndicator", "LoadingIndicator"),
+            ["Prefabs/Toast/ToastPanel"] = new Obj("ToastPanel") { Children = new[] { new Obj("Text", "UnityEngine.UI.Text") } },
+            ["Prefabs/DialogNewUser/DialogNewUser"] = new Obj("DialogNewUser", "DialogNewUser", "UnityEngine.UI.VerticalLayoutGroup")
+            {
+                Set = new[]
+                {
+                    "DialogBase._isAutoDestroy = true",
+                    "DialogNewUser.mMessage = MessagePanel/Message",
+                    "DialogNewUser.mListName = mTransformSuggestion/Name1/Text, mTransformSuggestion/Name2/Text, mTransformSuggestion/Name3/Text",
+                },
+                Children = new[]
+                {
+                    new Obj("MessagePanel") { Children = new[] { new Obj("Message", "UnityEngine.UI.Text") } },
+                    new Obj("mTransformSuggestion")
+                    {
+                        Children = new[] { new Obj("Name1", "UnityEngine.UI.Button"), new Obj("Name2", "UnityEngine.UI.Button"), new Obj("Name3", "UnityEngine.UI.Button") },
+                    },
+                    Button("ButtonSubmit", "Xác nhận", "DialogNewUser.OnClickSubmit"),
+                },
+            },
         };
 
         static readonly Assembly[] Assemblies = { Assembly.Load("Assembly-CSharp"), typeof(GameObject).Assembly };
@@ -76,10 +254,26 @@ namespace UnityPlayer
         public static bool Build(string scene)
         {
             if (!Scenes.TryGetValue(scene, out var roots)) return false;
-            var made = new List<KeyValuePair<Obj, GameObject>>();
-            foreach (var o in roots) Make(o, new GameObject(o.Name), made);
+            var made = building = new List<KeyValuePair<Obj, GameObject>>();
+            try { foreach (var o in roots) Make(o, new GameObject(o.Name), made); }
+            finally { building = null; }
             Wire(made);
             return true;
+        }
+
+        /// <summary>What the scene being built holds so far.</summary>
+        static List<KeyValuePair<Obj, GameObject>> building;
+
+        /// <summary>Engine.FieldFiller: a field of a game behaviour's type points at the one the scene being built already holds, on any of its objects.</summary>
+        public static object Field(Component owner, FieldInfo f)
+        {
+            if (building == null || !typeof(MonoBehaviour).IsAssignableFrom(f.FieldType) || f.FieldType.Assembly != Assemblies[0]) return null;
+            foreach (var m in building)
+            {
+                var c = m.Value.GetComponent(f.FieldType);
+                if (c != null && c != owner) return c;
+            }
+            return null;
         }
 
         /// <summary>Engine.PrefabProvider: the prefab at a Resources path, or null.</summary>
@@ -117,11 +311,23 @@ namespace UnityPlayer
                 var texts = g.GetComponentsInChildren<Text>(true);
                 if (texts.Length > 0) texts[0].text = o.Text;
             }
+            if (o.Inactive) g.SetActive(false);
             return g;
         }
 
         static void Wire(List<KeyValuePair<Obj, GameObject>> made)
         {
+            foreach (var m in made)
+                foreach (var set in m.Key.Set)
+                {
+                    var sides = set.Split(new[] { " = " }, 2, StringSplitOptions.None);
+                    int dot = sides[0].LastIndexOf('.');
+                    var type = Resolve(sides[0].Substring(0, dot));
+                    var c = type == null ? null : m.Value.GetComponent(type);
+                    var f = c == null ? null : type.GetField(sides[0].Substring(dot + 1), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                    if (f != null) f.SetValue(c, Value(m.Value, f.FieldType, sides[1]));
+                    else Debug.LogWarning("scene table: cannot set " + set + " on " + m.Value.name);
+                }
             foreach (var m in made)
                 foreach (var call in m.Key.Calls)
                 {
@@ -132,6 +338,28 @@ namespace UnityPlayer
                     if (ev != null && target != null) ev.AddPersistentListener(target, sides[1].Substring(dot + 1));
                     else Debug.LogWarning("scene table: cannot wire " + call + " on " + m.Value.name);
                 }
+        }
+
+        /// <summary>A field's value from its text: a path below g for a reference, "prefab PATH" for a prefab of the table, comma-separated paths for a list or array, else the plain value.</summary>
+        static object Value(GameObject g, Type type, string text)
+        {
+            if (type.IsArray)
+            {
+                var items = (System.Collections.IList)Value(g, typeof(List<>).MakeGenericType(type.GetElementType()), text);
+                var array = Array.CreateInstance(type.GetElementType(), items.Count);
+                items.CopyTo(array, 0);
+                return array;
+            }
+            if (text.StartsWith("prefab ")) return Prefab(text.Substring(7));
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
+            {
+                var list = (System.Collections.IList)Activator.CreateInstance(type);
+                foreach (var path in text.Split(',')) list.Add(Value(g, type.GetGenericArguments()[0], path.Trim()));
+                return list;
+            }
+            if (!typeof(UnityEngine.Object).IsAssignableFrom(type)) return Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
+            var t = g.transform.Find(text);
+            return t == null ? null : type == typeof(GameObject) ? t.gameObject : (object)t.gameObject.GetComponent(type);
         }
 
         /// <summary>The UnityEvent named by "Type.member", or by "member" on any component of g.</summary>

@@ -1,14 +1,19 @@
 using System.Collections.Generic;
+using System.Threading.Tasks;
+using Facebook.Unity;
+using Google;
 
 namespace NativeUtilities.SocialNative
 {
     /// <summary>
     /// The player's sign-in: the platform chosen and the profile it gave. A guest signs in on the
-    /// device, with the device id as user id. Facebook, Google and Game Center need their sign-in
-    /// SDKs, which this build does not have, so they answer with a failure.
+    /// device, with the device id as user id; Facebook and Google sign in through their SDKs. Game
+    /// Center needs an SDK this build does not have, so it answers with a failure.
     /// </summary>
     public class SocialManager
     {
+        private const string FAILED_MESSAGE = "Không đăng nhập được, vui lòng chọn cách đăng nhập khác!";
+
         private static SocialManager _instance;
 
         public static SocialManager Instance
@@ -38,6 +43,11 @@ namespace NativeUtilities.SocialNative
             get { return UserProfile != null; }
         }
 
+        /// <summary>
+        /// The Google user of the last sign-in, read by GetUserInfo.
+        /// </summary>
+        private GoogleSignInUser _googleUser;
+
         public void InitPlatform(SOCIAL_PLATFORM platform)
         {
             GetCurrentSocialPlatform = platform;
@@ -54,28 +64,111 @@ namespace NativeUtilities.SocialNative
         public void Initialize(SOCIAL_PLATFORM platform, SocialDelegate<ISocialResult> callback)
         {
             InitPlatform(platform);
-            callback(Answer());
+            if (platform == SOCIAL_PLATFORM.FACEBOOK && !FB.IsInitialized)
+            {
+                FB.Init(() => callback(new SocialResult(FB.IsInitialized, FAILED_MESSAGE)));
+                return;
+            }
+            callback(new SocialResult(platform != SOCIAL_PLATFORM.GAMECENTER, FAILED_MESSAGE));
         }
 
+        /// <summary>
+        /// A cancelled sign-in answers IsCancelled; a failed one its SDK's message.
+        /// </summary>
         public void Login(IEnumerable<string> permission, SocialDelegate<ISocialResult> callback)
         {
-            callback(Answer());
+            switch (GetCurrentSocialPlatform)
+            {
+                case SOCIAL_PLATFORM.FACEBOOK:
+                    FB.LogInWithReadPermissions(permission, (ILoginResult result) =>
+                    {
+                        callback(new SocialResult(string.IsNullOrEmpty(result.Error) && !result.Cancelled, result.Error, result.Cancelled));
+                    });
+                    break;
+                case SOCIAL_PLATFORM.GOOGLE:
+                    // The plugin completes its task on the main thread, so the answer stays there.
+                    GoogleSignIn.DefaultInstance.SignIn().ContinueWith((Task<GoogleSignInUser> task) =>
+                    {
+                        _googleUser = task.Status == TaskStatus.RanToCompletion ? task.Result : null;
+                        callback(new SocialResult(_googleUser != null, task.IsFaulted ? task.Exception.InnerException.Message : string.Empty, task.IsCanceled));
+                    }, TaskContinuationOptions.ExecuteSynchronously);
+                    break;
+                case SOCIAL_PLATFORM.GUEST:
+                    callback(new SocialResult(true, string.Empty));
+                    break;
+                default:
+                    callback(new SocialResult(false, FAILED_MESSAGE));
+                    break;
+            }
         }
 
         public void GetUserInfo(SocialDelegate<ISocialGetUserProfileResult> callback)
         {
-            var result = Answer();
-            if (result.IsSuccess)
+            switch (GetCurrentSocialPlatform)
             {
-                UserProfile = new SocialUserProfile { UserId = InGameSetting.DeviceId };
-                result.Profile = UserProfile;
+                case SOCIAL_PLATFORM.FACEBOOK:
+                    FB.API("/me?fields=id,name,first_name,last_name,email,gender", HttpMethod.GET, (IGraphResult result) =>
+                    {
+                        if (!string.IsNullOrEmpty(result.Error))
+                        {
+                            callback(new SocialResult(false, result.Error));
+                            return;
+                        }
+                        var user = result.ResultDictionary;
+                        string id = AccessToken.CurrentAccessToken.UserId;
+                        Answer(callback, new SocialUserProfile
+                        {
+                            UserId = id,
+                            FullName = Field(user, "name"),
+                            FirstName = Field(user, "first_name"),
+                            LastName = Field(user, "last_name"),
+                            Email = Field(user, "email"),
+                            Gender = Field(user, "gender"),
+                            PhotoPath = "https://graph.facebook.com/" + id + "/picture?type=large",
+                            Token = AccessToken.CurrentAccessToken.TokenString
+                        });
+                    });
+                    break;
+                case SOCIAL_PLATFORM.GOOGLE:
+                    if (_googleUser == null)
+                    {
+                        callback(new SocialResult(false, FAILED_MESSAGE));
+                        return;
+                    }
+                    Answer(callback, new SocialUserProfile
+                    {
+                        UserId = _googleUser.UserId,
+                        FullName = _googleUser.DisplayName,
+                        FirstName = _googleUser.GivenName,
+                        LastName = _googleUser.FamilyName,
+                        Email = _googleUser.Email,
+                        PhotoPath = _googleUser.ImageUrl != null ? _googleUser.ImageUrl.ToString() : string.Empty,
+                        Token = _googleUser.IdToken
+                    });
+                    break;
+                case SOCIAL_PLATFORM.GUEST:
+                    Answer(callback, new SocialUserProfile { UserId = InGameSetting.DeviceId, FullName = UnityEngine.SystemInfo.deviceName });
+                    break;
+                default:
+                    callback(new SocialResult(false, FAILED_MESSAGE));
+                    break;
             }
-            callback(result);
+        }
+
+        private void Answer(SocialDelegate<ISocialGetUserProfileResult> callback, SocialUserProfile profile)
+        {
+            UserProfile = profile;
+            callback(new SocialResult(true, string.Empty) { Profile = profile });
+        }
+
+        private static string Field(IDictionary<string, object> user, string key)
+        {
+            object value;
+            return user != null && user.TryGetValue(key, out value) ? value as string : null;
         }
 
         /// <summary>
-        /// Facebook sharing and app requests need a Facebook sign-in, which this build cannot
-        /// make, so these are never reached with one and do nothing.
+        /// Facebook sharing and app requests are not offered by this build, so these do nothing.
         /// </summary>
         public void Share(string link, string title, string content, string imageUrl, SocialDelegate<ISocialShareResult> callback)
         {
@@ -87,18 +180,17 @@ namespace NativeUtilities.SocialNative
 
         public void Logout()
         {
+            if (GetCurrentSocialPlatform == SOCIAL_PLATFORM.FACEBOOK)
+            {
+                FB.LogOut();
+            }
+            else if (GetCurrentSocialPlatform == SOCIAL_PLATFORM.GOOGLE)
+            {
+                GoogleSignIn.DefaultInstance.SignOut();
+            }
             _logoutPlatform = GetCurrentSocialPlatform;
             GetCurrentSocialPlatform = SOCIAL_PLATFORM.NONE;
             UserProfile = null;
-        }
-
-        private SocialResult Answer()
-        {
-            if (GetCurrentSocialPlatform == SOCIAL_PLATFORM.GUEST)
-            {
-                return new SocialResult(true, string.Empty);
-            }
-            return new SocialResult(false, "Không đăng nhập được, vui lòng chọn cách đăng nhập khác!");
         }
     }
 }

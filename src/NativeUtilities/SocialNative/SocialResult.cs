@@ -5,10 +5,11 @@ namespace NativeUtilities.SocialNative
     /// </summary>
     public class SocialResult : ISocialGetUserProfileResult
     {
-        public SocialResult(bool isSuccess, string message)
+        public SocialResult(bool isSuccess, string message, bool isCancelled = false)
         {
             IsSuccess = isSuccess;
             Message = message;
+            IsCancelled = isCancelled;
         }
 
         public bool IsSuccess { get; private set; }

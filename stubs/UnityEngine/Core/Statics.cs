@@ -98,6 +98,7 @@ namespace UnityEngine
     {
         public static string deviceUniqueIdentifier { get; set; } = "headless-device";
         public static string deviceModel { get; set; } = "Headless";
+        public static string deviceName { get; set; } = Environment.MachineName;
         public static string operatingSystem { get; set; } = Environment.OSVersion.ToString();
     }
 

@@ -1,0 +1,9 @@
+/// <summary>
+/// The tabs of the settings screen.
+/// </summary>
+public enum SettingTabItemType
+{
+    SYSTEM,
+    SUPPORT,
+    GENCODE,
+}
