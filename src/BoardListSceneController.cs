@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using MessageUI.BoardList;
 using NetworkService;
 using UnityEngine;

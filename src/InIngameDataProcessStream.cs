@@ -26,7 +26,7 @@ public class InIngameDataProcessStream : ISubStream, ISubableStream, IStreamCust
 		SubStreamMap.Add((int)GameId.Phom, new InPhomDataProcessStream());
 		SubStreamMap.Add((int)GameId.Xito, new InXitoDataProcessStream());
 		SubStreamMap.Add((int)GameId.Baicao, new InBaicaoDataProcessStream());
-		SubStreamMap.Add((int)GameId.Poker, new InTLMBDataProcessStream());
+		SubStreamMap.Add((int)GameId.TLMB, new InTLMBDataProcessStream());
         SubStreamMap.Add((int)GameId.Lieng, new InLiengDataProcessStream());
 	}
 

@@ -7,7 +7,7 @@ public enum Module
     TLMN_DEMLA = (int)GameId.DemlaTomlon,
     TLMN_SOLO = (int)GameId.NuaAnTomlon,
     TLMN_DUUTHO = (int)GameId.NuaAnDemlaTomlon,
-    TLMN_MIENBAC = (int)GameId.Poker,
+    TLMN_MIENBAC = (int)GameId.TLMB,
     PHOM = (int)GameId.Phom,
     MAUBINH = (int)GameId.Maubinh,
     POKER = (int)GameId.Xito,

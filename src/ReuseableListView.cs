@@ -15,8 +15,6 @@ public class ReuseableListView : MonoBehaviour
     private GameObject _eventTarget;
     private readonly List<GameObject> _items = new List<GameObject>();
 
-    public int Count { get { return _items.Count; } }
-
     /// <summary>
     /// Shows count rows, asking the target to fill each; keepPosition leaves the scroll where it
     /// is, otherwise the list goes back to its top.
@@ -30,7 +28,9 @@ public class ReuseableListView : MonoBehaviour
 
         for (int i = _items.Count; i < count; i++)
         {
-            _items.Add(Instantiate(_itemPrefab, _scrollRect.content, false));
+            var item = Instantiate(_itemPrefab, _scrollRect.content, false);
+            item.name = _itemPrefab.name + i;
+            _items.Add(item);
         }
 
         for (int i = 0; i < _items.Count; i++)

@@ -235,7 +235,7 @@ namespace UnityPlayer
             while (!Engine.QuitRequested)
             {
                 player.Step(1);
-                while (lines.TryDequeue(out var line))
+                while (!Engine.QuitRequested && lines.TryDequeue(out var line))
                 {
                     var w = line.Trim().Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
                     if (w.Length == 0) continue;

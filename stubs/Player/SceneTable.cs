@@ -118,6 +118,7 @@ namespace UnityPlayer
                         {
                             Children = new[]
                             {
+                                Button("ButtonBack", "Thoát", "GameEntrySceneController.OnBackButtonPressed"),
                                 Button("ButtonShop", "Cửa hàng", "GameEntrySceneController.OnShopClick"),
                                 Button("ButtonEvent", "Sự kiện", "GameEntrySceneController.OnEventClick"),
                                 Button("ButtonSetting", "Cài đặt", "GameEntrySceneController.OnSettingClick"),
