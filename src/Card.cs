@@ -6,9 +6,19 @@ using UnityEngine;
 /// </summary>
 public class Card : MonoBehaviour
 {
-    private int _cardId;
+    private int _cardId = -1;
     private CardTypeInGame _cardType;
     private bool _isBack;
+
+    /// <summary>
+    /// -1 while the face is unknown.
+    /// </summary>
+    public int CardId
+    {
+        get { return _cardId; }
+    }
+
+    public CardEffectType Effect { get; set; }
 
     public void SetID(int cardId, CardTypeInGame cardType)
     {
@@ -19,5 +29,21 @@ public class Card : MonoBehaviour
     public void SetBackCard(bool isBack)
     {
         _isBack = isBack;
+    }
+
+    /// <summary>
+    /// Turns the card face up.
+    /// </summary>
+    public void FlipCardEffect()
+    {
+        SetBackCard(false);
+    }
+
+    /// <summary>
+    /// A folded hand's card: dimmed where it lies.
+    /// </summary>
+    public void FoldCardEffect()
+    {
+        Effect = CardEffectType.Dim;
     }
 }

@@ -4,4 +4,6 @@
 public enum CardTypeInGame
 {
     Normal = 0,
+    TLMN = 1,
+    MauBinh = 2,
 }

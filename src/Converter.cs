@@ -15,6 +15,24 @@ public static class Converter
     }
 
     /// <summary>
+    /// Money in thousands (K), millions (M) or billions (B), with at most one decimal: 1500 gives
+    /// "1,5K", 10000000 gives "10M"; under 1000 as it is.
+    /// </summary>
+    public static string ConvertMoneyToShortString(long money)
+    {
+        string[] units = { "B", "M", "K" };
+        long[] sizes = { 1000000000, 1000000, 1000 };
+        for (int i = 0; i < sizes.Length; i++)
+        {
+            if (money >= sizes[i] || money <= -sizes[i])
+            {
+                return ((double)money / sizes[i]).ToString("0.#", CultureInfo.InvariantCulture).Replace('.', ',') + units[i];
+            }
+        }
+        return money.ToString(CultureInfo.InvariantCulture);
+    }
+
+    /// <summary>
     /// A countdown as minutes and seconds: 125 gives "02:05".
     /// </summary>
     public static string ConvertTime(int second)
@@ -40,6 +58,32 @@ public static class Converter
             return name;
         }
         return name.Substring(0, maxLength);
+    }
+
+    /// <summary>
+    /// Wraps text at spaces so a line holds at most maxChar characters; a longer word keeps a line
+    /// of its own.
+    /// </summary>
+    public static string BreakLine(string text, int maxChar)
+    {
+        var result = new StringBuilder();
+        int lineLength = 0;
+        foreach (var word in text.Split(' '))
+        {
+            if (lineLength > 0 && lineLength + 1 + word.Length > maxChar)
+            {
+                result.Append('\n');
+                lineLength = 0;
+            }
+            else if (lineLength > 0)
+            {
+                result.Append(' ');
+                lineLength++;
+            }
+            result.Append(word);
+            lineLength += word.Length;
+        }
+        return result.ToString();
     }
 
     public static string ChannelLevelToName(BoardListType channelLevel)

@@ -1,4 +1,4 @@
-using Model;
+using FreeNcoinModel = Model.FreeNcoinModel;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;

@@ -40,6 +40,14 @@ public static class Dialog
         ShowDialogYesNo("THÔNG BÁO", "Bạn có muốn thoát game không?", null, Application.Quit, "Hủy", "Đồng ý");
     }
 
+    public static void ShowDialogGameSetting(string title, int betMoney, string password, int numPlayer, int maxPlayer, int timer, bool isChiat,
+        Action<DialogBase> callbackLeft, Action<DialogBase> callbackRight, Action<DialogGameSettingV2> callbackCreated = null,
+        bool isResetBetMoney = false, bool isHasSoloMode = false, bool isSolo = false)
+    {
+        DialogGameSettingV2.ShowSetting(title, betMoney, password, numPlayer, maxPlayer, timer, isChiat, callbackLeft, callbackRight,
+            "Hủy", "Đồng ý", callbackCreated, false, isResetBetMoney, isHasSoloMode, isSolo);
+    }
+
     public static void ShowDialogReport(int userId)
     {
         DialogReportV2.Show("BÁO CÁO", userId, "Hủy", "Gửi", "Chọn người chơi", "Chọn lý do");

@@ -3,6 +3,7 @@ using UnityEngine.UI;
 using Model.EventModel;
 using System.Collections.Generic;
 using CoreFramework;
+using com.velretor.nplay.proto;
 
 /// <summary>
 /// Tab strip backed by a pool. It only grows, and spare items are hidden and not destroyed.

@@ -48,4 +48,12 @@ public static class ExtensionMethods
         transform.offsetMin = offsetMin;
         transform.offsetMax = offsetMax;
     }
+
+    /// <summary>
+    /// The text's UTF-8 bytes in base64; null or empty text is returned as it is.
+    /// </summary>
+    public static string TryToBase64(this string text)
+    {
+        return string.IsNullOrEmpty(text) ? text : System.Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(text));
+    }
 }

@@ -4,7 +4,7 @@ using UnityEngine;
 using DG.Tweening;
 using MessageShared;
 using CoreFramework;
-using NativeUtilities;
+using SocialNative = NativeUtilities.SocialNative;
 using UnityEngine.UI;
 
 /// <summary>

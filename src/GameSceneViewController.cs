@@ -99,7 +99,7 @@ public class GameSceneViewController : BaseSceneControllerV2, IRoomInfoUpdate, I
     public void OnReconnected()
     {
         var pCTL = ProfileController.Default;
-        if (pCTL.UserAction == UserActionState.InGame && pCTL.UserInGameAction == UserInGameActionState.None)
+        if (pCTL.UserAction == UserActionState.InGame && pCTL.UserInGameAction == InGameActionSubState.None)
         {
             Back();
         }
@@ -111,7 +111,7 @@ public class GameSceneViewController : BaseSceneControllerV2, IRoomInfoUpdate, I
     /// </summary>
     public void OnRelogin () {
         var pCTL = ProfileController.Default;
-        if (pCTL.UserAction == UserActionState.InGame && pCTL.UserInGameAction == UserInGameActionState.None) {
+        if (pCTL.UserAction == UserActionState.InGame && pCTL.UserInGameAction == InGameActionSubState.None) {
             var gameId = LobbyController.Default.ListGameData.CurrentGameId;
             NetworkService.IngameService.SetGameType(gameId);
         }
@@ -217,7 +217,7 @@ public class GameSceneViewController : BaseSceneControllerV2, IRoomInfoUpdate, I
         }
         // Button layout is rebuilt only outside a running hand, so an owner change mid-game leaves
         // the in-game buttons alone.
-        if (ProfileController.Default.UserInGameAction == UserInGameActionState.None) {
+        if (ProfileController.Default.UserInGameAction == InGameActionSubState.None) {
             UpdateButtonState ();
         }
     }

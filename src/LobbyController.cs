@@ -31,6 +31,11 @@ public class LobbyController : DefaultInstance<LobbyController>, ILobbyInfor
 
     public bool NeedShowFreeNcoin { get; set; }
 
+    /// <summary>
+    /// The install campaign to report once from the main scene, then cleared; null when none.
+    /// </summary>
+    public AppsFlyerDataModel AppsFlyerData { get; set; }
+
     public string WebGuideUrl { get; set; }
 
     public string StoreUrl { get; set; }

@@ -8,6 +8,7 @@ using UnityEngine.UI;
 
 using MessageUI.IngameNotification;
 using UnityEngine.Purchasing;
+using com.velretor.nplay.proto;
 
 
 /// <summary>

@@ -42,7 +42,7 @@ public class MaubinhSubHandMgr : MaubinhHandMgr
         // true.
         _isPlaying = true;
         _stateImage.gameObject.SetActive(true);
-        _stateImage.sprite = Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("maubinh_dangxep");
+        _stateImage.sprite = CoreFramework.Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("maubinh_dangxep");
     }
 
     /// <summary>
@@ -53,7 +53,7 @@ public class MaubinhSubHandMgr : MaubinhHandMgr
     {
         // Kept in card data so the "done arranging" sprite can be restored on rebuild.
         _isFinish = isFinish;
-        _stateImage.sprite = isFinish ? Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("maubinh_xepxong") : Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("maubinh_dangxep");
+        _stateImage.sprite = isFinish ? CoreFramework.Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("maubinh_xepxong") : CoreFramework.Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("maubinh_dangxep");
     }
 
     /// <summary>
@@ -67,7 +67,7 @@ public class MaubinhSubHandMgr : MaubinhHandMgr
         // before the coin animation needs IconPosition.
         if (isHasJackpot && JackpotController.Instance.GameID == -1)
         {
-            SystemSubService.JackpotService.GetJackpotInfo();
+            NetworkService.SystemSubService.JackpotService.GetJackpotInfo();
         }
 
         // Stored before any yield so a save taken mid-animation carries the result and the current
@@ -222,7 +222,7 @@ public class MaubinhSubHandMgr : MaubinhHandMgr
         // ace-chi info once.
         if (_currentShowResultStep <= 4)
         {
-            bool isWinChiAce = Singleton.DefaultInstance<RoomController>.Default.InRoomInforData.IsMaubinhWinChiAceType;
+            bool isWinChiAce = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InRoomInforData.IsMaubinhWinChiAceType;
             if (userResult.IsLoseAllChi)
             {
                 ShowLoseAllChi();

@@ -20,9 +20,39 @@ public class ProfileController : DefaultInstance<ProfileController>, IGetUserPro
 
     public InGameActionSubState UserInGameAction { get; set; }
 
+    /// <summary>
+    /// What to do once the running hand ends, as chosen on the table's leave menu.
+    /// </summary>
+    public TypeRegisterLeaveRoom TypeLeaveRoom { get; set; }
+
+    public void StartGame()
+    {
+        UserInGameAction = InGameActionSubState.Playing;
+    }
+
+    public void StopGame()
+    {
+        UserInGameAction = InGameActionSubState.None;
+    }
+
+    /// <summary>
+    /// The user's own result sound: a win for a first place or a win, a loss otherwise.
+    /// </summary>
+    public void PlaySoundWhenEnd(RankType type)
+    {
+        bool isWin = type == RankType.Rank_1 || type == RankType.Win || type == RankType.Rank_ToiTrang
+            || (type >= RankType.Phom_U && type <= RankType.Phom_UTron);
+        SoundManager.PlayOneShot(isWin ? "Sounds/General_Win" : "Sounds/General_Lose");
+    }
+
     public string TokenFireBase { get; set; }
 
     public string AdvertisingId { get; set; }
+
+    /// <summary>
+    /// While a special deal is shown, the shop's card drop-downs keep their header as it is.
+    /// </summary>
+    public bool IsShowSpecialDeal { get; set; }
 
     public int MailboxNotificationCount { get; set; }
 

@@ -5,6 +5,13 @@
 /// </summary>
 public static class Resolution
 {
+    /// <summary>
+    /// The screen size in pixels before any change of resolution.
+    /// </summary>
+    public static int _originalWidth = UnityEngine.Screen.width;
+
+    public static int _originalHeight = UnityEngine.Screen.height;
+
     public static void Standard()
     {
     }

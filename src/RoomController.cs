@@ -31,6 +31,12 @@ public class RoomController : DefaultInstance<RoomController>, IInRoomInfor
         return InRoomInforData.ListUser.Find(x => x.UserId == userId);
     }
 
+    public void UpdateUserMoney(int userId, long money)
+    {
+        var user = GetUserWithId(userId);
+        if (user != null) user.Money = money;
+    }
+
     /// <summary>
     /// The password typed to join; the server does not send it back.
     /// </summary>
@@ -49,6 +55,7 @@ public class RoomController : DefaultInstance<RoomController>, IInRoomInfor
             RoomId = roomId,
             MaxPlayer = maxPlayer,
             RoomPassword = _roomPassword,
+            ListUser = new System.Collections.Generic.List<UserInRoomInfor>(),
         };
     }
 

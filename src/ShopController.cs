@@ -5,6 +5,11 @@ using CoreFramework.Singleton;
 /// </summary>
 public class ShopController : DefaultInstance<ShopController>
 {
+    /// <summary>
+    /// The card-payment sub-tab whose title, promotion and carrier the drop-downs show.
+    /// </summary>
+    public ShopSubTabItemModel CurrentCardPaidSubTabItem { get; set; }
+
     public void Initialize()
     {
     }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -6,6 +7,8 @@ using UnityEngine;
 public static class SoundManager
 {
     private static AudioSource _source;
+
+    private static readonly Dictionary<string, AudioSource> _loops = new Dictionary<string, AudioSource>();
 
     public static bool IsMute()
     {
@@ -35,11 +38,42 @@ public static class SoundManager
         if (IsMute()) return;
         if (_source == null)
         {
-            var player = new GameObject("SoundManager");
-            Object.DontDestroyOnLoad(player);
-            _source = player.AddComponent<AudioSource>();
+            _source = NewSource();
         }
         _source.PlayOneShot(Resources.Load<AudioClip>(path));
+    }
+
+    /// <summary>
+    /// Plays the sound over and over until Stop(path); silent while the sound is muted.
+    /// </summary>
+    public static void Play(string path)
+    {
+        if (IsMute()) return;
+        AudioSource loop;
+        if (!_loops.TryGetValue(path, out loop) || loop == null)
+        {
+            loop = NewSource();
+            loop.clip = Resources.Load<AudioClip>(path);
+            loop.loop = true;
+            _loops[path] = loop;
+        }
+        loop.Play();
+    }
+
+    public static void Stop(string path)
+    {
+        AudioSource loop;
+        if (_loops.TryGetValue(path, out loop) && loop != null)
+        {
+            loop.Stop();
+        }
+    }
+
+    private static AudioSource NewSource()
+    {
+        var player = new GameObject("SoundManager");
+        Object.DontDestroyOnLoad(player);
+        return player.AddComponent<AudioSource>();
     }
 
     /// <summary>

@@ -124,7 +124,7 @@ public class XitoGameController : GameSceneBaseController, IXitoGameUpdate, Core
         SoundManager.PlayOneShot("Sounds/XiTo/ChiaBai");
         if (isUserPlaying)
         {
-            Singleton.DefaultInstance<ProfileController>.Default.StartGame();
+            CoreFramework.Singleton.DefaultInstance<ProfileController>.Default.StartGame();
         }
     }
 

@@ -58,9 +58,12 @@ namespace UnityPlayer
         static readonly Obj[] GameIcons = Array.ConvertAll(new[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10 }, i =>
             new Obj("IconGame" + i, "UnityEngine.UI.Button", "IconGameView") { Children = new[] { Badge("_iconJackpot", "Hũ") } });
 
-        static Obj[] Table(string scene)
+        static Obj[] Table(string scene, params string[] controllers)
         {
-            return new[] { Canvases(), new Obj(scene, "SceneNetworkController") };
+            var types = new List<string>(controllers) { "SceneNetworkController" };
+            var seats = new[] { new Obj("Seat0", "Seat"), new Obj("Seat1", "Seat"), new Obj("Seat2", "Seat"), new Obj("Seat3", "Seat") };
+            var seatMgr = new Obj("_seatMgr", "SeatManager") { Set = new[] { "SeatManager._seats = Seat0, Seat1, Seat2, Seat3" }, Children = seats };
+            return new[] { Canvases(), new Obj(scene, types.ToArray()) { Children = controllers.Length > 0 ? new[] { seatMgr } : new Obj[0] } };
         }
 
         /// <summary>A row of the board list: a bet (V2) or a table (V1).</summary>
@@ -194,7 +197,7 @@ namespace UnityPlayer
                 },
             },
             // The tables: their controllers are not in the build yet, so a table scene holds what compiles.
-            ["GameTLMNScene"] = Table("GameTLMNScene"),
+            ["GameTLMNScene"] = Table("GameTLMNScene", "GameSceneViewController", "TLMNGameController"),
             ["GameMaubinhScene"] = Table("GameMaubinhScene"),
             ["GamePhomScene"] = Table("GamePhomScene"),
             ["GameXitoScene"] = Table("GameXitoScene"),
