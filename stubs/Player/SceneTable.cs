@@ -196,14 +196,14 @@ namespace UnityPlayer
                     },
                 },
             },
-            // The tables: their controllers are not in the build yet, so a table scene holds what compiles.
+            // The tables: the room view, the game's controller and four seats.
             ["GameTLMNScene"] = Table("GameTLMNScene", "GameSceneViewController", "TLMNGameController"),
-            ["GameMaubinhScene"] = Table("GameMaubinhScene"),
-            ["GamePhomScene"] = Table("GamePhomScene"),
-            ["GameXitoScene"] = Table("GameXitoScene"),
-            ["GameBaicaoScene"] = Table("GameBaicaoScene"),
-            ["GameBaicaoDealerScene"] = Table("GameBaicaoDealerScene"),
-            ["GameLiengScene"] = Table("GameLiengScene"),
+            ["GameMaubinhScene"] = Table("GameMaubinhScene", "GameSceneViewController", "MaubinhGameController"),
+            ["GamePhomScene"] = Table("GamePhomScene", "GameSceneViewController", "PhomGameController"),
+            ["GameXitoScene"] = Table("GameXitoScene", "GameSceneViewController", "XitoGameController"),
+            ["GameBaicaoScene"] = Table("GameBaicaoScene", "GameSceneViewController", "BaicaoGameController"),
+            ["GameBaicaoDealerScene"] = Table("GameBaicaoDealerScene", "GameSceneViewController", "BaicaoGameController"),
+            ["GameLiengScene"] = Table("GameLiengScene", "GameSceneViewController", "LiengGameController"),
         };
 
         static readonly string[] AutoDismiss = { "DialogBase._isAutoDismiss = true", "DialogBase._isAutoDestroy = true" };
