@@ -16,7 +16,7 @@ public class Emoticon : MonoBehaviour
         var emoticon = item.GetComponent<Emoticon>();
         if (emoticon != null && emoticon._image != null)
         {
-            emoticon._image.sprite = CoreFramework.Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite("emoticon" + id + "_ani1");
+            emoticon._image.sprite = ResourcesManager.Default.GetSprite("emoticon" + id + "_ani1");
         }
         Destroy(item, 3f);
     }

@@ -45,6 +45,6 @@ public static class FreeNcoinFactory
 
     private static Sprite GetSprite(string name)
     {
-        return CoreFramework.Singleton.DefaultInstance<ResourcesManager>.Default.GetSprite(name);
+        return ResourcesManager.Default.GetSprite(name);
     }
 }

@@ -2,7 +2,6 @@
 /// The server's game id, the number the event and quest screens pass to open a game's board
 /// list. Each game has up to four spellings (the inbound streams', the outbound streams', the
 /// screens', the factories'), all one value. A dealer table of a game is its id times 100.
-/// "Poker" is not one of them: Module.POKER is Xì tố, so the TLMB stream keyed by it is keyed by TLMB.
 /// </summary>
 public enum GameId
 {

@@ -108,15 +108,7 @@ public class LobbyController : DefaultInstance<LobbyController>, ILobbyInfor
     /// A room joined selects its channel, which is added when the channel list was never asked
     /// for (a join by bet or by quick play).
     /// </summary>
-    public void OnJoinRoomV2(int chanelId, int channelLevel)
-    {
-        SelectChannel(chanelId, channelLevel);
-    }
-
-    /// <summary>
-    /// Makes that channel the current one, adding it when the list does not hold it.
-    /// </summary>
-    public void SelectChannel(int channelId, int channelLevel)
+    public void OnJoinRoomV2(int channelId, int channelLevel)
     {
         ListChannelData.SetChannelLevel(channelId, channelLevel);
         var current = ListChannelData.CurrentChannel;

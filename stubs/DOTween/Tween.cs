@@ -159,8 +159,7 @@ namespace DG.Tweening
         public static int Kill(object targetOrId, bool complete = false)
         {
             int n = 0;
-            foreach (var t in active.ToArray())
-                if (!t.killed && ReferenceEquals(t.target, targetOrId)) { t.Kill(complete); n++; }
+            ForTarget(targetOrId, t => { t.Kill(complete); n++; });
             return n;
         }
 

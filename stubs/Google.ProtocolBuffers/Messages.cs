@@ -104,7 +104,6 @@ namespace Google.ProtocolBuffers
         }
 
         public virtual TBuilder CreateBuilderForType() { return new TBuilder(); }
-        public virtual TBuilder ToBuilder() { return new TBuilder().MergeFrom(ThisMessage); }
         public static TBuilder CreateBuilder() { return new TBuilder(); }
         public static TBuilder CreateBuilder(TMessage prototype) { return new TBuilder().MergeFrom(prototype); }
         public static TMessage ParseFrom(byte[] data) { return new TBuilder().MergeFrom(data).Build(); }

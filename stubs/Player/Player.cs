@@ -186,12 +186,12 @@ namespace UnityPlayer
         {
             if (Tappables(g) > 1) return "";
             var parts = new List<string>();
+            var picture = g.GetComponent<Image>()?.sprite;
             bool first = true;
             foreach (var t in g.GetComponentsInChildren<Transform>())
             {
                 var s = TextOf(t.gameObject);
                 if (s == null) continue;
-                var picture = g.GetComponent<Image>()?.sprite;
                 if (first && s == "" && picture != null) parts.Add(picture.name);
                 if (s != "") parts.Add(s);
                 first = false;

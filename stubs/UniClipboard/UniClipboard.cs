@@ -1,7 +1,5 @@
-// Stand-in for the UniClipboard plugin: the clipboard is a string held in memory.
+// Stand-in for the UniClipboard plugin: there is no clipboard headless, so copying does nothing.
 public static class UniClipboard
 {
-    static string text = "";
-
-    public static void SetText(string value) { text = value ?? ""; }
+    public static void SetText(string value) { }
 }

@@ -3,8 +3,7 @@ namespace UnityEngine.Advertisements
 {
     public static class Advertisement
     {
-        public static bool isInitialized { get; private set; }
-        public static void Initialize(string gameId) { isInitialized = true; }
+        public static void Initialize(string gameId) { }
         public static bool IsReady() { return false; }
     }
 }

@@ -81,11 +81,8 @@ namespace UnityEngine
         /// <summary>Holds a key down for the next frame (Input.GetKeyDown).</summary>
         public static void PressKey(KeyCode key) { keys.Add(key); }
 
-        /// <summary>Sends OnApplicationPause(paused) to every live behaviour.</summary>
-        public static void Pause(bool paused) { foreach (var b in Alive()) Call(b, "OnApplicationPause", paused); }
-
-        /// <summary>Sends OnApplicationQuit to every live behaviour and saves PlayerPrefs.</summary>
-        public static void Quit() { QuitRequested = true; foreach (var b in Alive()) Call(b, "OnApplicationQuit"); PlayerPrefs.Save(); }
+        /// <summary>Marks the quit and saves PlayerPrefs (no behaviour of the game has OnApplicationQuit).</summary>
+        public static void Quit() { QuitRequested = true; PlayerPrefs.Save(); }
 
         /// <summary>Set once the game has called Application.Quit.</summary>
         public static bool QuitRequested { get; private set; }
@@ -150,11 +147,6 @@ namespace UnityEngine
             if (c is MonoBehaviour b) behaviours.Add(b);
         }
 
-        static IEnumerable<MonoBehaviour> Alive()
-        {
-            foreach (var b in behaviours.ToArray()) if (!b.destroyed && b.go.activeInHierarchy) yield return b;
-        }
-
         internal static IEnumerable<Object> Live(Type type)
         {
             foreach (var r in Roots())
@@ -178,15 +170,15 @@ namespace UnityEngine
             if (methods.TryGetValue(key, out var m)) return m;
             for (var t = type; m == null && t != typeof(MonoBehaviour); t = t.BaseType)
                 foreach (var x in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    if (x.Name == name && x.GetParameters().Length == (name.StartsWith("OnApplication") && name != "OnApplicationQuit" ? 1 : 0) && !x.IsGenericMethod) { m = x; break; }
+                    if (x.Name == name && x.GetParameters().Length == 0 && !x.IsGenericMethod) { m = x; break; }
             return methods[key] = m;
         }
 
-        internal static object Call(MonoBehaviour b, string name, object arg = null)
+        internal static object Call(MonoBehaviour b, string name)
         {
             var m = Find(b.GetType(), name);
             if (m == null) return null;
-            try { return m.Invoke(b, m.GetParameters().Length == 0 ? null : new[] { arg }); }
+            try { return m.Invoke(b, null); }
             catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }
             return null;
         }
@@ -390,11 +382,12 @@ namespace UnityEngine
             if (single || active == null) active = scene;
             loading = scene;
             loose.Clear();
-            bool ok = false;
-            try { ok = SceneBuilder != null && SceneBuilder(name); }
+            try
+            {
+                if (SceneBuilder == null || !SceneBuilder(name)) Debug.LogError("Scene '" + name + "' couldn't be loaded: the scene table does not hold it");
+            }
             catch (Exception e) { Debug.LogException(e); }
             loading = null;
-            if (!ok) Debug.LogError("Scene '" + name + "' couldn't be loaded: the scene table does not hold it");
             var made = new List<GameObject>(loose);
             loose.Clear();
             Go(made);

@@ -86,10 +86,8 @@ namespace UnityEngine
         }
         public T GetComponentInParent<T>()
         {
-            for (var t = _transform; t != null; t = t.parent)
-                if (t.gameObject.activeInHierarchy)
-                    foreach (var c in t.gameObject.comps) if (!c.destroyed && c is T r) return r;
-            return default(T);
+            var a = GetComponentsInParent<T>();
+            return a.Length > 0 ? a[0] : default(T);
         }
         public T[] GetComponentsInParent<T>(bool includeInactive = false)
         {
@@ -98,39 +96,6 @@ namespace UnityEngine
                 if (includeInactive || t.gameObject.activeInHierarchy)
                     foreach (var c in t.gameObject.comps) if (!c.destroyed && c is T r) l.Add(r);
             return l.ToArray();
-        }
-
-        /// <summary>An active object by name, or by path from a root when the name holds a '/'.</summary>
-        public static GameObject Find(string name)
-        {
-            foreach (var root in Engine.Roots())
-            {
-                if (name.Contains("/"))
-                {
-                    var p = name.TrimStart('/');
-                    int i = p.IndexOf('/');
-                    if (root.name != p.Substring(0, i)) continue;
-                    var t = root.transform.Find(p.Substring(i + 1));
-                    if (t != null && t.gameObject.activeInHierarchy) return t.gameObject;
-                }
-                else
-                {
-                    var g = Search(root, name);
-                    if (g != null) return g;
-                }
-            }
-            return null;
-        }
-        static GameObject Search(GameObject g, string name)
-        {
-            if (!g.activeInHierarchy) return null;
-            if (g.name == name) return g;
-            foreach (var c in g._transform.children)
-            {
-                var r = Search(c.gameObject, name);
-                if (r != null) return r;
-            }
-            return null;
         }
     }
 }

@@ -1,6 +1,5 @@
 // Stands in for UnityEngine.Object: names, destroy-aware null comparison, Instantiate, Destroy, DontDestroyOnLoad, FindObjectOfType.
 using System;
-using System.Collections.Generic;
 
 namespace UnityEngine
 {
@@ -42,12 +41,6 @@ namespace UnityEngine
         {
             foreach (var o in Engine.Live(type)) return o;
             return null;
-        }
-        public static T[] FindObjectsOfType<T>() where T : Object
-        {
-            var l = new List<T>();
-            foreach (var o in Engine.Live(typeof(T))) l.Add((T)o);
-            return l.ToArray();
         }
     }
 }

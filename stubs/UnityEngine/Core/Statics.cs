@@ -10,7 +10,6 @@ namespace UnityEngine
     {
         internal static double now, realNow;
         public static float deltaTime { get; private set; }
-        public static float unscaledDeltaTime { get; private set; }
         public static float time { get { return (float)now; } }
         public static float unscaledTime { get { return (float)realNow; } }
         public static float timeScale { get; set; } = 1f;
@@ -19,7 +18,6 @@ namespace UnityEngine
         internal static void Advance(float dt)
         {
             frameCount++;
-            unscaledDeltaTime = dt;
             deltaTime = dt * timeScale;
             realNow += dt;
             now += deltaTime;
@@ -30,14 +28,10 @@ namespace UnityEngine
 
     public static class Debug
     {
-        /// <summary>Whether messages also go to the console (Log to standard output, the rest to standard error); Application.logMessageReceived gets them either way.</summary>
-        public static bool WriteToConsole { get; set; } = true;
-
+        /// <summary>Log to standard output, the rest to standard error.</summary>
         static void Write(LogType type, object message)
         {
             var s = message?.ToString() ?? "Null";
-            Application.Log(s, type);
-            if (!WriteToConsole) return;
             if (type == LogType.Log) Console.WriteLine(s);
             else Console.Error.WriteLine(type + ": " + s);
         }
@@ -54,11 +48,6 @@ namespace UnityEngine
     public static class Application
     {
         public static NetworkReachability internetReachability { get; set; } = NetworkReachability.ReachableViaLocalAreaNetwork;
-        public delegate void LogCallback(string condition, string stackTrace, LogType type);
-        /// <summary>Every Debug message, for a test or the start program to watch.</summary>
-        public static event LogCallback logMessageReceived;
-        internal static void Log(string s, LogType t) { logMessageReceived?.Invoke(s, "", t); }
-
         static string dataPath = Environment.GetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH") ?? Path.Combine(Path.GetTempPath(), "unity-player");
         /// <summary>An existing folder; the start program may set it. Defaults to $UNITY_PERSISTENT_DATA_PATH or a folder under the temp directory.</summary>
         public static string persistentDataPath { get { Directory.CreateDirectory(dataPath); return dataPath; } set { dataPath = value; } }
@@ -153,7 +142,6 @@ namespace UnityEngine
         public static int GetInt(string key, int defaultValue = 0) { return Values.TryGetValue(key, out var v) && int.TryParse(v, out var r) ? r : defaultValue; }
         public static void SetString(string key, string value) { Set(key, value ?? ""); }
         public static string GetString(string key, string defaultValue = "") { return Values.TryGetValue(key, out var v) ? v : defaultValue; }
-        public static bool HasKey(string key) { return Values.ContainsKey(key); }
 
         public static void Save()
         {

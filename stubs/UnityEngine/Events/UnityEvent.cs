@@ -34,8 +34,6 @@ namespace UnityEngine.Events
         }
 
         public int GetPersistentEventCount() { return persistent.Count; }
-        public Object GetPersistentTarget(int index) { return persistent[index].target; }
-        public string GetPersistentMethodName(int index) { return persistent[index].method; }
 
         protected void Add(Delegate d) { runtime.Add(d); }
         protected void Remove(Delegate d) { runtime.Remove(d); }

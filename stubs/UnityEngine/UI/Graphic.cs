@@ -12,7 +12,6 @@ namespace UnityEngine.UI
         public virtual Material material { get; set; }
         public bool raycastTarget { get; set; } = true;
         public RectTransform rectTransform { get { return (RectTransform)transform; } }
-        public CanvasRenderer canvasRenderer { get { return GetComponent<CanvasRenderer>(); } }
     }
 
     public abstract class MaskableGraphic : Graphic { }
