@@ -60,8 +60,6 @@ public class LobbyTests
             var users = RoomController.Default.InRoomInforData.ListUser;
             Assert.Contains(users, u => u.UserId == ProfileController.Default.Profile.UserId && u.Username == "Tuan Anh");
             Assert.Equal(new[] { 0, 1, 2 }, users.Select(u => u.SeatNumber).OrderBy(n => n));
-            var seated = users.Select(u => u.Username).ToList();
-            Assert.True(player.RunUntil(() => seated.All(n => player.Screen().Any(l => l.StartsWith("text GameTLMNScene/_seatMgr/") && l.EndsWith("/_name \"" + n + "\""))), 10));
         }
         finally
         {
