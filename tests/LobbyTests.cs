@@ -10,8 +10,6 @@ public class LobbyTests
     const string Rooms = "button BoardListScene/_listViewController/_listViewRoom/_scrollRect/Viewport/Content/";
     const string Bets = "button BoardListScene/_listViewController/_listViewBet/_scrollRect/Viewport/Content/";
 
-    static bool In(string scene) { return SceneManager.GetActiveScene().name == scene; }
-
     /// <summary>Row name and label of each row of the list shown.</summary>
     static List<string[]> Rows(Player player, string list)
     {
@@ -21,15 +19,9 @@ public class LobbyTests
     [Fact]
     public void ChooseAGameSeeItsTablesAndJoinOne()
     {
-        var player = new Player();
-        player.Start(new Options { DataDir = Path.Combine(Path.GetTempPath(), "player-" + Path.GetRandomFileName())});
+        var player = Game.InLobby("Tuan Anh");
         try
         {
-            Assert.True(player.RunUntil(() => player.Screen().Any(l => l.Contains("ButtonGuest")), 10));
-            player.Tap("ButtonGuest");
-            Assert.True(player.RunUntil(() => player.Screen().Any(l => l.Contains("mInputFieldName")), 10));
-            player.Type("mInputFieldName", "Tuan Anh");
-            player.Tap("ButtonSubmit");
             Assert.True(player.RunUntil(() => player.Screen().Any(l => l.EndsWith("\"lobby_main_tlmn | Hũ\"")), 10));
             player.Tap("GameEntryScene/mGroupTop/ButtonBack");
             Assert.True(player.RunUntil(() => player.Screen().Any(l => l.Contains("\"Bạn có muốn thoát game không?\"")), 5));
@@ -37,7 +29,7 @@ public class LobbyTests
 
             player.Tap("IconGame1");
             var bets = GameServer.Lobby.Channels.SelectMany(c => c.Bets).Select(b => Converter.ConverMoneyToString(b)).ToList();
-            Assert.True(player.RunUntil(() => In("BoardListScene") && Rows(player, Bets).Count == bets.Count, 10));
+            Assert.True(player.RunUntil(() => Game.In("BoardListScene") && Rows(player, Bets).Count == bets.Count, 10));
             Assert.Equal(bets, Rows(player, Bets).Select(r => r[1].Split(" | ")[1]).ToList());
 
             player.Tap("TabNormal");
@@ -49,13 +41,13 @@ public class LobbyTests
             player.Type("_input", "0000");
             player.Tap("_buttonRight");
             Assert.True(player.RunUntil(() => player.Screen().Any(l => l.Contains("\"Mật khẩu không đúng.\"")), 10));
-            Assert.True(In("BoardListScene"));
+            Assert.True(Game.In("BoardListScene"));
             Assert.Equal(12, Rows(player, Rooms).Count);
             player.Tap("_buttonMiddle");
 
             var open = Rows(player, Rooms).First(r => r[1].Contains("Chờ 2/4"));
             player.Tap(open[0]);
-            Assert.True(player.RunUntil(() => In("GameTLMNScene"), 10));
+            Assert.True(player.RunUntil(() => Game.In("GameTLMNScene"), 10));
             Assert.True(player.RunUntil(() => RoomController.Default.InRoomInforData?.ListUser?.Count == 3, 10));
             var users = RoomController.Default.InRoomInforData.ListUser;
             Assert.Contains(users, u => u.UserId == ProfileController.Default.Profile.UserId && u.Username == "Tuan Anh");

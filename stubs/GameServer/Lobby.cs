@@ -88,7 +88,7 @@ namespace GameServer
         }
 
         /// <summary>Runs a request of a logged-in connection under the lock; others are ignored.</summary>
-        void Logged(Connection c, Action<Session> handle)
+        public void Logged(Connection c, Action<Session> handle)
         {
             lock (Accounts.Lock)
             {

@@ -31,8 +31,18 @@ namespace UnityPlayer
         }
     }
 
-    static class SceneTable
+    /// <summary>The scene and prefab files. Each part of the game keeps its own in a file beside this one (SceneTable.Shop.cs, ...): static fields named *Scenes and *Prefabs, joined here.</summary>
+    static partial class SceneTable
     {
+        static SceneTable()
+        {
+            foreach (var f in typeof(SceneTable).GetFields(BindingFlags.Static | BindingFlags.NonPublic))
+            {
+                if (f.Name != nameof(Scenes) && f.GetValue(null) is Dictionary<string, Obj[]> scenes) foreach (var e in scenes) Scenes.Add(e.Key, e.Value);
+                if (f.Name != nameof(Prefabs) && f.GetValue(null) is Dictionary<string, Obj> prefabs) foreach (var e in prefabs) Prefabs.Add(e.Key, e.Value);
+            }
+        }
+
         static Obj Canvases()
         {
             return new Obj("Canvas", "CoreFramework.UI.CanvasManager") { Children = new[] { new Obj("Main", "UnityEngine.Canvas"), new Obj("Overlay", "UnityEngine.Canvas") } };
