@@ -97,6 +97,17 @@ namespace GameServer
             }
         }
 
+        /// <summary>Hands these requests of a player seated at a table to the hand in progress there; each game's file names the commands its hand takes.</summary>
+        public void ToHand(Server server, params InGameCommand[] commands)
+        {
+            foreach (var command in commands)
+                server.On<InGameMessage>(command, (c, m) => Logged(c, s =>
+                {
+                    var seat = s.Room?.SeatOf(s.Account.Id);
+                    if (seat != null) s.Room.Hand?.Handle(seat, m);
+                }));
+        }
+
         #region System and profile
 
         void Login(Connection c, SystemMessage m)

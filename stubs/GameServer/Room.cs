@@ -13,8 +13,21 @@ namespace GameServer
         public bool Ready;
     }
 
+    /// <summary>A hand being played at a table: each game's file makes one when the hand starts, and it takes the seated players' requests until it ends.</summary>
+    public interface IHand
+    {
+        /// <summary>A request of a player seated at the table (MOVE, SKIP, ...), under Accounts.Lock.</summary>
+        void Handle(Seat seat, InGameMessage m);
+    }
+
     public sealed class Room
     {
+        /// <summary>How each game deals a hand: the dealer sends START_GAME with what it dealt and returns the hand. A game with none here has no hand yet.</summary>
+        public static readonly Dictionary<GameId, System.Func<Room, IHand>> Dealers = new Dictionary<GameId, System.Func<Room, IHand>>();
+
+        /// <summary>The hand in progress, or null between hands.</summary>
+        public IHand Hand;
+
         public GameId Game;
         public int Id, Level, Bet, MaxPlayer;
         /// <summary>Turn time in ms, as the wire carries it.</summary>
@@ -56,6 +69,19 @@ namespace GameServer
                     .SetIsReady(Seats[i].Ready).SetLevel(1).SetUserAvatarPath(a.Avatar));
             }
             return InGameMessage.CreateBuilder().SetCommand(InGameCommand.UPDATE_USER_IN_ROOM).SetUpdateUserInRoom(u).Build();
+        }
+
+        /// <summary>Deals a hand of the table's game.</summary>
+        public void StartHand()
+        {
+            Hand = Dealers.TryGetValue(Game, out var deal) ? deal(this) : null;
+        }
+
+        /// <summary>The hand is over: the players get ready again for the next one.</summary>
+        public void EndHand()
+        {
+            Hand = null;
+            foreach (var s in Seats) s.Ready = s.Connection == null;
         }
 
         /// <summary>Sends to every seated player's connection.</summary>
