@@ -62,7 +62,7 @@ public class FriendItemController : MonoBehaviour, IPointerClickHandler
 					_playerStatus.text = string.Format("<color=white>{0} - </color> <color=#FDD489FF>{1}</color>", Converter.GameIdToName((GameId)friendProfile.GameId), Converter.ConverMoneyToString(friendProfile.RoomMoney));
 					// The table text reads "channel - Bàn id (players/max)", for example "Sơ cấp -
 					// Bàn 12 (3/4)".
-					_tableInfo.text = string.Format("{0} - Bàn {1} ({2}/{3})", Converter.ChannelLevelToName((BoardListType)friendProfile.GameChannelId), friendProfile.RoomPlayingId, friendProfile.RoomPlayingPlayer, friendProfile.RoomMaxPlayer);
+					_tableInfo.text = string.Format("{0} - Bàn {1} ({2}/{3})", Converter.ChannelLevelToName((BoardListType)friendProfile.GameChannelLevel), friendProfile.RoomPlayingId, friendProfile.RoomPlayingPlayer, friendProfile.RoomMaxPlayer);
 				}
 				else
 				{

@@ -55,6 +55,12 @@ public class FriendZoneSceneController : BaseSceneControllerV2, IFriendList, ILo
 
 	private void Start()
 	{
+		base.Init();
+		StartListenMessage();
+		// Listeners go in before the tabs, whose Init broadcasts the follow tab at once.
+		AddListener();
+		_friendZoneListCanvasGroup = _friendZoneListScrollView.GetComponent<CanvasGroup>();
+		_friendZoneTabController.Init();
 		InTransitionScene();
 	}
 
@@ -87,7 +93,7 @@ public class FriendZoneSceneController : BaseSceneControllerV2, IFriendList, ILo
 	private void OnPlayWithFriend(FriendProfile friend)
 	{
 		// This flag makes the later OnGetChannelList and OnGetRoomList callbacks continue the join
-		// sequence. It is never reset in the code shown.
+		// sequence, up to the join's answer.
 		_isAcceptInvite = true;
 		NetworkService.IngameService.AcceptInvite(friend.GameId, friend.GameChannelId, friend.GameChannelLevel, friend.RoomPlayingId, friend.RoomPassword);
 	}
@@ -223,6 +229,7 @@ public class FriendZoneSceneController : BaseSceneControllerV2, IFriendList, ILo
 
 	public void OnJoinRoom(bool isSuccess, string content, bool isDealerTable)
 	{
+		_isAcceptInvite = false;
 		if (isSuccess)
 		{
 			LoadingIndicator.ShowNoIndicator();

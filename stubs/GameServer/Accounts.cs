@@ -17,6 +17,8 @@ namespace GameServer
         public string Name { get; set; } = "";
         public long Money { get; set; }
         public string Avatar { get; set; } = "";
+        /// <summary>The ids of the accounts this one is friends with (both ways).</summary>
+        public List<int> Friends { get; set; } = new List<int>();
     }
 
     public static class Accounts
@@ -72,6 +74,17 @@ namespace GameServer
                 all.Add(a);
                 return a;
             }
+        }
+
+        public static Account Find(int id)
+        {
+            lock (Lock) return all.FirstOrDefault(a => a.Id == id);
+        }
+
+        /// <summary>The players (the stand-in's own too) whose display name holds the text, whatever its case.</summary>
+        public static List<Account> Named(string text)
+        {
+            lock (Lock) return all.Where(a => a.Name != "" && a.Name.IndexOf(text.Trim(), System.StringComparison.OrdinalIgnoreCase) >= 0).ToList();
         }
 
         public static bool NameTaken(string name)

@@ -13,6 +13,9 @@ namespace GameServer
         /// <summary>Set by SET_GAME_TYPE; 0 before.</summary>
         public GameId Game;
         public Room Room;
+        /// <summary>The table of an invitation accepted, and its password, joined once the client has loaded the lists (RECEIVE_COMPLETE).</summary>
+        public Room Invited;
+        public string InvitedPassword = "";
     }
 
     public sealed class Lobby
@@ -84,6 +87,17 @@ namespace GameServer
             {
                 if (!sessions.TryGetValue(c, out var s)) sessions[c] = s = new Session();
                 return s;
+            }
+        }
+
+        /// <summary>Whether a player is here now (logged in, or one of the stand-in's seated players), and the table it sits at.</summary>
+        public bool IsOnline(int userId, out Room room)
+        {
+            lock (Accounts.Lock)
+            {
+                var s = sessions.Values.FirstOrDefault(x => x.Account?.Id == userId);
+                room = s?.Room ?? rooms.FirstOrDefault(r => r.SeatOf(userId) != null);
+                return s != null || room != null;
             }
         }
 
@@ -261,7 +275,7 @@ namespace GameServer
         }
 
         /// <summary>Seats the player, or answers JOIN_ROOM with the reason it cannot; on success UPDATE_USER_IN_ROOM goes to the table and LIST_QUICK_CHAT to the player.</summary>
-        void Join(Connection c, Session s, Room room, string password, string notFound = null)
+        public void Join(Connection c, Session s, Room room, string password, string notFound = null)
         {
             var a = s.Account;
             string error = room == null ? notFound ?? "Bàn không còn tồn tại."
@@ -316,7 +330,7 @@ namespace GameServer
 
         #region Tables
 
-        Room Find(GameId game, int roomId) { return RoomsOf(game).FirstOrDefault(r => r.Id == roomId); }
+        public Room Find(GameId game, int roomId) { return RoomsOf(game).FirstOrDefault(r => r.Id == roomId); }
 
         IEnumerable<Room> Open(GameId game, int bet, PlayMode mode)
         {
@@ -324,7 +338,7 @@ namespace GameServer
         }
 
         /// <summary>A game's tables, made on first use: per bet an empty one, one with two players, a locked one and a full one.</summary>
-        IEnumerable<Room> RoomsOf(GameId game)
+        public IEnumerable<Room> RoomsOf(GameId game)
         {
             if (!Games.Any(g => g.Id == game)) return Enumerable.Empty<Room>();
             if (!rooms.Any(r => r.Game == game))
