@@ -15,7 +15,7 @@ static class Game
 
     public static bool In(string scene) { return SceneManager.GetActiveScene().name == scene; }
 
-    /// <summary>Starts the program (its own server stand-in, or the one at port), logs in as a new guest with that name and waits for the lobby.</summary>
+    /// <summary>Starts the program (its own server stand-in, or the one at port), logs in as a new guest with that name and waits for the lobby and its games.</summary>
     public static Player InLobby(string name, int? port = null)
     {
         var player = new Player();
@@ -27,7 +27,7 @@ static class Game
         Assert.True(player.RunUntil(() => player.Screen().Any(l => l.Contains("mInputFieldName")), 10));
         player.Type("mInputFieldName", name);
         player.Tap("ButtonSubmit");
-        Assert.True(player.RunUntil(() => In("GameEntryScene") && player.Screen().Any(l => l.Contains("IconGame1")), 10));
+        Assert.True(player.RunUntil(() => In("GameEntryScene") && player.Screen().Any(l => l.EndsWith("\"lobby_main_tlmn | Hũ\"")), 10));
         return player;
     }
 

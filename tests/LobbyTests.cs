@@ -22,7 +22,6 @@ public class LobbyTests
         var player = Game.InLobby("Tuan Anh");
         try
         {
-            Assert.True(player.RunUntil(() => player.Screen().Any(l => l.EndsWith("\"lobby_main_tlmn | Hũ\"")), 10));
             player.Tap("GameEntryScene/mGroupTop/ButtonBack");
             Assert.True(player.RunUntil(() => player.Screen().Any(l => l.Contains("\"Bạn có muốn thoát game không?\"")), 5));
             player.Tap("_buttonLeft");
