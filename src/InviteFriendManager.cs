@@ -137,7 +137,7 @@ public class InviteFriendManager : MonoMessageListener, ILobbyInfor
 			if (_inviteFriendModel._TimeInvite <= 0)
 			{
 				Dismiss();
-				yield return null;
+				yield break;
 			}
 			SetUserInfo();
 			yield return new WaitForSeconds(1);
@@ -254,6 +254,7 @@ public class InviteFriendManager : MonoMessageListener, ILobbyInfor
     /// </summary>
     public void OnJoinRoom(bool isSuccess, string content, bool isDealerTable)
     {
+	    _isAcceptInvite = false;
 	    if (isSuccess)
 	    {
 		    LoadingIndicator.ShowNoIndicator(-1f, null);

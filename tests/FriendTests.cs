@@ -14,6 +14,25 @@ public class FriendTests
     }
 
     [Fact]
+    public void FriendsSeeEachOther()
+    {
+        Game.Run("Hồng Nhung", player =>
+        {
+            using var other = new Client(player.Server.Port, "Bảo Ngọc");
+            other.Send(FriendMessage.CreateBuilder().SetCommand(FriendCommand.ADDFRIEND).SetMsgAddFriend(AddFriend.CreateBuilder().SetFriendId(ProfileController.Default.Profile.UserId)).Build());
+            other.Send(FriendMessage.CreateBuilder().SetCommand(FriendCommand.FRIEND_REQUEST).Build());
+            var list = other.Await<FriendMessage>(m => m.Command == FriendCommand.FRIEND_RESPONSE).MsgResponseFriend.ListFriendList;
+            Assert.Equal(new[] { "Hồng Nhung" }, list.Select(f => f.DisplayName));
+
+            player.Tap("ButtonFriend");
+            Assert.True(player.RunUntil(() => Row("Bảo Ngọc") != null, 10));
+            var row = Engine.PathOf(Row("Bảo Ngọc").transform);
+            Assert.Contains("text " + row + "/_tableInfo \"Sảnh Chờ\"", player.Screen());
+            Assert.Contains("text " + row + "/_onlineStatus/Label \"trực tuyến\"", player.Screen());
+        });
+    }
+
+    [Fact]
     public void FindAPlayerSeeTheTableTheySitAtAndPlayWithThem()
     {
         Game.Run("Lan Anh", player =>

@@ -112,8 +112,8 @@ namespace GameServer
 
         public Server Server { get { return server; } }
 
-        /// <summary>Sends one message framed as the client reads it: varint length, command byte, body.</summary>
-        public void Send(IMessageLite message)
+        /// <summary>One message framed as the client reads it: varint length, command byte, body.</summary>
+        public static byte[] Frame(IMessageLite message)
         {
             int n = message.SerializedSize + 1;
             var frame = new byte[CodedOutputStream.ComputeRawVarint32Size((uint)n) + n];
@@ -121,6 +121,13 @@ namespace GameServer
             output.WriteRawVarint32((uint)n);
             output.WriteRawByte((byte)CommandOf(message.GetType()));
             message.WriteTo(output);
+            return frame;
+        }
+
+        /// <summary>Sends one message, framed.</summary>
+        public void Send(IMessageLite message)
+        {
+            var frame = Frame(message);
             lock (stream)
             {
                 try { stream.Write(frame, 0, frame.Length); }
@@ -140,7 +147,7 @@ namespace GameServer
                 {
                     if (frame.Length == 0) continue;
                     var command = (MessageCommand)frame[0];
-                    var message = Parse(command, CodedInputStream.CreateInstance(new ArraySegment<byte>(frame, 1, frame.Length - 1).ToArray()));
+                    var message = Parse(command, CodedInputStream.CreateInstance(frame.AsSpan(1).ToArray()));
                     if (message != null) server.Handle(this, command, message);
                 }
             }
@@ -155,7 +162,8 @@ namespace GameServer
             }
         }
 
-        static object Parse(MessageCommand command, CodedInputStream body)
+        /// <summary>The top-level message a frame's command byte names, read from its body; null for another command.</summary>
+        public static object Parse(MessageCommand command, CodedInputStream body)
         {
             switch (command)
             {

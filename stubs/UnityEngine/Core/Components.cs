@@ -1,4 +1,4 @@
-// Stands in for Unity's built-in components that only hold values headless: AudioSource, Animator, ParticleSystem, Camera, Canvas, CanvasGroup, CanvasRenderer; and RectTransformUtility.
+// Stands in for Unity's built-in components that only hold values headless: AudioSource, Animator (with its clips' animation events), ParticleSystem, Camera, Canvas, CanvasGroup, CanvasRenderer; and RectTransformUtility.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -18,7 +18,18 @@ namespace UnityEngine
     {
         readonly Dictionary<string, bool> bools = new Dictionary<string, bool>();
         public void Play(string stateName) { }
-        public void SetBool(string name, bool value) { bools[name] = value; }
+        /// <summary>The animation events of the controller's clips, as its file sets them: "isShow=false -> DeactivePanel" calls that method on the object's behaviours when the clip that setting the bool plays ends (at once, headless).</summary>
+        public string[] clipEvents = new string[0];
+
+        public void SetBool(string name, bool value)
+        {
+            bools[name] = value;
+            foreach (var e in clipEvents)
+            {
+                var sides = e.Split(new[] { " -> " }, System.StringSplitOptions.None);
+                if (sides[0] == name + "=" + (value ? "true" : "false")) gameObject.SendMessage(sides[1]);
+            }
+        }
         public bool GetBool(string name) { return bools.TryGetValue(name, out var v) && v; }
     }
 

@@ -61,6 +61,13 @@ namespace UnityEngine
             foreach (var c in comps) if (!c.destroyed && type.IsInstanceOfType(c)) return c;
             return null;
         }
+        /// <summary>Calls the method of that name, if any, on each behaviour of the object.</summary>
+        public void SendMessage(string methodName)
+        {
+            foreach (var b in GetComponents<MonoBehaviour>())
+                b.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, System.Type.EmptyTypes, null)?.Invoke(b, null);
+        }
+
         public T[] GetComponents<T>()
         {
             var l = new List<T>();
