@@ -571,7 +571,7 @@ public class InSystemDataProcessStream : ISubStream
 						Date = mailContent.Date,
 						ShortDescription = mailContent.ShortDescription,
 						ExprDate = mailContent.ExpireDate,
-						NCoindPrize = mailContent.Money,
+						NCoinPrize = mailContent.Money,
 						Status = (GiftMailStatus) mailContent.Status
 					};
 					data.Add(mailItem);

@@ -78,6 +78,11 @@ public class IngameNotificationController : DefaultInstance<IngameNotificationCo
         if (IsDataLoaded) _data.EventTabs[id] = status;
     }
 
+    public void SetMailTabStatus(MailBoxType type, NotifyStatusType status)
+    {
+        if (IsDataLoaded) _data.MailTabs[(int)type] = status;
+    }
+
     public void SetFreeNcoinTabStatus(FreeNcoinTypeEx type, NotifyStatusType status)
     {
         if (IsDataLoaded) _data.FreeNcoinTabs[(int)type] = status;

@@ -280,7 +280,7 @@ public class MailBoxItemController : MonoBehaviour
         _mailItemTitle.text = item.Title;
         _mailItemDate.text = string.Format("[{0}]", item.Date);
         _mailItemDescription.text = item.ShortDescription;
-        _mailItemMoney.text = Converter.ConverMoneyToString(item.NCoindPrize);
+        _mailItemMoney.text = Converter.ConverMoneyToString(item.NCoinPrize);
         _mailItemExprDate.text = item.ExprDate;
 
         SetReceiveBtnState();

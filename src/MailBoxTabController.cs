@@ -171,7 +171,7 @@ public class MailBoxTabController : BaseTabController
     {
         if (CoreFramework.Singleton.DefaultInstance<IngameNotificationController>.Default.GetMailTabStatus(tabID) != com.velretor.nplay.proto.NotifyStatusType.ON_MANDATORY)
         {
-            return;
+            CoreFramework.Singleton.DefaultInstance<IngameNotificationController>.Default.SetMailTabStatus(tabID, com.velretor.nplay.proto.NotifyStatusType.OFF);
         }
     }
 }

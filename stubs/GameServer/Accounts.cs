@@ -17,6 +17,8 @@ namespace GameServer
         public string Name { get; set; } = "";
         public long Money { get; set; }
         public string Avatar { get; set; } = "";
+        /// <summary>The mailbox, newest first; null until the server first looks at it.</summary>
+        public List<Mail> Mails { get; set; }
     }
 
     public static class Accounts

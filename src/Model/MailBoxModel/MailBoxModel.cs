@@ -60,11 +60,7 @@ namespace Model.MailBoxModel
         public GiftMailItemModel() : base() { }
         public GiftMailStatus Status { get; set; }
         public string ExprDate { get; set; }
-        /// <summary>
-        /// This spelling differs from NCoinPrize in SendMoneyMailItemModel, so code that reads the
-        /// prize must use the matching name for each type.
-        /// </summary>
-        public int NCoindPrize { get; set; }
+        public int NCoinPrize { get; set; }
     }
 
     /// <summary>

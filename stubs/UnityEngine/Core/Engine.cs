@@ -2,6 +2,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using UnityEngine.EventSystems;
 
@@ -97,7 +98,13 @@ namespace UnityEngine
         }
 
         /// <summary>The names from the root down to t, joined by '/'.</summary>
-        public static string PathOf(Transform t) { return t.parent == null ? t.name : PathOf(t.parent) + "/" + t.name; }
+        /// <summary>The names from the root down; a child named like an earlier sibling (copies of one prefab) gets its place among them: Item, Item#2, ...</summary>
+        public static string PathOf(Transform t)
+        {
+            if (t.parent == null) return t.name;
+            int same = t.parent.children.TakeWhile(s => s != t).Count(s => s.name == t.name);
+            return PathOf(t.parent) + "/" + t.name + (same > 0 ? "#" + (same + 1) : "");
+        }
 
         /// <summary>A tap: OnPointerClick on the first object from go upwards that handles it, if go is active and not behind a CanvasGroup that blocks raycasts.</summary>
         public static bool Tap(GameObject go)
