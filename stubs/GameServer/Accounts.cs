@@ -19,6 +19,8 @@ namespace GameServer
         public string Avatar { get; set; } = "";
         /// <summary>The ids of the accounts this one is friends with (both ways).</summary>
         public List<int> Friends { get; set; } = new List<int>();
+        /// <summary>The mailbox, newest first; null until the server first looks at it.</summary>
+        public List<Mail> Mails { get; set; }
     }
 
     public static class Accounts
