@@ -382,8 +382,6 @@ public class InSystemDataProcessStream : ISubStream
 				msg = message3;
 				break;
 			}
-			// HistoryChatBox is not created in this case, so MsgSicboChat must already provide a
-			// list for the Add calls below.
 			case SystemCommand.MINI_GAME_CHAT_BOX_OPEN:
 			{
 				TaiXiuChatBox chat = receiveMsg.TaiXiuChatBox;
@@ -393,7 +391,8 @@ public class InSystemDataProcessStream : ISubStream
 					GuesResultType = chat.GuessResultType,
 					TotalGuessMax = chat.TotalGuessMax,
 					TotalGuessMin = chat.TotalGuessMin,
-					Message = chat.Messages
+					Message = chat.Messages,
+					HistoryChatBox = new List<Assets.Scripts.Model.ChatBoxInfo>()
 				};
 				for (int i = 0; i < chat.ChatBoxInfoList.Count; i++)
 				{
@@ -417,13 +416,13 @@ public class InSystemDataProcessStream : ISubStream
 					TotalGuessMax = chat.TotalGuessMax,
 					TotalGuessMin = chat.TotalGuessMin
 				};
-				// Chat updates copy only the user name and text. User ids and guess result fields
-				// are not set here.
+				// The guess result field is not set here.
 				message.HistoryChatBox = new List<Assets.Scripts.Model.ChatBoxInfo>();
 				for (int i = 0; i < chat.ChatBoxInfoList.Count; i++)
 				{
 					message.HistoryChatBox.Add(new Assets.Scripts.Model.ChatBoxInfo()
 					{
+						UserId = chat.ChatBoxInfoList[i].UserId,
 						UserName = chat.ChatBoxInfoList[i].UserName,
 						Message = chat.ChatBoxInfoList[i].Messages
 					});

@@ -31,6 +31,9 @@ namespace GameServer
         /// <summary>Login, profile and lobby: the sessions and tables of this server.</summary>
         public Lobby Lobby { get; }
 
+        /// <summary>Tài xỉu and the jackpots.</summary>
+        public MiniGames MiniGames { get; }
+
         /// <summary>Listens on loopback at once; port 0 takes a free one (see Port).</summary>
         public Server(int port = 0)
         {
@@ -39,6 +42,7 @@ namespace GameServer
             Port = ((IPEndPoint)listener.LocalEndpoint).Port;
             On<SystemMessage>(SystemCommand.PING_MESSAGE, (c, m) => c.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.PING_MESSAGE).Build()));
             Lobby = new Lobby(this);
+            MiniGames = new MiniGames(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 

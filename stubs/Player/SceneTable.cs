@@ -73,7 +73,7 @@ namespace UnityPlayer
             var types = new List<string>(controllers) { "SceneNetworkController" };
             var seats = new[] { new Obj("Seat0", "Seat"), new Obj("Seat1", "Seat"), new Obj("Seat2", "Seat"), new Obj("Seat3", "Seat") };
             var seatMgr = new Obj("_seatMgr", "SeatManager") { Set = new[] { "SeatManager._seats = Seat0, Seat1, Seat2, Seat3" }, Children = seats };
-            return new[] { Canvases(), new Obj(scene, types.ToArray()) { Children = controllers.Length > 0 ? new[] { seatMgr } : new Obj[0] } };
+            return new[] { Canvases(), new Obj(scene, types.ToArray()) { Children = controllers.Length > 0 ? new[] { seatMgr } : new Obj[0] }, MiniGames() };
         }
 
         /// <summary>A row of the board list: a bet (V2) or a table (V1).</summary>
@@ -144,6 +144,7 @@ namespace UnityPlayer
                         },
                     },
                 },
+                MiniGames(),
             },
             ["BoardListScene"] = new[]
             {

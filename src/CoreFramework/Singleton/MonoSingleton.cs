@@ -3,8 +3,8 @@ using UnityEngine;
 namespace CoreFramework.Singleton
 {
     /// <summary>
-    /// One behaviour of type T that survives scene loads. Instance creates it on first use; a
-    /// subclass may also set _instance itself in Awake.
+    /// One behaviour of type T that survives scene loads. Instance takes the one a loaded scene
+    /// holds, else creates it on first use; a subclass may also set _instance itself in Awake.
     /// </summary>
     public class MonoSingleton<T> : MonoBehaviour where T : MonoBehaviour
     {
@@ -14,6 +14,10 @@ namespace CoreFramework.Singleton
         {
             get
             {
+                if (_instance == null)
+                {
+                    _instance = FindObjectOfType<T>();
+                }
                 if (_instance == null)
                 {
                     var go = new GameObject(typeof(T).Name);

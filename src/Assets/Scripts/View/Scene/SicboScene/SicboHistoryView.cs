@@ -23,5 +23,10 @@ namespace Assets.Scripts.View.Scene.SicboScene
             }
             ContentText.text = builder.ToString();
         }
+
+        public void BtnClose()
+        {
+            gameObject.SetActive(false);
+        }
     }
 }

@@ -14,5 +14,10 @@ namespace Assets.Scripts.View.Scene.SicboScene
         {
             ContentText.text = rule;
         }
+
+        public void BtnClose()
+        {
+            gameObject.SetActive(false);
+        }
     }
 }
