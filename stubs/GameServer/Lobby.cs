@@ -54,7 +54,6 @@ namespace GameServer
             server.On<SystemMessage>(SystemCommand.LIST_BANNER_EVENT_IN_MAIN_SCREEN, (c, m) => c.Send(SystemMessage.CreateBuilder().SetCommand(m.Command)
                 .SetMsgWebBannerLink(WebBannerLink.CreateBuilder().SetAutoChangeTime(5).AddImageLink("http://127.0.0.1/banner/1.png").AddImageLink("http://127.0.0.1/banner/2.png")).Build()));
             server.On<SystemMessage>(SystemCommand.ALL_NOTIFICATION, (c, m) => c.Send(SystemMessage.CreateBuilder().SetCommand(m.Command).SetMsgNotiMessage(NotiMessage.CreateBuilder()).Build()));
-            server.On<SystemMessage>(SystemCommand.MINI_GAME_GET_INFO, (c, m) => c.Send(SystemMessage.CreateBuilder().SetCommand(m.Command).SetMiniGameGetInfo(MiniGameGetInfo.CreateBuilder()).Build()));
             server.On<ProfileMessage>(ProfileCommand.PROFILE_REQUEST, Profile);
             server.On<ProfileMessage>(ProfileCommand.UPDATE_DISPLAY_NAME, UpdateDisplayName);
             server.On<InGameMessage>(InGameCommand.GET_LIST_GAME, GameList);
