@@ -47,6 +47,7 @@ public class MiniGameTests
             bool tai = sum > 10;
             Assert.True(player.RunUntil(() => Shown(player, Panel + "DiceText") == string.Join(" - ", dice), 10));
             Assert.Equal(sum + " " + (tai ? "Tài" : "Xỉu"), Shown(player, Panel + "ResultText"));
+            Assert.Equal(tai, player.Screen().Any(l => l.StartsWith("text MiniGame/Sicbo/GoldEffectView/Coin1/")));
             Assert.True(player.RunUntil(() => Shown(player, Panel + "TopGo/UserInfo/_userNCoinValue") == Money(afterStake + (tai ? 2000 : 0)), 5));
 
             // The next session follows with the roll on its road, and the player's history holds the bet.
