@@ -22,7 +22,8 @@ namespace UnityPlayer
             {
                 Children = new[]
                 {
-                    new Obj("MiniGameView", "MiniGameView")
+                    // The launcher is dragged as a whole; where it stands decides which way the icons fan out.
+                    new Obj("MiniGameView", "MyClasses.UI.MyUGUIDragHandler", "MiniGameView")
                     {
                         Children = new[]
                         {
