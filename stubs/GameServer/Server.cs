@@ -33,6 +33,8 @@ namespace GameServer
 
         /// <summary>The players' mailboxes; a test puts mail in them.</summary>
         public MailBox MailBox { get; }
+        /// <summary>Tài xỉu and the jackpots.</summary>
+        public MiniGames MiniGames { get; }
 
         /// <summary>Listens on loopback at once; port 0 takes a free one (see Port).</summary>
         public Server(int port = 0)
@@ -43,6 +45,7 @@ namespace GameServer
             On<SystemMessage>(SystemCommand.PING_MESSAGE, (c, m) => c.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.PING_MESSAGE).Build()));
             Lobby = new Lobby(this);
             MailBox = new MailBox(this);
+            MiniGames = new MiniGames(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 
