@@ -92,8 +92,17 @@ public static class Dialog
         DialogReceiveCard.Show(mailId, value, nCoin);
     }
 
+    /// <summary>
+    /// A deal still running is kept with its deadline, so the shop's banner counts it down and can
+    /// open it again.
+    /// </summary>
     public static void ShowDialogSpecialDeal(MsgHasSpecialDeal data)
     {
+        if (data.IsShow)
+        {
+            DialogSpecialDeal.Data = data;
+            DialogSpecialDeal.Deadline = Time.time + data.RemainTime;
+        }
         DialogSpecialDeal.Show(data);
     }
 }

@@ -126,12 +126,19 @@ public class DialogInputPaidCard : DialogBase
     public void SetContent(string title, System.Collections.Generic.List<ShopSubTabItemModel> listSubTab, Action<ShopCardPaidCallBack> callBack = null)
     {
         _callBack = callBack;
+        // A dialog set again keeps one listener of each.
+        RemoveListener();
+        _btnSubmit.onClick.RemoveAllListeners();
+        _btnCancel.onClick.RemoveAllListeners();
+        _btnClose.onClick.RemoveAllListeners();
+        if (listSubTab != null && listSubTab.Count > 0)
+        {
+            CoreFramework.Singleton.DefaultInstance<ShopController>.Default.CurrentCardPaidSubTabItem = listSubTab[0];
+        }
         _dropDownController.SetDropDownContent(listSubTab);
         Messenger.Broadcast("EnableBluring");
         ShowAnimation();
         UpdateTitle(title);
-        // Listeners are added on every SetContent call, so calling it twice makes one click submit
-        // twice.
         _btnSubmit.onClick.AddListener(OnSubmitBtnClick);
 
         // When the special deal is off the SMS title is not checked, so the SMS mode is reached

@@ -462,6 +462,8 @@ public class InShopDataProcessStream : ISubStream {
 						};
 
 						listItemCard.Add(items);
+						// The SMS form shows the sub-tab's number, the one its items are sent to.
+						subTab.NumberPhone = items.ProviderNumber;
 					}
 					subTab.ListPaidItem = listItemCard;
 					listSubTabItem.Add(subTab);

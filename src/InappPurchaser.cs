@@ -64,9 +64,13 @@ public class InappPurchaser : DefaultInstance<InappPurchaser>, IStoreListener
         }
     }
 
+    /// <summary>
+    /// The store or the server refused the purchase; nothing was credited.
+    /// </summary>
     public void OnFailedPurchased()
     {
         LoadingIndicator.Dismiss();
+        ToastManager.Instance.ShowToast("Giao dịch không thành công.");
     }
 
     public void OnInitialized(IStoreController controller, IExtensionProvider extensions)
@@ -92,7 +96,7 @@ public class InappPurchaser : DefaultInstance<InappPurchaser>, IStoreListener
 
     public void OnPurchaseFailed(Product product, PurchaseFailureReason reason)
     {
-        LoadingIndicator.Dismiss();
+        OnFailedPurchased();
     }
 
     private Product FindProduct(string transactionId)

@@ -42,6 +42,13 @@ public class ShopTabContentView2V3 : ShopTabContentNonIAPViewV3
             return;
         }
 
+        // With no carrier there is nothing to send the card to.
+        if (SelectedFriend == null)
+        {
+            ToastManager.Instance.ShowToast("Vui lòng chọn nhà mạng.");
+            return;
+        }
+
         // The response is expected to close the indicator; otherwise it closes after 10 seconds.
         LoadingIndicator.Show(10.0f, null);
         NetworkService.ShopService.PurchaseType2(SelectedFriend, mCodeInputField.text, mSeriInputField.text);

@@ -87,6 +87,12 @@ namespace GameServer
             }
         }
 
+        /// <summary>The connections logged in to that account, for a push.</summary>
+        public List<Connection> ConnectionsOf(int accountId)
+        {
+            lock (Accounts.Lock) return sessions.Where(e => e.Value.Account?.Id == accountId).Select(e => e.Key).ToList();
+        }
+
         /// <summary>Runs a request of a logged-in connection under the lock; others are ignored.</summary>
         public void Logged(Connection c, Action<Session> handle)
         {
@@ -365,7 +371,7 @@ namespace GameServer
             return 0;
         }
 
-        static string Money(long money) { return money.ToString("#,##0").Replace(',', '.'); }
+        internal static string Money(long money) { return money.ToString("#,##0").Replace(',', '.'); }
 
         #endregion
     }

@@ -83,13 +83,16 @@ namespace UnityPlayer
             return done();
         }
 
-        /// <summary>The active scene, then each active button, input field and text (outside them) by path.</summary>
+        /// <summary>The active scene, then each active button, input field and text (outside them) by path; the nth object of a path shared (copies of one prefab) is "path#n".</summary>
         public List<string> Screen()
         {
             var lines = new List<string> { "scene " + SceneManager.GetActiveScene().name };
+            var seen = new Dictionary<string, int>();
             foreach (var g in Active())
             {
                 var path = Engine.PathOf(g.transform);
+                int n = seen[path] = seen.GetValueOrDefault(path) + 1;
+                if (n > 1) path += "#" + n;
                 var s = g.GetComponent<Selectable>();
                 if (s is UnityEngine.UI.Button && s.isActiveAndEnabled) lines.Add("button " + path + " " + Quote(Label(g)) + Off(s));
                 else if (s is InputField f && s.isActiveAndEnabled) lines.Add("input " + path + " " + Quote(f.text) + Off(s));
@@ -111,16 +114,18 @@ namespace UnityPlayer
             f.onEndEdit.Invoke(f.text);
         }
 
-        /// <summary>The active object at that path, or the only active one with that name.</summary>
+        /// <summary>The active object at that path, or the only active one with that name; "path#n" or "name#n" is the nth of them.</summary>
         public GameObject Find(string pathOrName)
         {
             var named = new List<GameObject>();
+            int hash = pathOrName.LastIndexOf('#'), nth = 0, n = 0;
+            if (hash > 0 && int.TryParse(pathOrName.Substring(hash + 1), out nth)) pathOrName = pathOrName.Substring(0, hash);
             foreach (var g in Active())
             {
-                if (Engine.PathOf(g.transform) == pathOrName) return g;
+                if (Engine.PathOf(g.transform) == pathOrName && ++n >= nth) return g;
                 if (g.name == pathOrName) named.Add(g);
             }
-            if (named.Count == 1) return named[0];
+            if (nth == 0 ? named.Count == 1 : named.Count >= nth) return named[Math.Max(nth, 1) - 1];
             throw new ArgumentException(named.Count == 0 ? "nothing active at " + pathOrName : named.Count + " active objects are named " + pathOrName + "; give the path");
         }
 
@@ -137,7 +142,7 @@ namespace UnityPlayer
         }
 
         /// <summary>The game's static state a new process would not have: its network layer, torn down as a logout does, and these types' static fields.</summary>
-        static readonly string[] Fresh = { "LoginSceneViewController", "NativeUtilities.SocialNative.SocialManager" };
+        static readonly string[] Fresh = { "LoginSceneViewController", "NativeUtilities.SocialNative.SocialManager", "DialogSpecialDeal" };
 
         /// <summary>Destroys every object, leaves the game's statics as a new process has them and stops the server stand-in.</summary>
         public void Stop()

@@ -16,7 +16,7 @@ namespace UnityPlayer
         public Obj[] Children = new Obj[0];
         /// <summary>"[Type.]event -> Type.Method": a persistent call from a UnityEvent of this object to a behaviour of the same scene or prefab.</summary>
         public string[] Calls = new string[0];
-        /// <summary>"Type.field = value": a serialized field as the file sets it; a reference is a path below the object, a list's paths are comma-separated.</summary>
+        /// <summary>"Type.field = value": a serialized field as the file sets it; a reference is a path from the object ("../" goes up), a list's paths are comma-separated.</summary>
         public string[] Set = new string[0];
         /// <summary>The text of the first Text at or under the object (a button's label).</summary>
         public string Text;
@@ -354,7 +354,7 @@ namespace UnityPlayer
                 }
         }
 
-        /// <summary>A field's value from its text: a path below g for a reference, "prefab PATH" for a prefab of the table, comma-separated paths for a list or array, else the plain value.</summary>
+        /// <summary>A field's value from its text: a path from g for a reference ("../" goes up), "prefab PATH" for a prefab of the table, comma-separated paths for a list or array, else the plain value.</summary>
         static object Value(GameObject g, Type type, string text)
         {
             if (type.IsArray)
@@ -364,15 +364,17 @@ namespace UnityPlayer
                 items.CopyTo(array, 0);
                 return array;
             }
-            if (text.StartsWith("prefab ")) return Prefab(text.Substring(7));
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
             {
                 var list = (System.Collections.IList)Activator.CreateInstance(type);
                 foreach (var path in text.Split(',')) list.Add(Value(g, type.GetGenericArguments()[0], path.Trim()));
                 return list;
             }
+            if (text.StartsWith("prefab ")) return Prefab(text.Substring(7));
             if (!typeof(UnityEngine.Object).IsAssignableFrom(type)) return Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
-            var t = g.transform.Find(text);
+            var t = g.transform;
+            for (; text.StartsWith("../"); text = text.Substring(3)) t = t.parent;
+            t = text == "" ? t : t.Find(text);
             return t == null ? null : type == typeof(GameObject) ? t.gameObject : (object)t.gameObject.GetComponent(type);
         }
 

@@ -170,6 +170,7 @@ namespace TALRILIA.UI
                 {
                     _promoteImage.gameObject.SetActive(false);
                 }
+                DefaultInstance<ShopController>.Default.CurrentCardPaidSubTabItem = _listSubTabItem[index];
                 this.Telco = _listSubTabItem[index].Telco;
                 this.Notice = _listSubTabItem[index].Notice;
                 this.Phone = _listSubTabItem[index].NumberPhone;

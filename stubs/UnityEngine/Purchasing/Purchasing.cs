@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Purchasing (Unity IAP): a store that knows the configured products, answers on the next frame and never takes payment: every purchase fails unless a test sets UnityPurchasing.Approver.
+// Stands in for UnityEngine.Purchasing (Unity IAP): a store that knows the configured products (priced by the number their id ends in), answers on the next frame and never takes payment: every purchase fails unless a test sets UnityPurchasing.Approver.
 using System;
 using System.Collections.Generic;
 
@@ -69,8 +69,16 @@ namespace UnityEngine.Purchasing
         public static ConfigurationBuilder Instance(StandardPurchasingModule module, params object[] modules) { return new ConfigurationBuilder(); }
         public ConfigurationBuilder AddProduct(string id, ProductType type)
         {
-            products.list.Add(new Product { definition = new ProductDefinition { id = id, type = type } });
+            products.list.Add(new Product { definition = new ProductDefinition { id = id, type = type }, metadata = { localizedPriceString = PriceOf(id) } });
             return this;
+        }
+
+        /// <summary>The store's listing: a product id ending in a number is priced at that many đồng; other ids have no price.</summary>
+        static string PriceOf(string id)
+        {
+            int i = id.Length;
+            while (i > 0 && char.IsDigit(id[i - 1])) i--;
+            return i == id.Length ? "" : long.Parse(id.Substring(i)).ToString("#,##0", new System.Globalization.NumberFormatInfo { NumberGroupSeparator = "." }) + " ₫";
         }
     }
 
