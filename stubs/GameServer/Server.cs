@@ -46,6 +46,7 @@ namespace GameServer
             Lobby = new Lobby(this);
             MailBox = new MailBox(this);
             MiniGames = new MiniGames(this);
+            new Shop(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 
