@@ -2,6 +2,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
+using UnityEngine.Advertisements;
 using DG.Tweening;
 using MessageUI.FreeNcoin;
 using NetworkService;
@@ -332,9 +333,28 @@ public class FreeNcoinSceneController : BaseSceneControllerV2, IFreeNcoinInfo, I
 
     #region IVideoAdsInfo
 
+    /// <summary>
+    /// The answer to the video check: plays the ad when the server allows one and reports a
+    /// finished one with the token; otherwise shows the server's message.
+    /// </summary>
     public void OnVideoInfo(bool canWatch, string message, string token)
     {
+        LoadingIndicator.Dismiss();
         _dailyBenefitController.SetItemButtonStatus(FreeNcoinModel.ActionStatusTypeEx.VIEW_VIDEO, canWatch);
+        if (canWatch && Advertisement.IsReady())
+        {
+            Advertisement.Show("rewardedVideo", new ShowOptions
+            {
+                resultCallback = result =>
+                {
+                    if (result == ShowResult.Finished) SystemService.WatchVideo(token);
+                }
+            });
+        }
+        else if (!string.IsNullOrEmpty(message))
+        {
+            Dialog.ShowDialogOk("THÔNG BÁO", message, null, "Đồng ý");
+        }
     }
 
     #endregion

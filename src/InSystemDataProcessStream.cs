@@ -180,7 +180,6 @@ public class InSystemDataProcessStream : ISubStream
 			case SystemCommand.SYSTEM_FREE_NCOIN:
 			{
 				var mailBoxDataResponse = receiveMsg.MsgFreeNcoinResponseMessage;
-				// A daily quest receive response, and any other request type, leaves msg null.
 				if (mailBoxDataResponse.RequestType == FreeNcoinRequestType.REQUEST_GET_LIST)
 				{
 					msg = FetchListFreeNcoinTab(mailBoxDataResponse);
@@ -189,8 +188,11 @@ public class InSystemDataProcessStream : ISubStream
 				{
 					msg = FetchListFreeNcoinItem(mailBoxDataResponse);
 				}
-				else if (mailBoxDataResponse.RequestType == FreeNcoinRequestType.REQUEST_RECEIVE_DAILY_QUEST)
-				{}
+				else
+				{
+					// A receive answer carries only its request and tab type.
+					msg = new MsgFreeNcoin { RequestType = (FreeNcoinRequestTypeEx) mailBoxDataResponse.RequestType, DetailType = (FreeNcoinTypeEx) mailBoxDataResponse.FreeNcoinType };
+				}
 				break;
 			}
 			case SystemCommand.LIST_EVENT_2_0:
@@ -766,11 +768,12 @@ public class InSystemDataProcessStream : ISubStream
 				data.Data = detail;
 				break;
 			}
-			// Daily quest and achievement lists are built here through FetchFreeNcoinItem. For any
-			// other type, Items is left unset.
+			// Daily quest and achievement lists are built here through FetchFreeNcoinItem. Any
+			// other type gets an empty list.
 			default:
 			{
 				FreeNcoinListItem detail = new FreeNcoinListItem();
+				detail.Items = new List<FreeNcoinItemModel>();
 				detail.Notice = message.OrtherDesc;
 				if (message.FreeNcoinType == FreeNcoinType.FREE_NEW_USER)
 				{

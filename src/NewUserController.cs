@@ -37,11 +37,10 @@ public class NewUserController : MonoBehaviour
 
         int __tabSize = mListNewUserItemController.Count;
 
-        // Iteration is capped by the number of item slots; data with more days than the list holds
-        // would index past its end.
+        // Days beyond the item slots are skipped.
         for (int i = data.DayRewards.Count - 1; i >= 0; i--)
         {
-            if (i > __tabSize) break;
+            if (i >= __tabSize) continue;
             // Days before CurrentDay, and today once claimed, show as checked; today shows
             // highlighted; later days show greyed.
             if (i < data.CurrentDay - 1 || (i == data.CurrentDay - 1 && data.IsMissionRewardReceived == true))

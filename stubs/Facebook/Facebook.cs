@@ -1,4 +1,4 @@
-// Stand-in for the Facebook SDK for Unity: sign-in answers at once with a fixed test identity, or is cancelled or fails when a test asks for it; not a sign-in service.
+// Stand-in for the Facebook SDK for Unity: sign-in answers at once with a fixed test identity, or is cancelled or fails when a test asks for it; a share is posted and an app request goes to fixed test friends at once; not a sign-in service.
 using System.Collections.Generic;
 
 namespace Facebook.Unity
@@ -25,6 +25,17 @@ namespace Facebook.Unity
     {
     }
 
+    public interface IShareResult : IResult
+    {
+        string PostId { get; }
+    }
+
+    public interface IAppRequestResult : IResult
+    {
+        string RequestID { get; }
+        IEnumerable<string> To { get; }
+    }
+
     public class AccessToken
     {
         public static AccessToken CurrentAccessToken { get; internal set; }
@@ -32,8 +43,11 @@ namespace Facebook.Unity
         public string UserId { get; internal set; }
     }
 
-    sealed class Result : ILoginResult, IGraphResult
+    sealed class Result : ILoginResult, IGraphResult, IShareResult, IAppRequestResult
     {
+        public string PostId { get; set; }
+        public string RequestID { get; set; }
+        public IEnumerable<string> To { get; set; }
         public string Error { get; set; }
         public bool Cancelled { get; set; }
         public IDictionary<string, object> ResultDictionary { get; set; }
@@ -80,6 +94,22 @@ namespace Facebook.Unity
             callback?.Invoke(!IsLoggedIn ? new Result { Error = "Not logged in" }
                 : query.StartsWith("/me") ? new Result { ResultDictionary = new Dictionary<string, object>(TestUser) }
                 : new Result { Error = "Unsupported query " + query });
+        }
+
+        /// <summary>Stand-in only: the friends an app request goes to when the caller names none (the user picks them in the real dialog).</summary>
+        public static readonly string[] TestFriends = { "100000000000002", "100000000000003" };
+
+        static int posts;
+
+        public static void ShareLink(System.Uri contentURL = null, string contentTitle = "", string contentDescription = "", System.Uri photoURL = null, FacebookDelegate<IShareResult> callback = null)
+        {
+            callback?.Invoke(IsLoggedIn ? new Result { PostId = TestUser["id"] + "_" + ++posts } : new Result { Error = "Not logged in" });
+        }
+
+        public static void AppRequest(string message, IEnumerable<string> to = null, IEnumerable<object> filters = null, IEnumerable<string> excludeIds = null,
+            int? maxRecipients = null, string data = "", string title = "", FacebookDelegate<IAppRequestResult> callback = null)
+        {
+            callback?.Invoke(IsLoggedIn ? new Result { RequestID = "request_" + ++posts, To = to ?? TestFriends } : new Result { Error = "Not logged in" });
         }
 
         public static void LogOut() { AccessToken.CurrentAccessToken = null; }

@@ -17,6 +17,7 @@ namespace GameServer
         public string Name { get; set; } = "";
         public long Money { get; set; }
         public string Avatar { get; set; } = "";
+        public FreeCoinRecord FreeCoins { get; set; } = new FreeCoinRecord();
     }
 
     public static class Accounts

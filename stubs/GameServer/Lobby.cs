@@ -53,7 +53,8 @@ namespace GameServer
             server.On<SystemMessage>(SystemCommand.LOGIN_REQUEST_V2, Login);
             server.On<SystemMessage>(SystemCommand.LIST_BANNER_EVENT_IN_MAIN_SCREEN, (c, m) => c.Send(SystemMessage.CreateBuilder().SetCommand(m.Command)
                 .SetMsgWebBannerLink(WebBannerLink.CreateBuilder().SetAutoChangeTime(5).AddImageLink("http://127.0.0.1/banner/1.png").AddImageLink("http://127.0.0.1/banner/2.png")).Build()));
-            server.On<SystemMessage>(SystemCommand.ALL_NOTIFICATION, (c, m) => c.Send(SystemMessage.CreateBuilder().SetCommand(m.Command).SetMsgNotiMessage(NotiMessage.CreateBuilder()).Build()));
+            server.On<SystemMessage>(SystemCommand.ALL_NOTIFICATION, (c, m) => Logged(c, s => c.Send(SystemMessage.CreateBuilder().SetCommand(m.Command)
+                .SetMsgNotiMessage(NotiMessage.CreateBuilder().AddRangeFreeNcoin(FreeCoins.Notices(s.Account))).Build())));
             server.On<SystemMessage>(SystemCommand.MINI_GAME_GET_INFO, (c, m) => c.Send(SystemMessage.CreateBuilder().SetCommand(m.Command).SetMiniGameGetInfo(MiniGameGetInfo.CreateBuilder()).Build()));
             server.On<ProfileMessage>(ProfileCommand.PROFILE_REQUEST, Profile);
             server.On<ProfileMessage>(ProfileCommand.UPDATE_DISPLAY_NAME, UpdateDisplayName);
@@ -85,6 +86,12 @@ namespace GameServer
                 if (!sessions.TryGetValue(c, out var s)) sessions[c] = s = new Session();
                 return s;
             }
+        }
+
+        /// <summary>The connection that player is logged in on, or null.</summary>
+        public Connection ConnectionOf(int userId)
+        {
+            lock (Accounts.Lock) return sessions.FirstOrDefault(e => e.Value.Account?.Id == userId).Key;
         }
 
         /// <summary>Runs a request of a logged-in connection under the lock; others are ignored.</summary>

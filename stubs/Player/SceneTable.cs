@@ -16,7 +16,7 @@ namespace UnityPlayer
         public Obj[] Children = new Obj[0];
         /// <summary>"[Type.]event -> Type.Method": a persistent call from a UnityEvent of this object to a behaviour of the same scene or prefab.</summary>
         public string[] Calls = new string[0];
-        /// <summary>"Type.field = value": a serialized field as the file sets it; a reference is a path below the object, a list's paths are comma-separated.</summary>
+        /// <summary>"Type.field = value": a serialized field (or an engine component's property) as the file sets it; a reference is a path below the object, a list's paths are comma-separated.</summary>
         public string[] Set = new string[0];
         /// <summary>The text of the first Text at or under the object (a button's label).</summary>
         public string Text;
@@ -339,7 +339,9 @@ namespace UnityPlayer
                     var type = Resolve(sides[0].Substring(0, dot));
                     var c = type == null ? null : m.Value.GetComponent(type);
                     var f = c == null ? null : type.GetField(sides[0].Substring(dot + 1), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                    var p = c == null || f != null ? null : type.GetProperty(sides[0].Substring(dot + 1));
                     if (f != null) f.SetValue(c, Value(m.Value, f.FieldType, sides[1]));
+                    else if (p != null) p.SetValue(c, Value(m.Value, p.PropertyType, sides[1]));
                     else Debug.LogWarning("scene table: cannot set " + set + " on " + m.Value.name);
                 }
             foreach (var m in made)

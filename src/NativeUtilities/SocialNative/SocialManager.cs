@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Facebook.Unity;
@@ -168,14 +169,47 @@ namespace NativeUtilities.SocialNative
         }
 
         /// <summary>
-        /// Facebook sharing and app requests are not offered by this build, so these do nothing.
+        /// Shares a link through the Facebook SDK; other platforms have no sharing, so they answer
+        /// with a failure.
         /// </summary>
         public void Share(string link, string title, string content, string imageUrl, SocialDelegate<ISocialShareResult> callback)
         {
+            if (GetCurrentSocialPlatform != SOCIAL_PLATFORM.FACEBOOK)
+            {
+                callback(new SocialResult(false, FAILED_MESSAGE));
+                return;
+            }
+            FB.ShareLink(Link(link), title, content, Link(imageUrl), (IShareResult result) =>
+            {
+                callback(new SocialResult(string.IsNullOrEmpty(result.Error) && !result.Cancelled, result.Error, result.Cancelled) { PostId = result.PostId });
+            });
         }
 
+        /// <summary>
+        /// Sends a Facebook app request to friendIds, or to the friends the player picks when
+        /// null; other platforms answer with a failure.
+        /// </summary>
         public void AppRequest(string title, string message, List<string> friendIds, SocialDelegate<ISocialAppRequestResult> callback)
         {
+            if (GetCurrentSocialPlatform != SOCIAL_PLATFORM.FACEBOOK)
+            {
+                callback(new SocialResult(false, FAILED_MESSAGE));
+                return;
+            }
+            FB.AppRequest(message, friendIds, title: title, callback: (IAppRequestResult result) =>
+            {
+                callback(new SocialResult(string.IsNullOrEmpty(result.Error) && !result.Cancelled, result.Error, result.Cancelled)
+                {
+                    RequestId = result.RequestID,
+                    RequestedIds = result.To != null ? new List<string>(result.To) : null,
+                    MessageError = result.Error
+                });
+            });
+        }
+
+        private static Uri Link(string url)
+        {
+            return string.IsNullOrEmpty(url) ? null : new Uri(url);
         }
 
         public void Logout()

@@ -96,8 +96,18 @@ namespace UnityEngine
             return l;
         }
 
-        /// <summary>The names from the root down to t, joined by '/'.</summary>
-        public static string PathOf(Transform t) { return t.parent == null ? t.name : PathOf(t.parent) + "/" + t.name; }
+        /// <summary>The names from the root down to t, joined by '/'; a name an earlier sibling has too gets its rank ("Item(Clone)#2").</summary>
+        public static string PathOf(Transform t)
+        {
+            if (t.parent == null) return t.name;
+            int rank = 1;
+            foreach (var s in t.parent.children)
+            {
+                if (s == t) break;
+                if (s.name == t.name) rank++;
+            }
+            return PathOf(t.parent) + "/" + t.name + (rank > 1 ? "#" + rank : "");
+        }
 
         /// <summary>A tap: OnPointerClick on the first object from go upwards that handles it, if go is active and not behind a CanvasGroup that blocks raycasts.</summary>
         public static bool Tap(GameObject go)
