@@ -103,10 +103,11 @@ namespace UnityPlayer
         /// <summary>Taps the active object at that path, or with that name when only one has it; false if nothing took the tap.</summary>
         public bool Tap(string pathOrName) { return Engine.Tap(Find(pathOrName)); }
 
-        /// <summary>Types into an input field: sets its text and ends the edit.</summary>
+        /// <summary>Types into an input field: sets its text with the caret after it, as typing leaves it, and ends the edit.</summary>
         public void Type(string pathOrName, string text)
         {
             var f = Find(pathOrName).GetComponent<InputField>() ?? throw new ArgumentException(pathOrName + " is no input field");
+            f.caretPosition = text.Length;
             f.text = text;
             f.onEndEdit.Invoke(f.text);
         }
