@@ -77,7 +77,7 @@ public class FreeNcoinTests
         {
             var quest = FreeCoins.Quests[0];
             var lobby = player.Server.Lobby;
-            var account = lobby.SessionOf(lobby.ConnectionOf(ProfileController.Default.Profile.UserId)).Account;
+            var account = lobby.SessionOf(lobby.ConnectionsOf(ProfileController.Default.Profile.UserId)[0]).Account;
             for (int i = 0; i < quest.Hands; i++) FreeCoins.HandPlayed(account, quest.Game);
 
             player.Tap("ButtonFreeNcoin");

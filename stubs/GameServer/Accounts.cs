@@ -16,8 +16,8 @@ namespace GameServer
         /// <summary>Display name; empty until the player picks one.</summary>
         public string Name { get; set; } = "";
         public long Money { get; set; }
-        public string Avatar { get; set; } = "";
         public FreeCoinRecord FreeCoins { get; set; } = new FreeCoinRecord();
+        public string Avatar { get; set; } = "";
     }
 
     public static class Accounts

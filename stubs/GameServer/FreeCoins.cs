@@ -59,6 +59,7 @@ namespace GameServer
 
         public FreeCoins(Server server)
         {
+            server.Lobby.Notices.Add((a, n) => n.AddRangeFreeNcoin(Notices(a)));
             server.On<SystemMessage>(SystemCommand.SYSTEM_FREE_NCOIN, (c, m) => server.Lobby.Logged(c, s => Request(c, s.Account, m.MsgFreeNcoinRequestMessage)));
             server.On<SystemMessage>(SystemCommand.GIFTCODE_REQUEST, (c, m) => server.Lobby.Logged(c, s => GiftCode(c, s.Account, m.MsgGiftcodeRequest.Giftcode)));
             server.On<SystemMessage>(SystemCommand.VIDEO_INCENT, (c, m) => server.Lobby.Logged(c, s => Video(c, s.Account, m.MsgVideoIncentMessage)));
@@ -88,12 +89,13 @@ namespace GameServer
         /// <summary>The PUSH_SHOW_FREE_NCOIN push to a logged-in player: the client opens the free-coin screen.</summary>
         public static void PushShow(Server server, int userId)
         {
-            server.Lobby.ConnectionOf(userId)?.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.PUSH_MESSAGE)
-                .SetMsgPush(PushMessage.CreateBuilder().SetType(PushType.PUSH_SHOW_FREE_NCOIN).SetContent("").SetLink("")).Build());
+            var push = SystemMessage.CreateBuilder().SetCommand(SystemCommand.PUSH_MESSAGE)
+                .SetMsgPush(PushMessage.CreateBuilder().SetType(PushType.PUSH_SHOW_FREE_NCOIN).SetContent("").SetLink("")).Build();
+            foreach (var c in server.Lobby.ConnectionsOf(userId)) c.Send(push);
         }
 
         /// <summary>The free-coin part of ALL_NOTIFICATION: a tab is on while it has something to receive.</summary>
-        public static IEnumerable<NotificationStatus> Notices(Account a)
+        static IEnumerable<NotificationStatus> Notices(Account a)
         {
             return Tabs.Select(t => NotificationStatus.CreateBuilder().SetId((int)t.Type)
                 .SetStatus(State(a, t.Type) == ReceiveStatusType.COMPLETED ? NotifyStatusType.ON : NotifyStatusType.OFF).Build());
@@ -172,7 +174,7 @@ namespace GameServer
             switch (type)
             {
                 case FreeNcoinType.FREE_DAILY_REWARD:
-                    return d.SetIsReceived(r.RewardTaken).SetOrtherDesc("Điểm danh mỗi ngày nhận ngay " + Money(DailyReward) + " xu."
+                    return d.SetIsReceived(r.RewardTaken).SetOrtherDesc("Điểm danh mỗi ngày nhận ngay " + Lobby.Money(DailyReward) + " xu."
                         + "@@Mỗi tài khoản nhận thưởng điểm danh một lần mỗi ngày. Hãy quay lại vào ngày mai để nhận tiếp.");
                 case FreeNcoinType.FREE_NEW_USER:
                 {
@@ -181,7 +183,7 @@ namespace GameServer
                     var days = DailyRewardResponse.CreateBuilder().SetDailylogin(day).SetDay1(NewPlayerRewards[0]).SetDay2(NewPlayerRewards[1]).SetDay3(NewPlayerRewards[2])
                         .SetDay4(NewPlayerRewards[3]).SetDay5(NewPlayerRewards[4]).SetDay6(NewPlayerRewards[5]).SetDay7(NewPlayerRewards[6]);
                     return d.SetOrtherDesc("Đăng nhập " + NewPlayerRewards.Length + " ngày liên tiếp để nhận quà tân thủ.@@Còn " + (NewPlayerRewards.Length - r.NewPlayerDays) + " ngày")
-                        .SetDailyReward(days).AddList(FreeNcoinTabMessage.CreateBuilder().SetTitle("Đăng nhập ngày " + day + " để nhận " + Money(NewPlayerRewards[day - 1]) + " xu.")
+                        .SetDailyReward(days).AddList(FreeNcoinTabMessage.CreateBuilder().SetTitle("Đăng nhập ngày " + day + " để nhận " + Lobby.Money(NewPlayerRewards[day - 1]) + " xu.")
                             .SetStatus(true).SetIsReceived(taken ? ReceiveStatusType.RECEIVE_COMPLETED : ReceiveStatusType.NOT_RECEIVE));
                 }
                 case FreeNcoinType.FREE_DAILY_QUEST:
@@ -248,7 +250,7 @@ namespace GameServer
                 Refuse(c, error);
                 return;
             }
-            Credit(c, a, amount, "Bạn nhận được " + Money(amount) + " xu.");
+            Credit(c, a, amount, "Bạn nhận được " + Lobby.Money(amount) + " xu.");
             Send(c, Answer(request).SetFreeNcoinType(type));
             Send(c, Detail(a, type));
         }
@@ -260,9 +262,9 @@ namespace GameServer
             else if (!usedCodes.Add(gift.Code)) Refuse(c, "Gift code này đã được sử dụng.");
             else
             {
-                Credit(c, a, gift.Value, "Bạn nhận được " + Money(gift.Value) + " xu từ gift code.");
+                Credit(c, a, gift.Value, "Bạn nhận được " + Lobby.Money(gift.Value) + " xu từ gift code.");
                 c.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.PUSH_MESSAGE).SetMsgPush(PushMessage.CreateBuilder()
-                    .SetType(PushType.PUSH_CENTER).SetContent("Nhập gift code thành công, bạn nhận được " + Money(gift.Value) + " xu.").SetLink("")).Build());
+                    .SetType(PushType.PUSH_CENTER).SetContent("Nhập gift code thành công, bạn nhận được " + Lobby.Money(gift.Value) + " xu.").SetLink("")).Build());
             }
         }
 
@@ -294,7 +296,7 @@ namespace GameServer
         static void Benefit(Connection c, Account a, Action mark, long amount, string what)
         {
             mark();
-            Credit(c, a, amount, "Bạn nhận được " + Money(amount) + " xu từ " + what + ".");
+            Credit(c, a, amount, "Bạn nhận được " + Lobby.Money(amount) + " xu từ " + what + ".");
             Send(c, Detail(a, FreeNcoinType.FREE_BENEFIT));
         }
 
@@ -311,15 +313,12 @@ namespace GameServer
         {
             a.Money += amount;
             Accounts.Save();
-            c.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.UPDATE_MONEY).SetMsgUpdateMoney(UpdateMoney.CreateBuilder()
-                .SetUserId(a.Id).SetMoney(amount).SetUserMoney(a.Money).SetContent(content).SetIsShowMoney(true)).Build());
+            c.Send(Lobby.MoneyUpdate(a, amount, content));
         }
 
         static void Refuse(Connection c, string content)
         {
             c.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.ERROR_COMMAND).SetMsgError(Error.CreateBuilder().SetError_(content)).Build());
         }
-
-        static string Money(long money) { return Converter.ConverMoneyToString(money); }
     }
 }

@@ -53,8 +53,7 @@ namespace GameServer
             server.On<SystemMessage>(SystemCommand.LOGIN_REQUEST_V2, Login);
             server.On<SystemMessage>(SystemCommand.LIST_BANNER_EVENT_IN_MAIN_SCREEN, (c, m) => c.Send(SystemMessage.CreateBuilder().SetCommand(m.Command)
                 .SetMsgWebBannerLink(WebBannerLink.CreateBuilder().SetAutoChangeTime(5).AddImageLink("http://127.0.0.1/banner/1.png").AddImageLink("http://127.0.0.1/banner/2.png")).Build()));
-            server.On<SystemMessage>(SystemCommand.ALL_NOTIFICATION, (c, m) => Logged(c, s => c.Send(SystemMessage.CreateBuilder().SetCommand(m.Command)
-                .SetMsgNotiMessage(NotiMessage.CreateBuilder().AddRangeFreeNcoin(FreeCoins.Notices(s.Account))).Build())));
+            server.On<SystemMessage>(SystemCommand.ALL_NOTIFICATION, (c, m) => Logged(c, s => c.Send(Notifications(s.Account))));
             server.On<SystemMessage>(SystemCommand.MINI_GAME_GET_INFO, (c, m) => c.Send(SystemMessage.CreateBuilder().SetCommand(m.Command).SetMiniGameGetInfo(MiniGameGetInfo.CreateBuilder()).Build()));
             server.On<ProfileMessage>(ProfileCommand.PROFILE_REQUEST, Profile);
             server.On<ProfileMessage>(ProfileCommand.UPDATE_DISPLAY_NAME, UpdateDisplayName);
@@ -88,10 +87,27 @@ namespace GameServer
             }
         }
 
-        /// <summary>The connection that player is logged in on, or null.</summary>
-        public Connection ConnectionOf(int userId)
+        /// <summary>The connections logged in as that user.</summary>
+        public List<Connection> ConnectionsOf(int userId)
         {
-            lock (Accounts.Lock) return sessions.FirstOrDefault(e => e.Value.Account?.Id == userId).Key;
+            lock (Accounts.Lock) return sessions.Where(x => x.Value.Account?.Id == userId).Select(x => x.Key).ToList();
+        }
+
+        /// <summary>The red dots of ALL_NOTIFICATION: each part of the server (mail, shop, events, free coins) adds its tabs' statuses for the player.</summary>
+        public readonly List<Action<Account, NotiMessage.Builder>> Notices = new List<Action<Account, NotiMessage.Builder>>();
+
+        public SystemMessage Notifications(Account a)
+        {
+            var n = NotiMessage.CreateBuilder();
+            foreach (var add in Notices) add(a, n);
+            return SystemMessage.CreateBuilder().SetCommand(SystemCommand.ALL_NOTIFICATION).SetMsgNotiMessage(n).Build();
+        }
+
+        /// <summary>UPDATE_MONEY after the account's money changed by change: the client takes the new balance.</summary>
+        public static SystemMessage MoneyUpdate(Account a, long change, string content)
+        {
+            return SystemMessage.CreateBuilder().SetCommand(SystemCommand.UPDATE_MONEY).SetMsgUpdateMoney(UpdateMoney.CreateBuilder()
+                .SetUserId(a.Id).SetMoney(change).SetUserMoney(a.Money).SetContent(content).SetIsShowMoney(true)).Build();
         }
 
         /// <summary>Runs a request of a logged-in connection under the lock; others are ignored.</summary>
@@ -372,7 +388,7 @@ namespace GameServer
             return 0;
         }
 
-        static string Money(long money) { return money.ToString("#,##0").Replace(',', '.'); }
+        public static string Money(long money) { return money.ToString("#,##0").Replace(',', '.'); }
 
         #endregion
     }

@@ -2,6 +2,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using UnityEngine.EventSystems;
 
@@ -96,17 +97,13 @@ namespace UnityEngine
             return l;
         }
 
-        /// <summary>The names from the root down to t, joined by '/'; a name an earlier sibling has too gets its rank ("Item(Clone)#2").</summary>
+        /// <summary>The names from the root down to t, joined by '/'.</summary>
+        /// <summary>The names from the root down; a child named like an earlier sibling (copies of one prefab) gets its place among them: Item, Item#2, ...</summary>
         public static string PathOf(Transform t)
         {
             if (t.parent == null) return t.name;
-            int rank = 1;
-            foreach (var s in t.parent.children)
-            {
-                if (s == t) break;
-                if (s.name == t.name) rank++;
-            }
-            return PathOf(t.parent) + "/" + t.name + (rank > 1 ? "#" + rank : "");
+            int same = t.parent.children.TakeWhile(s => s != t).Count(s => s.name == t.name);
+            return PathOf(t.parent) + "/" + t.name + (same > 0 ? "#" + (same + 1) : "");
         }
 
         /// <summary>A tap: OnPointerClick on the first object from go upwards that handles it, if go is active and not behind a CanvasGroup that blocks raycasts.</summary>
