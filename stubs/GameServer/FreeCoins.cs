@@ -75,7 +75,7 @@ namespace GameServer
             }));
         }
 
-        /// <summary>A hand of that game ended with the player seated: counts toward today's quests. A table's hand calls this at its end, under Accounts.Lock.</summary>
+        /// <summary>A hand of that game ended with the player seated: counts toward today's quests. For a table's hand to call at its end (it holds Accounts.Lock then).</summary>
         public static void HandPlayed(Account account, GameId game)
         {
             lock (Accounts.Lock)
