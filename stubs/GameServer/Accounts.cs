@@ -16,6 +16,7 @@ namespace GameServer
         /// <summary>Display name; empty until the player picks one.</summary>
         public string Name { get; set; } = "";
         public long Money { get; set; }
+        public FreeCoinRecord FreeCoins { get; set; } = new FreeCoinRecord();
         public string Avatar { get; set; } = "";
         /// <summary>The mailbox, newest first; null until the server first looks at it.</summary>
         public List<Mail> Mails { get; set; }

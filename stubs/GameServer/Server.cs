@@ -47,6 +47,7 @@ namespace GameServer
             MailBox = new MailBox(this);
             MiniGames = new MiniGames(this);
             new Shop(this);
+            new FreeCoins(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 
