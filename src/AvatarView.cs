@@ -23,6 +23,7 @@ public class AvatarView : MonoBehaviour
     public void UpdateAvatar(string url, bool isForceDownload = false)
     {
         _url = url;
+        _image.sprite = _defaultSprite;
         ImageDownloader.GetSprite(url, sprite =>
         {
             if (this != null && _url == url)

@@ -164,11 +164,12 @@ public class ImageDownloader
                 }
             }
             #endregion
+        }
 
-            if (callback != null && callback.Target != null)
-            {
-                callback(w.texture);
-            }
+        // A picture that cannot be fetched shows as the placeholder WWW gives in its place.
+        if (callback != null && callback.Target != null)
+        {
+            callback(w.texture);
         }
     }
     #endregion

@@ -93,6 +93,7 @@ public class ProfileController : DefaultInstance<ProfileController>, IGetUserPro
         if (msg.IsSuccess)
         {
             Profile.DisplayName = msg.Displayname;
+            Profile.FullDisplayName = msg.Displayname;
             MessageEventMgr.Default.BroadcastEvent<IMenuInfo>(x => x.OnUpdateDisplayName(msg.Displayname));
         }
         else

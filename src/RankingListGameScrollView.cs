@@ -66,6 +66,15 @@ public class RankingListGameScrollView : BaseListScrollViewController<BasicItemG
     }
 
     /// <summary>
+    /// Fills the list with the game at activeIndex active, whose ranking alone is then requested.
+    /// </summary>
+    public void SetContent(List<BasicItemGameInfor> list, int activeIndex)
+    {
+        _activeIndex = activeIndex;
+        SetContent(list);
+    }
+
+    /// <summary>
     /// Public entry for selecting a game by index from outside, e.g. from a UI event.
     /// </summary>
     public void Click(int index)

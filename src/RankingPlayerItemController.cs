@@ -12,11 +12,11 @@ public class RankingPlayerItemController : MonoBehaviour
     [SerializeField] Text _textPlayerNcoin;
 
     /// <summary>
-    /// Ranks 1 to 3 use a sprite; higher ranks show a number, capped at "1000+".
+    /// Ranks 1 to 3 use a sprite; other ranks show a number, capped at "1000+".
     /// </summary>
     public void SetContent(PlayerRankProfile playerRank, RankingPlayerType rankingType)
     {
-        if (playerRank.Rank <= 3)
+        if (playerRank.Rank >= 1 && playerRank.Rank <= 3)
         {
             _imageRanking.gameObject.SetActive(true);
             _imageRanking.sprite = RankingFactory.GetRankingSprite(playerRank.Rank);

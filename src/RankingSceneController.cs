@@ -92,6 +92,7 @@ public class RankingSceneController : BaseSceneControllerV2,
         Messenger.AddListener("EventActiveRankingNcoinTab", OnRankingNcoinTabActive);
         Messenger.AddListener("EventActiveRankingFriend", OnRankingFriendTabActive);
         Messenger.AddListener<int>("EventRankingChangeGame", OnChangeListRankingGame);
+        Messenger.AddListener("EventRankingCollapseListGame", OnCollapseListGame);
     }
 
     private void RemoveListener()
@@ -100,6 +101,7 @@ public class RankingSceneController : BaseSceneControllerV2,
         Messenger.RemoveListener("EventActiveRankingNcoinTab", OnRankingNcoinTabActive);
         Messenger.RemoveListener("EventActiveRankingFriend", OnRankingFriendTabActive);
         Messenger.RemoveListener<int>("EventRankingChangeGame", OnChangeListRankingGame);
+        Messenger.RemoveListener("EventRankingCollapseListGame", OnCollapseListGame);
     }
 
     #endregion Listener
@@ -213,15 +215,14 @@ public class RankingSceneController : BaseSceneControllerV2,
     }
 
     /// <summary>
-    /// After loading, the list centres itself and clicks the middle game. For example, with 7 games
-    /// it clicks index 3, which requests that game's ranking.
+    /// After loading, the list centres itself with the middle game active. For example, with 7
+    /// games index 3 is active, and only that game's ranking is requested.
     /// </summary>
     public void OnGetGameListResponse(GameList gameList)
     {
         _listRankingGame = gameList;
-        _rankingListGameController.SetContent(_listRankingGame);
+        _rankingListGameController.SetContent(_listRankingGame, _listRankingGame.Count / 2);
         _rankingListGameScrollView.MoveToMiddle(0.25f);
-        _rankingListGameController.Click(_listRankingGame.Count / 2);
         LoadingIndicator.Dismiss();
     }
 

@@ -76,7 +76,19 @@ namespace GameServer
 
         public static bool NameTaken(string name)
         {
-            lock (Lock) return all.Any(a => string.Equals(a.Name, name, System.StringComparison.OrdinalIgnoreCase));
+            return Named(name) != null;
+        }
+
+        /// <summary>The account with that display name, whatever its case; null when none has it.</summary>
+        public static Account Named(string name)
+        {
+            lock (Lock) return all.FirstOrDefault(a => string.Equals(a.Name, name, System.StringComparison.OrdinalIgnoreCase));
+        }
+
+        /// <summary>Every account, logged-in players and seated ones, as they are now.</summary>
+        public static List<Account> All()
+        {
+            lock (Lock) return all.ToList();
         }
 
         /// <summary>Writes the logged-in accounts to File, if set; call after changing one.</summary>

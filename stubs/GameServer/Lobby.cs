@@ -131,7 +131,7 @@ namespace GameServer
             {
                 var a = s.Account;
                 c.Send(ProfileMessage.CreateBuilder().SetCommand(ProfileCommand.PROFILE_RESPONSE).SetMsgResponseProfile(ProfileResponse.CreateBuilder()
-                    .SetUserID(a.Id).SetUsername(a.Key).SetDisplayName(a.Name).SetAvatar(a.Avatar).SetUserMoney(a.Money).SetLevel(1).SetIsPlaying(false)).Build());
+                    .SetUserID(a.Id).SetUsername(a.Key).SetDisplayName(a.Name).SetAvatar(a.Avatar).SetUserMoney(a.Money).SetLevel(1).SetIsPlaying(false).SetIsHideSendMoney(false)).Build());
             });
         }
 
@@ -365,7 +365,7 @@ namespace GameServer
             return 0;
         }
 
-        static string Money(long money) { return money.ToString("#,##0").Replace(',', '.'); }
+        internal static string Money(long money) { return money.ToString("#,##0").Replace(',', '.'); }
 
         #endregion
     }

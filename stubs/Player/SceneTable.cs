@@ -14,9 +14,9 @@ namespace UnityPlayer
         public readonly string Name;
         public readonly string[] Types;
         public Obj[] Children = new Obj[0];
-        /// <summary>"[Type.]event -> Type.Method": a persistent call from a UnityEvent of this object to a behaviour of the same scene or prefab.</summary>
+        /// <summary>"[Type.]event -> Type.Method": a persistent call from a UnityEvent of this object to a behaviour of the same object, else of the same scene or prefab.</summary>
         public string[] Calls = new string[0];
-        /// <summary>"Type.field = value": a serialized field as the file sets it; a reference is a path below the object, a list's paths are comma-separated.</summary>
+        /// <summary>"Type.field = value": a serialized field as the file sets it; a reference is a path from the object ("." itself, ".." its parent), a list's paths are comma-separated.</summary>
         public string[] Set = new string[0];
         /// <summary>The text of the first Text at or under the object (a button's label).</summary>
         public string Text;
@@ -348,13 +348,13 @@ namespace UnityPlayer
                     var sides = call.Split(new[] { " -> " }, StringSplitOptions.None);
                     var ev = Event(m.Value, sides[0]);
                     int dot = sides[1].LastIndexOf('.');
-                    var target = Behaviour(made, sides[1].Substring(0, dot));
+                    var target = Behaviour(made, sides[1].Substring(0, dot), m.Value);
                     if (ev != null && target != null) ev.AddPersistentListener(target, sides[1].Substring(dot + 1));
                     else Debug.LogWarning("scene table: cannot wire " + call + " on " + m.Value.name);
                 }
         }
 
-        /// <summary>A field's value from its text: a path below g for a reference, "prefab PATH" for a prefab of the table, comma-separated paths for a list or array, else the plain value.</summary>
+        /// <summary>A field's value from its text: a path from g for a reference ("." is g, ".." its parent), an enum member by name, "prefab PATH" for a prefab of the table, comma-separated paths for a list or array, else the plain value.</summary>
         static object Value(GameObject g, Type type, string text)
         {
             if (type.IsArray)
@@ -371,8 +371,10 @@ namespace UnityPlayer
                 foreach (var path in text.Split(',')) list.Add(Value(g, type.GetGenericArguments()[0], path.Trim()));
                 return list;
             }
+            if (type.IsEnum) return Enum.Parse(type, text);
             if (!typeof(UnityEngine.Object).IsAssignableFrom(type)) return Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
-            var t = g.transform.Find(text);
+            var t = g.transform;
+            foreach (var part in text.Split('/')) t = t == null || part == "." ? t : part == ".." ? t.parent : t.Find(part);
             return t == null ? null : type == typeof(GameObject) ? t.gameObject : (object)t.gameObject.GetComponent(type);
         }
 
@@ -393,9 +395,11 @@ namespace UnityPlayer
             return null;
         }
 
-        static Component Behaviour(List<KeyValuePair<Obj, GameObject>> made, string typeName)
+        /// <summary>The behaviour of that type on the object itself, else the first one made.</summary>
+        static Component Behaviour(List<KeyValuePair<Obj, GameObject>> made, string typeName, GameObject near)
         {
             var t = Resolve(typeName);
+            if (t != null && near.GetComponent(t) != null) return near.GetComponent(t);
             if (t != null)
                 foreach (var m in made)
                 {

@@ -1,4 +1,4 @@
-// Stands in for Unity's asset types as blank placeholders: ScriptableObject, Texture, Texture2D, Sprite, AudioClip, Material, Mesh; and WWW and Caching (no network: a download reports an error).
+// Stands in for Unity's asset types as blank placeholders: ScriptableObject, Texture, Texture2D, Sprite, AudioClip, Material, Mesh; and WWW and Caching (no network: a download reports an error and gives a placeholder).
 using System;
 
 namespace UnityEngine
@@ -39,7 +39,8 @@ namespace UnityEngine
     {
         public Texture2D texture { get; private set; }
         public Rect rect { get; private set; }
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) { return new Sprite { texture = texture, rect = rect }; }
+        /// <summary>The sprite takes its texture's name, so that a picture made at run time can be told apart.</summary>
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) { return new Sprite { texture = texture, rect = rect, name = texture != null ? texture.name : "" }; }
     }
 
     public sealed class AudioClip : Object { }
@@ -50,9 +51,11 @@ namespace UnityEngine
 
     public class WWW
     {
-        public WWW(string url) { }
+        readonly string url;
+        public WWW(string url) { this.url = url; }
         public string error { get { return "no network in this player"; } }
-        public Texture2D texture { get { return new Texture2D(1, 1); } }
+        /// <summary>A blank placeholder named after the file the link names, as Resources.Load names its placeholders.</summary>
+        public Texture2D texture { get { return new Texture2D(1, 1) { name = System.IO.Path.GetFileNameWithoutExtension(url) }; } }
     }
 
     public static class Caching
