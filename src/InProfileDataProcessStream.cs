@@ -154,6 +154,11 @@ public class InProfileDataProcessStream : ISubStream
             IsLastPlaying = res.IsPlaying,
             AchievementInfos = new AchievementListInfo()
         };
+        // One flag per sign-in platform the account is linked to (EnumLinkProfile counts from 1).
+        foreach (var link in res.ProfileInfo.LinkList)
+        {
+            profile.Platform |= (LinkedPlatform)(1 << ((int)link.LinkProfile - 1));
+        }
 
         MsgUserProfileResponse profileMsg = new MsgUserProfileResponse
         {

@@ -131,8 +131,16 @@ namespace GameServer
             {
                 var a = s.Account;
                 c.Send(ProfileMessage.CreateBuilder().SetCommand(ProfileCommand.PROFILE_RESPONSE).SetMsgResponseProfile(ProfileResponse.CreateBuilder()
-                    .SetUserID(a.Id).SetUsername(a.Key).SetDisplayName(a.Name).SetAvatar(a.Avatar).SetUserMoney(a.Money).SetLevel(1).SetIsPlaying(false).SetIsHideSendMoney(false)).Build());
+                    .SetUserID(a.Id).SetUsername(a.Key).SetDisplayName(a.Name).SetAvatar(a.Avatar).SetUserMoney(a.Money).SetLevel(1).SetIsPlaying(false).SetIsHideSendMoney(false).SetProfileInfo(Links(a))).Build());
             });
+        }
+
+        /// <summary>The sign-in platform an account logs in with is the one it is linked to; a guest has none.</summary>
+        static ProfileInfo.Builder Links(Account a)
+        {
+            var info = ProfileInfo.CreateBuilder();
+            if (a.Type != LoginType.GUEST) info.AddLink(ProfileInfo.Types.LinkItem.CreateBuilder().SetLinkProfile((EnumLinkProfile)(int)a.Type));
+            return info;
         }
 
         void UpdateDisplayName(Connection c, ProfileMessage m)
