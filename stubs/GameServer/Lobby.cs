@@ -77,6 +77,12 @@ namespace GameServer
             server.Disconnected += c => { lock (Accounts.Lock) { if (sessions.TryGetValue(c, out var s)) { Leave(s); sessions.Remove(c); } } };
         }
 
+        /// <summary>The connections logged in to that account, under the lock.</summary>
+        public List<Connection> ConnectionsOf(Account a)
+        {
+            lock (Accounts.Lock) return sessions.Where(x => x.Value.Account == a).Select(x => x.Key).ToList();
+        }
+
         /// <summary>The session of a connection; its Account is null until it logs in.</summary>
         public Session SessionOf(Connection c)
         {

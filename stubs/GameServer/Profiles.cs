@@ -67,7 +67,7 @@ namespace GameServer
                 s.Account.Avatar = m.MsgUpdateAvatar.Avatar;
                 Accounts.Save();
             }));
-            server.On<ProfileMessage>(ProfileCommand.SENDMONEY, (c, m) => server.Lobby.Logged(c, s => SendMoney(c, s.Account, m.MsgSendMoneyRequest)));
+            server.On<ProfileMessage>(ProfileCommand.SENDMONEY, (c, m) => server.Lobby.Logged(c, s => SendMoney(server.Lobby, c, s.Account, m.MsgSendMoneyRequest)));
             server.On<ProfileMessage>(ProfileCommand.TOP_RICH, (c, m) => server.Lobby.Logged(c, s => c.Send(Reply(m).SetMsgTopRichResponse(TopRich(s.Account)).Build())));
             server.On<ProfileMessage>(ProfileCommand.TOP_STRONG, (c, m) => server.Lobby.Logged(c, s => c.Send(Reply(m).SetMsgTopStrongResponse(TopStrong(s.Account, (GameId)m.MsgTopStrongRequest.GameId)).Build())));
         }
@@ -83,8 +83,8 @@ namespace GameServer
             return list;
         }
 
-        /// <summary>Moves money to the player of that name; the sender gets its new balance (UPDATE_MONEY) or the reason it cannot (ERROR_COMMAND).</summary>
-        static void SendMoney(Connection c, Account from, SendMoneyRequest r)
+        /// <summary>Moves money to the player of that name; the sender gets its new balance (UPDATE_MONEY) or the reason it cannot (ERROR_COMMAND), the receiver, if online, its new balance.</summary>
+        static void SendMoney(Lobby lobby, Connection c, Account from, SendMoneyRequest r)
         {
             var to = Accounts.Named(r.UserNameRecieve.Trim());
             string error = to == null || to.Key == null ? "Không tìm thấy người chơi \"" + r.UserNameRecieve + "\"."
@@ -99,8 +99,14 @@ namespace GameServer
             from.Money -= r.Money;
             to.Money += r.Money;
             Accounts.Save();
-            c.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.UPDATE_MONEY).SetMsgUpdateMoney(UpdateMoney.CreateBuilder().SetUserId(from.Id).SetMoney(-r.Money)
-                .SetUserMoney(from.Money).SetContent("Bạn đã chuyển " + Lobby.Money(r.Money) + " Ncoin cho " + to.Name + ".").SetIsShowMoney(true)).Build());
+            c.Send(MoneyUpdate(from, -r.Money, "Bạn đã chuyển " + Lobby.Money(r.Money) + " Ncoin cho " + to.Name + "."));
+            foreach (var receiver in lobby.ConnectionsOf(to)) receiver.Send(MoneyUpdate(to, r.Money, from.Name + " đã chuyển cho bạn " + Lobby.Money(r.Money) + " Ncoin."));
+        }
+
+        static SystemMessage MoneyUpdate(Account a, long change, string content)
+        {
+            return SystemMessage.CreateBuilder().SetCommand(SystemCommand.UPDATE_MONEY)
+                .SetMsgUpdateMoney(UpdateMoney.CreateBuilder().SetUserId(a.Id).SetMoney(change).SetUserMoney(a.Money).SetContent(content).SetIsShowMoney(true)).Build();
         }
 
         /// <summary>The richest logged-in players; a player's rank is its place among all of them.</summary>
