@@ -39,6 +39,15 @@ public class ProfileTests
         string name = NewName("Chu");
         Game.Run(name, player =>
         {
+            // The achievements are asked for as the profile opens; their tab shows what has come.
+            player.Tap("ButtonProfile");
+            Assert.True(player.RunUntil(() => Game.In("ProfileScene"), 10));
+            player.RunFor(0.5f);
+            player.Tap("TabAchievement");
+            Assert.True(player.RunUntil(() => Shows(player, "text ProfileScene/_userAchieveCanvasGroup/_noAchievementText \"Chưa có thông tin thành tựu.\""), 5));
+            player.Tap("ProfileScene/ButtonBack");
+            Assert.True(player.RunUntil(() => Game.In("GameEntryScene"), 10));
+
             // A hand of Tiến lên won at a table: its end records the result, as the games' hands do.
             var me = Accounts.Named(name);
             Achievements.Record(me, GameId.TLMN, Achievements.Result.Win, 5000);
@@ -46,7 +55,6 @@ public class ProfileTests
             player.Tap("ButtonProfile");
             Assert.True(player.RunUntil(() => Shows(player, "text ProfileScene/_userName \"" + name + "\""), 10));
             Assert.Contains("text ProfileScene/_userNcoin \"100.000\"", player.Screen());
-            // The achievements are asked for as the profile opens; their tab shows what has come.
             player.RunFor(0.5f);
             player.Tap("TabAchievement");
             Assert.True(player.RunUntil(() => Shows(player, "text ProfileScene/_userAchieveCanvasGroup/_gameWin \"1\""), 5));
