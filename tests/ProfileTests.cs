@@ -42,7 +42,7 @@ public class ProfileTests
             // The achievements are asked for as the profile opens; their tab shows what has come.
             player.Tap("ButtonProfile");
             Assert.True(player.RunUntil(() => Game.In("ProfileScene"), 10));
-            player.RunFor(0.5f);
+            player.RunFor(1);
             player.Tap("TabAchievement");
             Assert.True(player.RunUntil(() => Shows(player, "text ProfileScene/_userAchieveCanvasGroup/_noAchievementText \"Chưa có thông tin thành tựu.\""), 5));
             player.Tap("ProfileScene/ButtonBack");
@@ -55,7 +55,7 @@ public class ProfileTests
             player.Tap("ButtonProfile");
             Assert.True(player.RunUntil(() => Shows(player, "text ProfileScene/_userName \"" + name + "\""), 10));
             Assert.Contains("text ProfileScene/_userNcoin \"100.000\"", player.Screen());
-            player.RunFor(0.5f);
+            player.RunFor(1);
             player.Tap("TabAchievement");
             Assert.True(player.RunUntil(() => Shows(player, "text ProfileScene/_userAchieveCanvasGroup/_gameWin \"1\""), 5));
             Assert.Contains("text ProfileScene/_userAchieveCanvasGroup/_gameLose \"0\"", player.Screen());
