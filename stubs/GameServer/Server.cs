@@ -48,6 +48,7 @@ namespace GameServer
             MiniGames = new MiniGames(this);
             new Shop(this);
             new FreeCoins(this);
+            new Profiles(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 
