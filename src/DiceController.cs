@@ -12,11 +12,15 @@ public class DiceController : MonoBehaviour {
 
     private Image _dice;
     private int _currentIndex = 0;
+    // The image is taken in Awake: the scene may hide the dice from its Start before this Start.
+    void Awake () {
+        _dice = GetComponent<Image>();
+    }
+
     /// <summary>
     /// Shows the first value sprite; _listDiceValue must hold at least one entry.
     /// </summary>
     void Start () {
-        _dice = GetComponent<Image>();
         _dice.sprite = _listDiceValue[0];
     }
 

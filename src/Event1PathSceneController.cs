@@ -47,6 +47,11 @@ public class Event1PathSceneController : BaseSceneControllerV2
     private bool _isMoveToBoardList;
     private bool _isCellTransitionMoveDone;
 
+    // The board asks for its cells from its own Start, which may run before this one.
+    void Awake() {
+        AddEventListener();
+    }
+
     // Use this for initialization
     void Start() {
         LoadingIndicator.Dismiss();
@@ -54,7 +59,6 @@ public class Event1PathSceneController : BaseSceneControllerV2
         // Listening starts before any request goes out, so server replies that come back early are
         // not lost.
         StartListenMessage();
-        AddEventListener();
 
         // The dice, the roll button and the quest panel stay off until the first quest detail
         // reports that a roll is allowed.

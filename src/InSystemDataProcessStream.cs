@@ -4,16 +4,19 @@ using CoreFramework.CoreModel;
 using CoreFramework.Stream;
 using MessageModel.SystemModel;
 using MessageModel.SystemModel.Event20;
+using MessageModel.SystemModel.Event1Path;
 using MessageModel.SystemModel.FreeNcoin;
 using MessageModel.SystemModel.Jackpot;
 using Model;
 using Model.EventModel;
+using Model.EventOperation;
 using Model.FreeNcoinModel;
 using Model.JackpotModel;
 using Model.MailBoxModel;
 using com.velretor.nplay.proto;
 using UnityEngine;
 using MailBoxType = Model.MailBoxModel.MailBoxType;
+using EventType = Model.EventModel.EventType;
 
 /// <summary>
 /// Turns one incoming SystemMessage into the app's own message model. Commands with nothing to
@@ -204,6 +207,12 @@ public class InSystemDataProcessStream : ISubStream
 				{
 					msg = FetchListEventItem(mailBoxDataResponse);
 				}
+				break;
+			}
+
+			case SystemCommand.EVENT_INGAME:
+			{
+				msg = FetchEventOperation(receiveMsg.MsgEventOperationMessage);
 				break;
 			}
 
@@ -870,5 +879,84 @@ public class InSystemDataProcessStream : ISubStream
 			}
 		}
 		return data;
+	}
+
+	/// <summary>
+	/// The path event's answer by its command: the board (INFO), a roll (DICE) or the cell a quest
+	/// command changed. Times come as seconds left.
+	/// </summary>
+	private MsgEventOperationBase FetchEventOperation(EventOperationMessage message)
+	{
+		EventCommand command = (EventCommand) message.Command;
+		switch (command)
+		{
+			case EventCommand.EVENT_TET_PRO_INFO:
+			{
+				List<Event1PathCellInfo> cells = new List<Event1PathCellInfo>(message.ListCellCount);
+				foreach (EventCellMessage cell in message.ListCellList)
+				{
+					cells.Add(FetchEventCell(cell));
+				}
+				return new MsgEvent1PathGetDetails
+				{
+					Command = command,
+					Title = message.Title,
+					EventRuleDesc = message.EventRuleDesc,
+					EventTime = TimeSpan.FromSeconds(message.EventTime),
+					TimeRegenRoll = TimeSpan.FromSeconds(message.TimeRegenRoll),
+					NumRoll = message.NumRoll,
+					ListCell = cells,
+					CurrentUserIndex = message.CurrentUserIndex,
+					BackgroundUrl = message.BackgroundUrl
+				};
+			}
+			case EventCommand.EVENT_TET_PRO_DICE:
+			{
+				return new MsgEvent1PathDice
+				{
+					Command = command,
+					DiceNum = message.DiceNum,
+					NumRollLeft = message.NumRoll,
+					TimeRegenRoll = TimeSpan.FromSeconds(message.TimeRegenRoll)
+				};
+			}
+			case EventCommand.EVENT_TET_PRO_ACTION_JOB:
+			case EventCommand.EVENT_TET_PRO_RECEIVE_GIFT:
+			case EventCommand.EVENT_TET_PRO_SKIP_JOB:
+			{
+				return new MsgEvent1PathCellUpdate
+				{
+					Command = command,
+					CellInfo = FetchEventCell(message.CellInfo)
+				};
+			}
+			default:
+			{
+				return new MsgEventOperationBase {Command = command};
+			}
+		}
+	}
+
+	private Event1PathCellInfo FetchEventCell(EventCellMessage cell)
+	{
+		return new Event1PathCellInfo
+		{
+			CellIndex = cell.CellIndex,
+			CellId = cell.CellId,
+			GiftType = (EnumItemSquare) cell.GiftType,
+			EventId = cell.EventId,
+			EventDesc = cell.EventDesc,
+			QuestNumCompleted = cell.QuestNumCompleted,
+			QuestNumTotal = cell.QuestNumTotal,
+			QuestDescription = cell.QuestDescription,
+			QuestCurrentStatus = (CurrentQuestStatus) cell.QuestCurrentStatus,
+			QuestValue = cell.QuestValue,
+			EventMoreDesc = cell.EventMoreDesc,
+			ActionType = (EventActionType) cell.ActionType,
+			ImagePath = cell.ImagePath,
+			ImagePathFull = cell.ImagePathFull,
+			ImageTextDesc = cell.ImageTextDesc,
+			SkipPay = cell.SkipPay
+		};
 	}
 }

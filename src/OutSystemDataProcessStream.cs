@@ -4,6 +4,7 @@ using CoreFramework.Stream;
 using CoreFramework.Thread;
 using MessageModel.SystemModel;
 using MessageModel.SystemModel.Event20;
+using MessageModel.SystemModel.Event1Path;
 using MessageModel.SystemModel.FreeNcoin;
 using MessageModel.SystemModel.Jackpot;
 
@@ -124,6 +125,17 @@ public class OutSystemDataProcessStream : ISubStream
                         .SetRequestType((EnumEvenRequestType)(int)msg.RequestType)
                         .SetEventType((EnumEventType)(int)msg.DetailType)
                         .SetRequestId(msg.RequestId));
+                    break;
+                }
+            case SystemCommand.EVENT_INGAME:
+                {
+                    var operation = EventOperationMessage.CreateBuilder().SetCommand((int)(msgModel as MsgEventOperationBase).Command);
+                    var quest = msgModel as MsgEvent1PathQuest;
+                    if (quest != null)
+                    {
+                        operation.SetQuestId(quest.QuestId).SetCellId(quest.CellId);
+                    }
+                    system.SetMsgEventOperationMessage(operation);
                     break;
                 }
             case SystemCommand.JACK_POT_GET_HISTORY:

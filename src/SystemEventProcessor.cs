@@ -102,7 +102,7 @@ public class SystemEventProcessor : IMessageBroadCaster
                 break;
             case (int)GMsgToClientCommand.CMD_SERVER_PUSH:
                 MsgPush push = msgResult.Model as MsgPush;
-                // Push types that have no case, and the pro-event push, are ignored.
+                // Push types that have no case are ignored.
                 switch (push.Type)
 				{
 					case PushMessageType.PUSH_WAP:
@@ -128,6 +128,7 @@ public class SystemEventProcessor : IMessageBroadCaster
 						msgMgr.BroadcastEvent<IServerPushNotification>(delegate (IServerPushNotification x) { x.OnShowFreeNcoin(); });
 						break;
 					case PushMessageType.PUSH_SHOW_EVENT_PRO:
+						msgMgr.BroadcastEvent<IServerPushNotification>(delegate (IServerPushNotification x) { x.OnShow1PathEvent(); });
 						break;
 				}
                 break;
@@ -229,8 +230,7 @@ public class SystemEventProcessor : IMessageBroadCaster
             case (int)GMsgToClientCommand.CMD_EVENT20:
                 {
                     MsgEvent msg = msgResult.Model as MsgEvent;
-                    // Only the tab list and banner details are forwarded; other event request and
-                    // detail combinations are dropped.
+                    // Only the tab list and banner details are forwarded.
                     if (msg.RequestType == EvenRequestType.REQUEST_GET_LIST_EVENT)
                     {
                         msgMgr.BroadcastEvent<IEvent20Info>(
@@ -244,6 +244,11 @@ public class SystemEventProcessor : IMessageBroadCaster
                         msgMgr.BroadcastEvent<IEvent20Info>(
                                delegate (IEvent20Info x) { x.OnGetBannerData(msg.BannerData); }
                                );
+                    }
+                    else
+                    {
+                        // Only a banner has a view; the indicator its request showed goes.
+                        LoadingIndicator.Dismiss();
                     }
                     break;
                 }

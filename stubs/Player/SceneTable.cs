@@ -354,7 +354,7 @@ namespace UnityPlayer
                 }
         }
 
-        /// <summary>A field's value from its text: a path below g for a reference, "prefab PATH" for a prefab of the table, comma-separated paths for a list or array, else the plain value.</summary>
+        /// <summary>A field's value from its text: a path below g for a reference, "prefab PATH" for a prefab of the table, the Resources path of an asset (a sprite, a sound), comma-separated paths for a list or array, else the plain value.</summary>
         static object Value(GameObject g, Type type, string text)
         {
             if (type.IsArray)
@@ -372,6 +372,7 @@ namespace UnityPlayer
                 return list;
             }
             if (!typeof(UnityEngine.Object).IsAssignableFrom(type)) return Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
+            if (!typeof(Component).IsAssignableFrom(type) && type != typeof(GameObject)) return Resources.Load(text, type);
             var t = g.transform.Find(text);
             return t == null ? null : type == typeof(GameObject) ? t.gameObject : (object)t.gameObject.GetComponent(type);
         }

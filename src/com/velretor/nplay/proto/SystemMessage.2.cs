@@ -561,6 +561,15 @@ namespace com.velretor.nplay.proto {
               MsgWebBannerLink = subBuilder.BuildPartial();
               break;
             }
+            case 530: {
+              global::com.velretor.nplay.proto.EventOperationMessage.Builder subBuilder = global::com.velretor.nplay.proto.EventOperationMessage.CreateBuilder();
+              if (result.hasMsgEventOperationMessage) {
+                subBuilder.MergeFrom(MsgEventOperationMessage);
+              }
+              input.ReadMessage(subBuilder, extensionRegistry);
+              MsgEventOperationMessage = subBuilder.BuildPartial();
+              break;
+            }
           }
         }
         

@@ -507,6 +507,28 @@ namespace com.velretor.nplay.proto {
         result.msgWebBannerLink_ = null;
         return this;
       }
+      
+      public bool HasMsgEventOperationMessage {
+        get { return result.hasMsgEventOperationMessage; }
+      }
+      public global::com.velretor.nplay.proto.EventOperationMessage MsgEventOperationMessage {
+        get { return result.MsgEventOperationMessage; }
+        set { SetMsgEventOperationMessage(value); }
+      }
+      public Builder SetMsgEventOperationMessage(global::com.velretor.nplay.proto.EventOperationMessage value) {
+        ThrowHelper.ThrowIfNull(value, "value");
+        PrepareBuilder();
+        result.hasMsgEventOperationMessage = true;
+        result.msgEventOperationMessage_ = value;
+        return this;
+      }
+      public Builder SetMsgEventOperationMessage(global::com.velretor.nplay.proto.EventOperationMessage.Builder builderForValue) {
+        ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasMsgEventOperationMessage = true;
+        result.msgEventOperationMessage_ = builderForValue.Build();
+        return this;
+      }
     }
   }
 

@@ -21,7 +21,7 @@ namespace com.velretor.nplay.proto {
     /// on the next line runs parallel to this one, so the two must be edited together and the sort
     /// order kept.
     /// </summary>
-    private static readonly string[] _systemMessageFieldNames = new string[] { "command", "jackpotGetDetail", "jackpotGetHistory", "miniGameGetInfo", "msgAppsFlyerMessage", "msgChangeGiftRequestMessage", "msgChangeNXuRequestMessage", "msgClientActionInfoMessage", "msgClientInfor", "msgCodeMessage", "msgCountMailBoxResponse", "msgDailyRewardRequest", "msgDailyRewardResponse", "msgDeleteMailMessage", "msgError", "msgEventRequestMessage", "msgEventResponseMessage", "msgFeedbackUserMessage", "msgFeedbackUserRequestMessage", "msgFreeNcoinRequestMessage", "msgFreeNcoinResponseMessage", "msgGiftcodeRequest", "msgListEventResponse", "msgListMailBoxRequestMessage", "msgListMailBoxResponse", "msgLoginFaceBookRequest", "msgLoginGameCenterRequest", "msgLoginGameIdRequest", "msgLoginRequest", "msgLoginResponse", "msgMailReceiveNcoinMessage", "msgNotiMessage", "msgPush", "msgPushLocalMessage", "msgPushPostWallMessage", "msgPushSMSMessage", "msgReadMailMessage", "msgRegisterRequest", "msgSendInviteFBMessage", "msgSpecialDealsMessage", "msgSystemNotificationResponse", "msgUpdateIPMessage", "msgUpdateMoney", "msgVideoIncentMessage", "msgWebBannerLink", "reconnectRequest", "taiXiuBetV2", "taiXiuChatBox", "taiXiuGetDetailV2", "taiXiuGetHistoryV2", "taiXiuGetResultV2", "taiXiuRulesV2" };
+    private static readonly string[] _systemMessageFieldNames = new string[] { "command", "jackpotGetDetail", "jackpotGetHistory", "miniGameGetInfo", "msgAppsFlyerMessage", "msgChangeGiftRequestMessage", "msgChangeNXuRequestMessage", "msgClientActionInfoMessage", "msgClientInfor", "msgCodeMessage", "msgCountMailBoxResponse", "msgDailyRewardRequest", "msgDailyRewardResponse", "msgDeleteMailMessage", "msgError", "msgEventOperationMessage", "msgEventRequestMessage", "msgEventResponseMessage", "msgFeedbackUserMessage", "msgFeedbackUserRequestMessage", "msgFreeNcoinRequestMessage", "msgFreeNcoinResponseMessage", "msgGiftcodeRequest", "msgListEventResponse", "msgListMailBoxRequestMessage", "msgListMailBoxResponse", "msgLoginFaceBookRequest", "msgLoginGameCenterRequest", "msgLoginGameIdRequest", "msgLoginRequest", "msgLoginResponse", "msgMailReceiveNcoinMessage", "msgNotiMessage", "msgPush", "msgPushLocalMessage", "msgPushPostWallMessage", "msgPushSMSMessage", "msgReadMailMessage", "msgRegisterRequest", "msgSendInviteFBMessage", "msgSpecialDealsMessage", "msgSystemNotificationResponse", "msgUpdateIPMessage", "msgUpdateMoney", "msgVideoIncentMessage", "msgWebBannerLink", "reconnectRequest", "taiXiuBetV2", "taiXiuChatBox", "taiXiuGetDetailV2", "taiXiuGetHistoryV2", "taiXiuGetResultV2", "taiXiuRulesV2" };
     /// <summary>
     /// Each entry is the wire tag for the name at the same index: field number shifted left by
     /// three, OR'ed with the wire type. The command is field 1 with varint type 0, giving 1
@@ -29,7 +29,7 @@ namespace com.velretor.nplay.proto {
     /// &lt;&lt; 3 | 2 = 18. The web banner link is field 65, giving 65 &lt;&lt; 3 | 2 = 522. A
     /// renumbered field needs its tag recomputed here as well as its FieldNumber constant.
     /// </summary>
-    private static readonly uint[] _systemMessageFieldTags = new uint[] { 8, 466, 458, 450, 242, 394, 386, 370, 34, 426, 186, 74, 82, 202, 42, 378, 402, 330, 354, 346, 338, 50, 138, 282, 178, 90, 218, 106, 18, 26, 210, 434, 66, 290, 122, 114, 194, 98, 130, 442, 362, 250, 58, 274, 522, 170, 506, 474, 514, 482, 490, 498 };
+    private static readonly uint[] _systemMessageFieldTags = new uint[] { 8, 466, 458, 450, 242, 394, 386, 370, 34, 426, 186, 74, 82, 202, 42, 530, 378, 402, 330, 354, 346, 338, 50, 138, 282, 178, 90, 218, 106, 18, 26, 210, 434, 66, 290, 122, 114, 194, 98, 130, 442, 362, 250, 58, 274, 522, 170, 506, 474, 514, 482, 490, 498 };
 
     /// <summary>
     /// Static constructor that reads a static member of gsystem. That forces gsystem's type
@@ -606,9 +606,6 @@ namespace com.velretor.nplay.proto {
       get { return taiXiuGetDetailV2_ ?? global::com.velretor.nplay.proto.TaiXiuGetDetailV2.DefaultInstance; }
     }
     
-    /// <summary>
-    /// Highest field number in this message. Its tag, 522, is the largest entry in the tag array.
-    /// </summary>
     public const int MsgWebBannerLinkFieldNumber = 65;
     private bool hasMsgWebBannerLink;
     private global::com.velretor.nplay.proto.WebBannerLink msgWebBannerLink_;
@@ -617,6 +614,19 @@ namespace com.velretor.nplay.proto {
     }
     public global::com.velretor.nplay.proto.WebBannerLink MsgWebBannerLink {
       get { return msgWebBannerLink_ ?? global::com.velretor.nplay.proto.WebBannerLink.DefaultInstance; }
+    }
+    
+    /// <summary>
+    /// Highest field number in this message. Its tag, 530, is the largest entry in the tag array.
+    /// </summary>
+    public const int MsgEventOperationMessageFieldNumber = 66;
+    private bool hasMsgEventOperationMessage;
+    private global::com.velretor.nplay.proto.EventOperationMessage msgEventOperationMessage_;
+    public bool HasMsgEventOperationMessage {
+      get { return hasMsgEventOperationMessage; }
+    }
+    public global::com.velretor.nplay.proto.EventOperationMessage MsgEventOperationMessage {
+      get { return msgEventOperationMessage_ ?? global::com.velretor.nplay.proto.EventOperationMessage.DefaultInstance; }
     }
     
     /// <summary>

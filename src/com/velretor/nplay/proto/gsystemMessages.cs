@@ -1356,6 +1356,138 @@ namespace com.velretor.nplay.proto {
       public Builder AddRangeImageLink(scg::IEnumerable<string> values) { PrepareBuilder(); result.imageLink_.Add(values); return this; }
     }
   }
+
+  public sealed partial class EventOperationMessage : pb::GeneratedMessage<EventOperationMessage, EventOperationMessage.Builder> {
+    protected override pb::FieldAccess.FieldAccessorTable<EventOperationMessage, Builder> InternalFieldAccessors { get { return gsystem.internal__static_EventOperationMessage__FieldAccessorTable; } }
+    private bool hasCommand; private int command_;
+    public bool HasCommand { get { return hasCommand; } }
+    public int Command { get { return command_; } }
+    private bool hasQuestId; private int questId_;
+    public bool HasQuestId { get { return hasQuestId; } }
+    public int QuestId { get { return questId_; } }
+    private bool hasCellId; private int cellId_;
+    public bool HasCellId { get { return hasCellId; } }
+    public int CellId { get { return cellId_; } }
+    private bool hasTitle; private string title_ = "";
+    public bool HasTitle { get { return hasTitle; } }
+    public string Title { get { return title_; } }
+    private bool hasEventRuleDesc; private string eventRuleDesc_ = "";
+    public bool HasEventRuleDesc { get { return hasEventRuleDesc; } }
+    public string EventRuleDesc { get { return eventRuleDesc_; } }
+    private bool hasEventTime; private int eventTime_;
+    public bool HasEventTime { get { return hasEventTime; } }
+    public int EventTime { get { return eventTime_; } }
+    private bool hasTimeRegenRoll; private int timeRegenRoll_;
+    public bool HasTimeRegenRoll { get { return hasTimeRegenRoll; } }
+    public int TimeRegenRoll { get { return timeRegenRoll_; } }
+    private bool hasNumRoll; private int numRoll_;
+    public bool HasNumRoll { get { return hasNumRoll; } }
+    public int NumRoll { get { return numRoll_; } }
+    private pbc::PopsicleList<EventCellMessage> listCell_ = new pbc::PopsicleList<EventCellMessage>();
+    public scg::IList<EventCellMessage> ListCellList { get { return pbc::Lists.AsReadOnly(listCell_); } }
+    public int ListCellCount { get { return listCell_.Count; } }
+    public EventCellMessage GetListCell(int index) { return listCell_[index]; }
+    private bool hasCurrentUserIndex; private int currentUserIndex_;
+    public bool HasCurrentUserIndex { get { return hasCurrentUserIndex; } }
+    public int CurrentUserIndex { get { return currentUserIndex_; } }
+    private bool hasBackgroundUrl; private string backgroundUrl_ = "";
+    public bool HasBackgroundUrl { get { return hasBackgroundUrl; } }
+    public string BackgroundUrl { get { return backgroundUrl_; } }
+    private bool hasDiceNum; private int diceNum_;
+    public bool HasDiceNum { get { return hasDiceNum; } }
+    public int DiceNum { get { return diceNum_; } }
+    private bool hasCellInfo; private EventCellMessage cellInfo_;
+    public bool HasCellInfo { get { return hasCellInfo; } }
+    public EventCellMessage CellInfo { get { return cellInfo_ ?? EventCellMessage.DefaultInstance; } }
+    public sealed partial class Builder : pb::GeneratedBuilder<EventOperationMessage, Builder> {
+      public Builder SetCommand(int value) { PrepareBuilder(); result.hasCommand = true; result.command_ = value; return this; }
+      public Builder SetQuestId(int value) { PrepareBuilder(); result.hasQuestId = true; result.questId_ = value; return this; }
+      public Builder SetCellId(int value) { PrepareBuilder(); result.hasCellId = true; result.cellId_ = value; return this; }
+      public Builder SetTitle(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasTitle = true; result.title_ = value; return this; }
+      public Builder SetEventRuleDesc(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEventRuleDesc = true; result.eventRuleDesc_ = value; return this; }
+      public Builder SetEventTime(int value) { PrepareBuilder(); result.hasEventTime = true; result.eventTime_ = value; return this; }
+      public Builder SetTimeRegenRoll(int value) { PrepareBuilder(); result.hasTimeRegenRoll = true; result.timeRegenRoll_ = value; return this; }
+      public Builder SetNumRoll(int value) { PrepareBuilder(); result.hasNumRoll = true; result.numRoll_ = value; return this; }
+      public Builder AddListCell(EventCellMessage value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.listCell_.Add(value); return this; }
+      public Builder AddListCell(EventCellMessage.Builder builderForValue) { PrepareBuilder(); result.listCell_.Add(builderForValue.Build()); return this; }
+      public Builder AddRangeListCell(scg::IEnumerable<EventCellMessage> values) { PrepareBuilder(); result.listCell_.Add(values); return this; }
+      public Builder SetCurrentUserIndex(int value) { PrepareBuilder(); result.hasCurrentUserIndex = true; result.currentUserIndex_ = value; return this; }
+      public Builder SetBackgroundUrl(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasBackgroundUrl = true; result.backgroundUrl_ = value; return this; }
+      public Builder SetDiceNum(int value) { PrepareBuilder(); result.hasDiceNum = true; result.diceNum_ = value; return this; }
+      public Builder SetCellInfo(EventCellMessage value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasCellInfo = true; result.cellInfo_ = value; return this; }
+      public Builder SetCellInfo(EventCellMessage.Builder builderForValue) { PrepareBuilder(); result.hasCellInfo = true; result.cellInfo_ = builderForValue.Build(); return this; }
+    }
+  }
+
+  public sealed partial class EventCellMessage : pb::GeneratedMessage<EventCellMessage, EventCellMessage.Builder> {
+    protected override pb::FieldAccess.FieldAccessorTable<EventCellMessage, Builder> InternalFieldAccessors { get { return gsystem.internal__static_EventCellMessage__FieldAccessorTable; } }
+    private bool hasCellIndex; private int cellIndex_;
+    public bool HasCellIndex { get { return hasCellIndex; } }
+    public int CellIndex { get { return cellIndex_; } }
+    private bool hasCellId; private int cellId_;
+    public bool HasCellId { get { return hasCellId; } }
+    public int CellId { get { return cellId_; } }
+    private bool hasGiftType; private int giftType_;
+    public bool HasGiftType { get { return hasGiftType; } }
+    public int GiftType { get { return giftType_; } }
+    private bool hasEventId; private int eventId_;
+    public bool HasEventId { get { return hasEventId; } }
+    public int EventId { get { return eventId_; } }
+    private bool hasEventDesc; private string eventDesc_ = "";
+    public bool HasEventDesc { get { return hasEventDesc; } }
+    public string EventDesc { get { return eventDesc_; } }
+    private bool hasQuestNumCompleted; private int questNumCompleted_;
+    public bool HasQuestNumCompleted { get { return hasQuestNumCompleted; } }
+    public int QuestNumCompleted { get { return questNumCompleted_; } }
+    private bool hasQuestNumTotal; private int questNumTotal_;
+    public bool HasQuestNumTotal { get { return hasQuestNumTotal; } }
+    public int QuestNumTotal { get { return questNumTotal_; } }
+    private bool hasQuestDescription; private string questDescription_ = "";
+    public bool HasQuestDescription { get { return hasQuestDescription; } }
+    public string QuestDescription { get { return questDescription_; } }
+    private bool hasQuestCurrentStatus; private int questCurrentStatus_;
+    public bool HasQuestCurrentStatus { get { return hasQuestCurrentStatus; } }
+    public int QuestCurrentStatus { get { return questCurrentStatus_; } }
+    private bool hasQuestValue; private long questValue_;
+    public bool HasQuestValue { get { return hasQuestValue; } }
+    public long QuestValue { get { return questValue_; } }
+    private bool hasEventMoreDesc; private string eventMoreDesc_ = "";
+    public bool HasEventMoreDesc { get { return hasEventMoreDesc; } }
+    public string EventMoreDesc { get { return eventMoreDesc_; } }
+    private bool hasActionType; private int actionType_;
+    public bool HasActionType { get { return hasActionType; } }
+    public int ActionType { get { return actionType_; } }
+    private bool hasImagePath; private string imagePath_ = "";
+    public bool HasImagePath { get { return hasImagePath; } }
+    public string ImagePath { get { return imagePath_; } }
+    private bool hasImagePathFull; private string imagePathFull_ = "";
+    public bool HasImagePathFull { get { return hasImagePathFull; } }
+    public string ImagePathFull { get { return imagePathFull_; } }
+    private bool hasImageTextDesc; private string imageTextDesc_ = "";
+    public bool HasImageTextDesc { get { return hasImageTextDesc; } }
+    public string ImageTextDesc { get { return imageTextDesc_; } }
+    private bool hasSkipPay; private long skipPay_;
+    public bool HasSkipPay { get { return hasSkipPay; } }
+    public long SkipPay { get { return skipPay_; } }
+    public sealed partial class Builder : pb::GeneratedBuilder<EventCellMessage, Builder> {
+      public Builder SetCellIndex(int value) { PrepareBuilder(); result.hasCellIndex = true; result.cellIndex_ = value; return this; }
+      public Builder SetCellId(int value) { PrepareBuilder(); result.hasCellId = true; result.cellId_ = value; return this; }
+      public Builder SetGiftType(int value) { PrepareBuilder(); result.hasGiftType = true; result.giftType_ = value; return this; }
+      public Builder SetEventId(int value) { PrepareBuilder(); result.hasEventId = true; result.eventId_ = value; return this; }
+      public Builder SetEventDesc(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEventDesc = true; result.eventDesc_ = value; return this; }
+      public Builder SetQuestNumCompleted(int value) { PrepareBuilder(); result.hasQuestNumCompleted = true; result.questNumCompleted_ = value; return this; }
+      public Builder SetQuestNumTotal(int value) { PrepareBuilder(); result.hasQuestNumTotal = true; result.questNumTotal_ = value; return this; }
+      public Builder SetQuestDescription(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasQuestDescription = true; result.questDescription_ = value; return this; }
+      public Builder SetQuestCurrentStatus(int value) { PrepareBuilder(); result.hasQuestCurrentStatus = true; result.questCurrentStatus_ = value; return this; }
+      public Builder SetQuestValue(long value) { PrepareBuilder(); result.hasQuestValue = true; result.questValue_ = value; return this; }
+      public Builder SetEventMoreDesc(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasEventMoreDesc = true; result.eventMoreDesc_ = value; return this; }
+      public Builder SetActionType(int value) { PrepareBuilder(); result.hasActionType = true; result.actionType_ = value; return this; }
+      public Builder SetImagePath(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasImagePath = true; result.imagePath_ = value; return this; }
+      public Builder SetImagePathFull(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasImagePathFull = true; result.imagePathFull_ = value; return this; }
+      public Builder SetImageTextDesc(string value) { pb::ThrowHelper.ThrowIfNull(value, "value"); PrepareBuilder(); result.hasImageTextDesc = true; result.imageTextDesc_ = value; return this; }
+      public Builder SetSkipPay(long value) { PrepareBuilder(); result.hasSkipPay = true; result.skipPay_ = value; return this; }
+    }
+  }
 }
 
 #endregion Designer generated code
