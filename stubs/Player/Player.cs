@@ -111,13 +111,16 @@ namespace UnityPlayer
             f.onEndEdit.Invoke(f.text);
         }
 
-        /// <summary>The active object at that path, or the only active one with that name.</summary>
+        /// <summary>The active object at that path, or the only active one with that name; "path#n" is the n-th one at that path (rows of a list made from one prefab).</summary>
         public GameObject Find(string pathOrName)
         {
+            int hash = pathOrName.LastIndexOf('#'), nth;
+            if (hash > 0 && int.TryParse(pathOrName.Substring(hash + 1), out nth)) pathOrName = pathOrName.Substring(0, hash);
+            else nth = 1;
             var named = new List<GameObject>();
             foreach (var g in Active())
             {
-                if (Engine.PathOf(g.transform) == pathOrName) return g;
+                if (Engine.PathOf(g.transform) == pathOrName && --nth == 0) return g;
                 if (g.name == pathOrName) named.Add(g);
             }
             if (named.Count == 1) return named[0];
@@ -205,7 +208,7 @@ namespace UnityPlayer
 
         /// <summary>
         /// dotnet run --project stubs/Player -- [--server host:port] [--data dir] [--resources dir]
-        /// Commands: screen | tap &lt;path or name&gt; | type &lt;path or name&gt; &lt;text&gt; | wait &lt;seconds&gt; | quit
+        /// Commands: screen | tap &lt;path or name&gt;[#n] | type &lt;path or name&gt; &lt;text&gt; | wait &lt;seconds&gt; | quit
         /// </summary>
         public static int Main(string[] args)
         {
@@ -248,7 +251,7 @@ namespace UnityPlayer
                             case "type": player.Type(w[1], w.Length > 2 ? w[2] : ""); break;
                             case "wait": player.RunFor(float.Parse(w[1], CultureInfo.InvariantCulture)); break;
                             case "quit": player.Stop(); return 0;
-                            default: Console.WriteLine("commands: screen | tap <path or name> | type <path or name> <text> | wait <seconds> | quit"); break;
+                            default: Console.WriteLine("commands: screen | tap <path or name>[#n] | type <path or name> <text> | wait <seconds> | quit"); break;
                         }
                     }
                     catch (Exception e)
