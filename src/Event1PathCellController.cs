@@ -22,8 +22,9 @@ public class Event1PathCellController : MonoBehaviour
 
     private int _cellIndex;
 
-	// Use this for initialization
-	void Start ()
+	// Taken in Awake: the board's cells are filled by a server answer that may come before their
+	// first frame.
+	void Awake ()
     {
         _cellBg = GetComponent<Image>();
 	}

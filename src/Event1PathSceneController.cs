@@ -343,8 +343,15 @@ public class Event1PathSceneController : BaseSceneControllerV2
     {
     }
 
+    /// <summary>
+    /// The room list is the chain's last answer: the board list scene shows it.
+    /// </summary>
     public void OnGetRoomListV2(RoomListV2 list, RoomSortType sortType)
     {
+        if (_isMoveToBoardList)
+        {
+            GameSceneManager.Instance.LoadScene("BoardListScene");
+        }
     }
 
     public void OnJoinRoom(bool isSuccess, string content, bool isDealerTable)

@@ -14,10 +14,11 @@ using Xunit;
 
 public class EventTests
 {
+    static bool Shows(Player player, string line) { return player.Screen().Any(l => l.Contains(line)); }
+
+    /// <summary>The event tabs' rows on the screen, and one to tap by its place ("#n").</summary>
     const string Tabs = "button EventSceneV2/_eventScrollViewV2/_content/EventItemV2(Clone) ";
     const string Tab = "EventSceneV2/_eventScrollViewV2/_content/EventItemV2(Clone)#";
-
-    static bool Shows(Player player, string line) { return player.Screen().Any(l => l.Contains(line)); }
 
     [Fact]
     public void TheEventsShowTheServersTabsAndEachBannerLeadsWhereItSays()
@@ -46,6 +47,15 @@ public class EventTests
         });
     }
 
+    /// <summary>From the lobby: the events, whose first tab's banner leads to the board.</summary>
+    static void OpenTheBoard(Player player)
+    {
+        player.Tap("ButtonEvent");
+        Assert.True(player.RunUntil(() => Shows(player, "_subTitle \"- Xúc xắc may mắn\"") && !LoadingIndicator.IsShowing(), 10));
+        player.Tap("_actionBtn");
+        Assert.True(player.RunUntil(() => Game.In("Event1PathScene") && Shows(player, "_btnRoll"), 10));
+    }
+
     [Fact]
     public void TheBoardRollsTheDiceWalksTheTokenAndOffersTheCellsQuest()
     {
@@ -53,10 +63,8 @@ public class EventTests
         {
             int id = ProfileController.Default.Profile.UserId;
             Events.SetNextDice(id, 4);
-            player.Tap("ButtonEvent");
-            Assert.True(player.RunUntil(() => Shows(player, "_subTitle \"- Xúc xắc may mắn\"") && !LoadingIndicator.IsShowing(), 10));
-            player.Tap("_actionBtn");
-            Assert.True(player.RunUntil(() => Game.In("Event1PathScene") && Shows(player, "_btnRoll \"Đổ (3 lượt)\""), 10));
+            OpenTheBoard(player);
+            Assert.True(player.RunUntil(() => Shows(player, "_btnRoll \"Đổ (3 lượt)\""), 10));
             Assert.Equal(Events.Cells, player.Screen().Count(l => l.Contains("/_parentBoard/Step: ")));
             Assert.True(Shows(player, "_startCellDesc \"Đổ xúc xắc để bắt đầu hành trình.\""));
 
@@ -74,6 +82,21 @@ public class EventTests
             Assert.True(player.Tap("_buttonRight"));
             Assert.True(player.RunUntil(() => Shows(player, "_userNcoin \"99.000\"") && Shows(player, "_btnRoll \"Đổ (2 lượt)\"") && !Shows(player, "_btnRoll \"Đổ (2 lượt)\" (disabled)"), 5));
             Assert.False(Shows(player, "_buttonAcceptQuest"));
+
+            // A one-hand quest of Mậu binh two cells on: taken on, played, its gift received.
+            Events.SetNextDice(id, 2);
+            player.Tap("_btnRoll");
+            Assert.True(player.RunUntil(() => Shows(player, "_body/Quest \"Chơi 1 ván Mậu binh\""), 10));
+            player.Tap("_buttonAcceptQuest");
+            Assert.True(player.RunUntil(() => Game.In("BoardListScene") && Shows(player, "_textGameName \"Mậu binh\""), 10));
+            Events.Played(id, GameId.MAU_BINH);
+            player.Tap("BoardListScene/ButtonBack");
+            Assert.True(player.RunUntil(() => Game.In("GameEntryScene"), 10));
+            OpenTheBoard(player);
+            Assert.True(player.RunUntil(() => Shows(player, "_body/Progress \"1/1\""), 10));
+            Assert.False(Shows(player, "_buttonAcceptQuest"));
+            player.Tap("_buttonReceiveGift");
+            Assert.True(player.RunUntil(() => Shows(player, "_userNcoin \"102.000\"") && !Shows(player, "_buttonReceiveGift"), 5));
         });
     }
 
