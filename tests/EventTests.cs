@@ -90,10 +90,12 @@ public class EventTests
             player.Tap("_buttonAcceptQuest");
             Assert.True(player.RunUntil(() => Game.In("BoardListScene") && Shows(player, "_textGameName \"Mậu binh\""), 10));
             Events.Played(id, GameId.MAU_BINH);
+            Events.PassTime(Events.RegenRoll);
             player.Tap("BoardListScene/ButtonBack");
             Assert.True(player.RunUntil(() => Game.In("GameEntryScene"), 10));
             OpenTheBoard(player);
             Assert.True(player.RunUntil(() => Shows(player, "_body/Progress \"1/1\""), 10));
+            Assert.True(Shows(player, "_btnRoll \"Đổ (2 lượt)\" (disabled)"));
             Assert.False(Shows(player, "_buttonAcceptQuest"));
             player.Tap("_buttonReceiveGift");
             Assert.True(player.RunUntil(() => Shows(player, "_userNcoin \"102.000\"") && !Shows(player, "_buttonReceiveGift"), 5));

@@ -244,17 +244,6 @@ namespace GameServer
             lock (Accounts.Lock) nextDice[accountId] = dice;
         }
 
-        /// <summary>Puts the account's token on that cell, its quest done.</summary>
-        public static void MoveTo(int accountId, int position)
-        {
-            lock (Accounts.Lock)
-            {
-                var b = BoardOf(accountId);
-                b.Position = position;
-                b.Cells[position].Status = CurrentQuestStatus.DONE;
-            }
-        }
-
         #endregion
     }
 }
