@@ -40,10 +40,12 @@ public class EventTests
             Assert.False(Shows(player, "WebViewController/Page"));
             Assert.True(Game.In("EventSceneV2"));
 
-            player.Tap(Tab + "3");
-            Assert.True(player.RunUntil(() => Shows(player, "_subTitle \"- Đua top Tiến lên\"") && !LoadingIndicator.IsShowing(), 5));
-            player.Tap("_actionBtn");
+            // A page inside the banner: its link to a game takes the player to a table of it.
+            player.Tap(Tab + "5");
+            Assert.True(player.RunUntil(() => Shows(player, "WebViewController/Page \"http://127.0.0.1/event/news.html\""), 5));
+            WebViewController.Instance.OnPageMessage("//playgame?gameID=2");
             Assert.True(player.RunUntil(() => Game.In("GameTLMNScene"), 10));
+            Assert.False(Shows(player, "WebViewController/Page"));
         });
     }
 

@@ -16,6 +16,7 @@ namespace GameServer
             (2, "Nạp thẻ nhân đôi", true, ActionType.PAYMENT, "", "Nạp ngay"),
             (3, "Đua top Tiến lên", true, ActionType.GAME_TLMN, "", "Chơi ngay"),
             (4, "Thể lệ sự kiện", true, ActionType.OPEN_WEBVIEW_FULL, "http://127.0.0.1/event/rule.html", "Xem"),
+            (6, "Tin tức", true, ActionType.OPEN_WEBVIEW, "http://127.0.0.1/event/news.html", ""),
             (5, "Sự kiện đã kết thúc", false, ActionType.CLOSE, "", ""),
         };
 

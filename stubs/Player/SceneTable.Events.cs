@@ -12,6 +12,8 @@ namespace UnityPlayer
             ["EventSceneV2"] = new[]
             {
                 Canvases(),
+                // Its screen points place an embedded web view.
+                new Obj("Main Camera", "UnityEngine.Camera") { Tag = "MainCamera" },
                 new Obj("EventSceneV2", "EventSceneV2Controller", "SceneNetworkController")
                 {
                     Children = new[]
