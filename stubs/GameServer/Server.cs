@@ -49,6 +49,7 @@ namespace GameServer
             new Shop(this);
             new FreeCoins(this);
             new Profiles(this);
+            new Events(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 

@@ -357,7 +357,7 @@ namespace UnityPlayer
                 }
         }
 
-        /// <summary>A field's value from its text: a path from g for a reference ("." or "" is g, ".." its parent), an enum member by name, "prefab PATH" for a prefab of the table, comma-separated paths for a list or array, else the plain value.</summary>
+        /// <summary>A field's value from its text: a path from g for a reference ("." or "" is g, ".." its parent), an enum member by name, "prefab PATH" for a prefab of the table, the Resources path of an asset (a sprite, a sound), comma-separated paths for a list or array, else the plain value.</summary>
         static object Value(GameObject g, Type type, string text)
         {
             if (type.IsArray)
@@ -376,6 +376,7 @@ namespace UnityPlayer
             if (text.StartsWith("prefab ")) return Prefab(text.Substring(7));
             if (type.IsEnum) return Enum.Parse(type, text);
             if (!typeof(UnityEngine.Object).IsAssignableFrom(type)) return Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
+            if (!typeof(Component).IsAssignableFrom(type) && type != typeof(GameObject)) return Resources.Load(text, type);
             var t = g.transform;
             foreach (var part in text.Split('/')) t = t == null || part == "." || part == "" ? t : part == ".." ? t.parent : t.Find(part);
             return t == null ? null : type == typeof(GameObject) ? t.gameObject : (object)t.gameObject.GetComponent(type);
