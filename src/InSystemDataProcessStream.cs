@@ -4,16 +4,19 @@ using CoreFramework.CoreModel;
 using CoreFramework.Stream;
 using MessageModel.SystemModel;
 using MessageModel.SystemModel.Event20;
+using MessageModel.SystemModel.Event1Path;
 using MessageModel.SystemModel.FreeNcoin;
 using MessageModel.SystemModel.Jackpot;
 using Model;
 using Model.EventModel;
+using Model.EventOperation;
 using Model.FreeNcoinModel;
 using Model.JackpotModel;
 using Model.MailBoxModel;
 using com.velretor.nplay.proto;
 using UnityEngine;
 using MailBoxType = Model.MailBoxModel.MailBoxType;
+using EventType = Model.EventModel.EventType;
 
 /// <summary>
 /// Turns one incoming SystemMessage into the app's own message model. Commands with nothing to
@@ -180,7 +183,6 @@ public class InSystemDataProcessStream : ISubStream
 			case SystemCommand.SYSTEM_FREE_NCOIN:
 			{
 				var mailBoxDataResponse = receiveMsg.MsgFreeNcoinResponseMessage;
-				// A daily quest receive response, and any other request type, leaves msg null.
 				if (mailBoxDataResponse.RequestType == FreeNcoinRequestType.REQUEST_GET_LIST)
 				{
 					msg = FetchListFreeNcoinTab(mailBoxDataResponse);
@@ -189,8 +191,11 @@ public class InSystemDataProcessStream : ISubStream
 				{
 					msg = FetchListFreeNcoinItem(mailBoxDataResponse);
 				}
-				else if (mailBoxDataResponse.RequestType == FreeNcoinRequestType.REQUEST_RECEIVE_DAILY_QUEST)
-				{}
+				else
+				{
+					// A receive answer carries only its request and tab type.
+					msg = new MsgFreeNcoin { RequestType = (FreeNcoinRequestTypeEx) mailBoxDataResponse.RequestType, DetailType = (FreeNcoinTypeEx) mailBoxDataResponse.FreeNcoinType };
+				}
 				break;
 			}
 			case SystemCommand.LIST_EVENT_2_0:
@@ -204,6 +209,12 @@ public class InSystemDataProcessStream : ISubStream
 				{
 					msg = FetchListEventItem(mailBoxDataResponse);
 				}
+				break;
+			}
+
+			case SystemCommand.EVENT_INGAME:
+			{
+				msg = FetchEventOperation(receiveMsg.MsgEventOperationMessage);
 				break;
 			}
 
@@ -382,8 +393,6 @@ public class InSystemDataProcessStream : ISubStream
 				msg = message3;
 				break;
 			}
-			// HistoryChatBox is not created in this case, so MsgSicboChat must already provide a
-			// list for the Add calls below.
 			case SystemCommand.MINI_GAME_CHAT_BOX_OPEN:
 			{
 				TaiXiuChatBox chat = receiveMsg.TaiXiuChatBox;
@@ -393,7 +402,8 @@ public class InSystemDataProcessStream : ISubStream
 					GuesResultType = chat.GuessResultType,
 					TotalGuessMax = chat.TotalGuessMax,
 					TotalGuessMin = chat.TotalGuessMin,
-					Message = chat.Messages
+					Message = chat.Messages,
+					HistoryChatBox = new List<Assets.Scripts.Model.ChatBoxInfo>()
 				};
 				for (int i = 0; i < chat.ChatBoxInfoList.Count; i++)
 				{
@@ -417,13 +427,13 @@ public class InSystemDataProcessStream : ISubStream
 					TotalGuessMax = chat.TotalGuessMax,
 					TotalGuessMin = chat.TotalGuessMin
 				};
-				// Chat updates copy only the user name and text. User ids and guess result fields
-				// are not set here.
+				// The guess result field is not set here.
 				message.HistoryChatBox = new List<Assets.Scripts.Model.ChatBoxInfo>();
 				for (int i = 0; i < chat.ChatBoxInfoList.Count; i++)
 				{
 					message.HistoryChatBox.Add(new Assets.Scripts.Model.ChatBoxInfo()
 					{
+						UserId = chat.ChatBoxInfoList[i].UserId,
 						UserName = chat.ChatBoxInfoList[i].UserName,
 						Message = chat.ChatBoxInfoList[i].Messages
 					});
@@ -766,11 +776,12 @@ public class InSystemDataProcessStream : ISubStream
 				data.Data = detail;
 				break;
 			}
-			// Daily quest and achievement lists are built here through FetchFreeNcoinItem. For any
-			// other type, Items is left unset.
+			// Daily quest and achievement lists are built here through FetchFreeNcoinItem. Any
+			// other type gets an empty list.
 			default:
 			{
 				FreeNcoinListItem detail = new FreeNcoinListItem();
+				detail.Items = new List<FreeNcoinItemModel>();
 				detail.Notice = message.OrtherDesc;
 				if (message.FreeNcoinType == FreeNcoinType.FREE_NEW_USER)
 				{
@@ -870,5 +881,84 @@ public class InSystemDataProcessStream : ISubStream
 			}
 		}
 		return data;
+	}
+
+	/// <summary>
+	/// The path event's answer by its command: the board (INFO), a roll (DICE) or the cell a quest
+	/// command changed. Times come as seconds left.
+	/// </summary>
+	private MsgEventOperationBase FetchEventOperation(EventOperationMessage message)
+	{
+		EventCommand command = (EventCommand) message.Command;
+		switch (command)
+		{
+			case EventCommand.EVENT_TET_PRO_INFO:
+			{
+				List<Event1PathCellInfo> cells = new List<Event1PathCellInfo>(message.ListCellCount);
+				foreach (EventCellMessage cell in message.ListCellList)
+				{
+					cells.Add(FetchEventCell(cell));
+				}
+				return new MsgEvent1PathGetDetails
+				{
+					Command = command,
+					Title = message.Title,
+					EventRuleDesc = message.EventRuleDesc,
+					EventTime = TimeSpan.FromSeconds(message.EventTime),
+					TimeRegenRoll = TimeSpan.FromSeconds(message.TimeRegenRoll),
+					NumRoll = message.NumRoll,
+					ListCell = cells,
+					CurrentUserIndex = message.CurrentUserIndex,
+					BackgroundUrl = message.BackgroundUrl
+				};
+			}
+			case EventCommand.EVENT_TET_PRO_DICE:
+			{
+				return new MsgEvent1PathDice
+				{
+					Command = command,
+					DiceNum = message.DiceNum,
+					NumRollLeft = message.NumRoll,
+					TimeRegenRoll = TimeSpan.FromSeconds(message.TimeRegenRoll)
+				};
+			}
+			case EventCommand.EVENT_TET_PRO_ACTION_JOB:
+			case EventCommand.EVENT_TET_PRO_RECEIVE_GIFT:
+			case EventCommand.EVENT_TET_PRO_SKIP_JOB:
+			{
+				return new MsgEvent1PathCellUpdate
+				{
+					Command = command,
+					CellInfo = FetchEventCell(message.CellInfo)
+				};
+			}
+			default:
+			{
+				return new MsgEventOperationBase {Command = command};
+			}
+		}
+	}
+
+	private Event1PathCellInfo FetchEventCell(EventCellMessage cell)
+	{
+		return new Event1PathCellInfo
+		{
+			CellIndex = cell.CellIndex,
+			CellId = cell.CellId,
+			GiftType = (EnumItemSquare) cell.GiftType,
+			EventId = cell.EventId,
+			EventDesc = cell.EventDesc,
+			QuestNumCompleted = cell.QuestNumCompleted,
+			QuestNumTotal = cell.QuestNumTotal,
+			QuestDescription = cell.QuestDescription,
+			QuestCurrentStatus = (CurrentQuestStatus) cell.QuestCurrentStatus,
+			QuestValue = cell.QuestValue,
+			EventMoreDesc = cell.EventMoreDesc,
+			ActionType = (EventActionType) cell.ActionType,
+			ImagePath = cell.ImagePath,
+			ImagePathFull = cell.ImagePathFull,
+			ImageTextDesc = cell.ImageTextDesc,
+			SkipPay = cell.SkipPay
+		};
 	}
 }

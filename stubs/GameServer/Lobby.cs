@@ -57,7 +57,6 @@ namespace GameServer
             server.On<SystemMessage>(SystemCommand.LIST_BANNER_EVENT_IN_MAIN_SCREEN, (c, m) => c.Send(SystemMessage.CreateBuilder().SetCommand(m.Command)
                 .SetMsgWebBannerLink(WebBannerLink.CreateBuilder().SetAutoChangeTime(5).AddImageLink("http://127.0.0.1/banner/1.png").AddImageLink("http://127.0.0.1/banner/2.png")).Build()));
             server.On<SystemMessage>(SystemCommand.ALL_NOTIFICATION, (c, m) => Logged(c, s => c.Send(Notifications(s.Account))));
-            server.On<SystemMessage>(SystemCommand.MINI_GAME_GET_INFO, (c, m) => c.Send(SystemMessage.CreateBuilder().SetCommand(m.Command).SetMiniGameGetInfo(MiniGameGetInfo.CreateBuilder()).Build()));
             server.On<ProfileMessage>(ProfileCommand.PROFILE_REQUEST, Profile);
             server.On<ProfileMessage>(ProfileCommand.UPDATE_DISPLAY_NAME, UpdateDisplayName);
             server.On<InGameMessage>(InGameCommand.GET_LIST_GAME, GameList);
@@ -168,8 +167,16 @@ namespace GameServer
             {
                 var a = s.Account;
                 c.Send(ProfileMessage.CreateBuilder().SetCommand(ProfileCommand.PROFILE_RESPONSE).SetMsgResponseProfile(ProfileResponse.CreateBuilder()
-                    .SetUserID(a.Id).SetUsername(a.Key).SetDisplayName(a.Name).SetAvatar(a.Avatar).SetUserMoney(a.Money).SetLevel(1).SetIsPlaying(false)).Build());
+                    .SetUserID(a.Id).SetUsername(a.Key).SetDisplayName(a.Name).SetAvatar(a.Avatar).SetUserMoney(a.Money).SetLevel(1).SetIsPlaying(false).SetIsHideSendMoney(false).SetProfileInfo(Links(a))).Build());
             });
+        }
+
+        /// <summary>The sign-in platform an account logs in with is the one it is linked to; a guest has none.</summary>
+        static ProfileInfo.Builder Links(Account a)
+        {
+            var info = ProfileInfo.CreateBuilder();
+            if (a.Type != LoginType.GUEST) info.AddLink(ProfileInfo.Types.LinkItem.CreateBuilder().SetLinkProfile((EnumLinkProfile)(int)a.Type));
+            return info;
         }
 
         void UpdateDisplayName(Connection c, ProfileMessage m)

@@ -33,6 +33,8 @@ namespace GameServer
 
         /// <summary>The players' mailboxes; a test puts mail in them.</summary>
         public MailBox MailBox { get; }
+        /// <summary>Tài xỉu and the jackpots.</summary>
+        public MiniGames MiniGames { get; }
 
         /// <summary>Listens on loopback at once; port 0 takes a free one (see Port).</summary>
         public Server(int port = 0)
@@ -44,6 +46,11 @@ namespace GameServer
             Lobby = new Lobby(this);
             new Friends(this);
             MailBox = new MailBox(this);
+            MiniGames = new MiniGames(this);
+            new Shop(this);
+            new FreeCoins(this);
+            new Profiles(this);
+            new Events(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 

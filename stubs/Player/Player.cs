@@ -103,10 +103,11 @@ namespace UnityPlayer
         /// <summary>Taps the active object at that path, or with that name when only one has it; false if nothing took the tap.</summary>
         public bool Tap(string pathOrName) { return Engine.Tap(Find(pathOrName)); }
 
-        /// <summary>Types into an input field: sets its text and ends the edit.</summary>
+        /// <summary>Types into an input field: sets its text with the caret after it, as typing leaves it, and ends the edit.</summary>
         public void Type(string pathOrName, string text)
         {
             var f = Find(pathOrName).GetComponent<InputField>() ?? throw new ArgumentException(pathOrName + " is no input field");
+            f.caretPosition = text.Length;
             f.text = text;
             f.onEndEdit.Invoke(f.text);
         }
@@ -137,7 +138,7 @@ namespace UnityPlayer
         }
 
         /// <summary>The game's static state a new process would not have: its network layer, torn down as a logout does, and these types' static fields.</summary>
-        static readonly string[] Fresh = { "LoginSceneViewController", "NativeUtilities.SocialNative.SocialManager" };
+        static readonly string[] Fresh = { "LoginSceneViewController", "NativeUtilities.SocialNative.SocialManager", "DialogSpecialDeal" };
 
         /// <summary>Destroys every object, leaves the game's statics as a new process has them and stops the server stand-in.</summary>
         public void Stop()

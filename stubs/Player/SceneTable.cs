@@ -14,9 +14,9 @@ namespace UnityPlayer
         public readonly string Name;
         public readonly string[] Types;
         public Obj[] Children = new Obj[0];
-        /// <summary>"[Type.]event -> Type.Method": a persistent call from a UnityEvent of this object to a behaviour of the same scene or prefab.</summary>
+        /// <summary>"[Type.]event -> Type.Method": a persistent call from a UnityEvent of this object to a behaviour of the same object, else of the same scene or prefab.</summary>
         public string[] Calls = new string[0];
-        /// <summary>"Type.field = value": a serialized field as the file sets it; a reference is a path below the object, a list's paths are comma-separated.</summary>
+        /// <summary>"Type.field = value": a serialized field (or an engine component's property) as the file sets it; a reference is a path from the object ("." or "" is the object, ".." its parent), a list's paths are comma-separated.</summary>
         public string[] Set = new string[0];
         /// <summary>The text of the first Text at or under the object (a button's label).</summary>
         public string Text;
@@ -73,7 +73,7 @@ namespace UnityPlayer
             var types = new List<string>(controllers) { "SceneNetworkController" };
             var seats = new[] { new Obj("Seat0", "Seat"), new Obj("Seat1", "Seat"), new Obj("Seat2", "Seat"), new Obj("Seat3", "Seat") };
             var seatMgr = new Obj("_seatMgr", "SeatManager") { Set = new[] { "SeatManager._seats = Seat0, Seat1, Seat2, Seat3" }, Children = seats };
-            return new[] { Canvases(), new Obj(scene, types.ToArray()) { Children = controllers.Length > 0 ? new[] { seatMgr } : new Obj[0] } };
+            return new[] { Canvases(), new Obj(scene, types.ToArray()) { Children = controllers.Length > 0 ? new[] { seatMgr } : new Obj[0] }, MiniGames() };
         }
 
         /// <summary>A row of the board list: a bet (V2) or a table (V1).</summary>
@@ -144,6 +144,7 @@ namespace UnityPlayer
                         },
                     },
                 },
+                MiniGames(),
             },
             ["BoardListScene"] = new[]
             {
@@ -339,7 +340,9 @@ namespace UnityPlayer
                     var type = Resolve(sides[0].Substring(0, dot));
                     var c = type == null ? null : m.Value.GetComponent(type);
                     var f = c == null ? null : type.GetField(sides[0].Substring(dot + 1), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                    var p = c == null || f != null ? null : type.GetProperty(sides[0].Substring(dot + 1));
                     if (f != null) f.SetValue(c, Value(m.Value, f.FieldType, sides[1]));
+                    else if (p != null) p.SetValue(c, Value(m.Value, p.PropertyType, sides[1]));
                     else Debug.LogWarning("scene table: cannot set " + set + " on " + m.Value.name);
                 }
             foreach (var m in made)
@@ -348,13 +351,13 @@ namespace UnityPlayer
                     var sides = call.Split(new[] { " -> " }, StringSplitOptions.None);
                     var ev = Event(m.Value, sides[0]);
                     int dot = sides[1].LastIndexOf('.');
-                    var target = Behaviour(made, sides[1].Substring(0, dot));
+                    var target = Behaviour(made, sides[1].Substring(0, dot), m.Value);
                     if (ev != null && target != null) ev.AddPersistentListener(target, sides[1].Substring(dot + 1));
                     else Debug.LogWarning("scene table: cannot wire " + call + " on " + m.Value.name);
                 }
         }
 
-        /// <summary>A field's value from its text: a path below g for a reference, "prefab PATH" for a prefab of the table, comma-separated paths for a list or array, else the plain value.</summary>
+        /// <summary>A field's value from its text: a path from g for a reference ("." or "" is g, ".." its parent), an enum member by name, "prefab PATH" for a prefab of the table, the Resources path of an asset (a sprite, a sound), comma-separated paths for a list or array, else the plain value.</summary>
         static object Value(GameObject g, Type type, string text)
         {
             if (type.IsArray)
@@ -364,15 +367,18 @@ namespace UnityPlayer
                 items.CopyTo(array, 0);
                 return array;
             }
-            if (text.StartsWith("prefab ")) return Prefab(text.Substring(7));
             if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
             {
                 var list = (System.Collections.IList)Activator.CreateInstance(type);
                 foreach (var path in text.Split(',')) list.Add(Value(g, type.GetGenericArguments()[0], path.Trim()));
                 return list;
             }
+            if (text.StartsWith("prefab ")) return Prefab(text.Substring(7));
+            if (type.IsEnum) return Enum.Parse(type, text);
             if (!typeof(UnityEngine.Object).IsAssignableFrom(type)) return Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
-            var t = g.transform.Find(text);
+            if (!typeof(Component).IsAssignableFrom(type) && type != typeof(GameObject)) return Resources.Load(text, type);
+            var t = g.transform;
+            foreach (var part in text.Split('/')) t = t == null || part == "." || part == "" ? t : part == ".." ? t.parent : t.Find(part);
             return t == null ? null : type == typeof(GameObject) ? t.gameObject : (object)t.gameObject.GetComponent(type);
         }
 
@@ -393,9 +399,11 @@ namespace UnityPlayer
             return null;
         }
 
-        static Component Behaviour(List<KeyValuePair<Obj, GameObject>> made, string typeName)
+        /// <summary>The behaviour of that type on the object itself, else the first one made.</summary>
+        static Component Behaviour(List<KeyValuePair<Obj, GameObject>> made, string typeName, GameObject near)
         {
             var t = Resolve(typeName);
+            if (t != null && near.GetComponent(t) != null) return near.GetComponent(t);
             if (t != null)
                 foreach (var m in made)
                 {
