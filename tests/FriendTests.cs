@@ -38,7 +38,8 @@ public class FriendTests
         Game.Run("Lan Anh", player =>
         {
             player.Tap("IconGame1");
-            Assert.True(player.RunUntil(() => Game.In("BoardListScene"), 10));
+            // The game's tables are made as its board list opens.
+            Assert.True(player.RunUntil(() => Game.In("BoardListScene") && player.Screen().Any(l => l.Contains("/BetItem0 ")), 10));
             player.Tap("ButtonBack");
             Assert.True(player.RunUntil(() => Game.In("GameEntryScene") && player.Screen().Any(l => l.Contains("ButtonFriend")), 10));
             player.Tap("ButtonFriend");

@@ -84,12 +84,6 @@ namespace GameServer
             lock (Lock) return all.FirstOrDefault(a => a.Id == id);
         }
 
-        /// <summary>The players (the stand-in's own too) whose display name holds the text, whatever its case.</summary>
-        public static List<Account> Named(string text)
-        {
-            lock (Lock) return all.Where(a => a.Name != "" && a.Name.IndexOf(text.Trim(), System.StringComparison.OrdinalIgnoreCase) >= 0).ToList();
-        }
-
         public static bool NameTaken(string name)
         {
             return Named(name) != null;

@@ -14,7 +14,7 @@ namespace GameServer
             lobby = server.Lobby;
             server.On<FriendMessage>(FriendCommand.FRIEND_REQUEST, (c, m) => lobby.Logged(c, s => Answer(c, s.Account.Friends.Select(Accounts.Find))));
             server.On<FriendMessage>(FriendCommand.LIST_FRIEND_INVITE, (c, m) => lobby.Logged(c, s => Answer(c, s.Account.Friends.Select(Accounts.Find))));
-            server.On<FriendMessage>(FriendCommand.SEARCH_FRIEND, (c, m) => lobby.Logged(c, s => Answer(c, Accounts.Named(m.MsgSearchFriend.Content).Where(a => a != s.Account))));
+            server.On<FriendMessage>(FriendCommand.SEARCH_FRIEND, (c, m) => lobby.Logged(c, s => Answer(c, Search(m.MsgSearchFriend.Content.Trim()).Where(a => a != s.Account))));
             server.On<FriendMessage>(FriendCommand.ADDFRIEND, (c, m) => lobby.Logged(c, s => Befriend(s.Account, Accounts.Find(m.MsgAddFriend.FriendId), true)));
             server.On<FriendMessage>(FriendCommand.REMOVEFRIEND, (c, m) => lobby.Logged(c, s => Befriend(s.Account, Accounts.Find(m.MsgRemoveFriend.FriendId), false)));
             server.On<InGameMessage>(InGameCommand.ACCEPT_INVITE, (c, m) => lobby.Logged(c, s => Accept(c, s, m.AcceptInvitation)));
@@ -24,6 +24,12 @@ namespace GameServer
                 lobby.Join(c, s, s.Invited, s.InvitedPassword);
                 s.Invited = null;
             }));
+        }
+
+        /// <summary>The players (the stand-in's own too) whose display name holds the text, whatever its case.</summary>
+        static IEnumerable<Account> Search(string text)
+        {
+            return Accounts.All().Where(a => a.Name != "" && a.Name.IndexOf(text, System.StringComparison.OrdinalIgnoreCase) >= 0);
         }
 
         /// <summary>Makes or ends a friendship; both accounts' lists change.</summary>
