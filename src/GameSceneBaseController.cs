@@ -151,6 +151,7 @@ public class GameSceneBaseController : MonoMessageListener
                 NetworkService.IngameService.LeaveRoom();
                 break;
             case TypeRegisterLeaveRoom.NormalLeaverRoom:
+            case TypeRegisterLeaveRoom.LeaverRoomNow:
                 LoadingIndicator.ShowNoIndicator(-1f, null);
                 NetworkService.IngameService.LeaveRoom();
                 break;

@@ -177,6 +177,8 @@ public class GameSceneViewController : BaseSceneControllerV2, IRoomInfoUpdate, I
     void Start () {
         base.Init ();
         StartListenMessage ();
+        // What came while the scene loaded (the seats, the quick chats) is handed on now.
+        MessageEventProcessor.Default.BroadCastRecordEvent ();
 
         UpdateRoomInfo ();
         UpdateSeats ();

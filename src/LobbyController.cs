@@ -143,6 +143,11 @@ public class LobbyController : DefaultInstance<LobbyController>, ILobbyInfor
 
     public void OnJoinRoom(bool isSuccess, string content, bool isDealerTable)
     {
+        // The table's scene loads next: what the server sends meanwhile is held until it listens.
+        if (isSuccess)
+        {
+            MessageEventProcessor.Default.SetRecordState(true);
+        }
         MessageEventMgr.Default.BroadcastEvent<IBoardListInfo>(x => x.OnJoinRoomResponse(isSuccess, content, isDealerTable));
     }
 

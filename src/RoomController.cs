@@ -1,18 +1,25 @@
+using System.Collections.Generic;
 using CoreFramework.MessageEvent;
 using CoreFramework.Singleton;
 using MessageShared;
+using MessageUI.InRoom;
 
 /// <summary>
 /// The room the user sits in: its settings and players, and the game's own data, which the game's
 /// processors create and fill.
 /// </summary>
-public class RoomController : DefaultInstance<RoomController>, IInRoomInfor
+public class RoomController : DefaultInstance<RoomController>, IInRoomInfor, IQuickChatUpdate
 {
     private string _roomPassword;
 
     public InRoomInfor InRoomInforData { get; set; }
 
     public InGameDataModel InGameData { get; set; }
+
+    /// <summary>
+    /// The room's quick-chat phrases, from LIST_QUICK_CHAT.
+    /// </summary>
+    public List<string> ListQuickChat { get; private set; }
 
     public void Initialize()
     {
@@ -55,36 +62,63 @@ public class RoomController : DefaultInstance<RoomController>, IInRoomInfor
             RoomId = roomId,
             MaxPlayer = maxPlayer,
             RoomPassword = _roomPassword,
-            ListUser = new System.Collections.Generic.List<UserInRoomInfor>(),
+            ListUser = new List<UserInRoomInfor>(),
         };
+        ProfileController.Default.UserAction = UserActionState.InGame;
     }
 
     /// <summary>
-    /// The server's room state replaces ours, except what it does not send.
+    /// The server's room state replaces ours, except what it does not send (the password, the
+    /// player limit and the money list); then the seats are drawn again.
     /// </summary>
     public void OnUpdateUserInRoom(InRoomInfor info)
     {
+        int userCount = 0;
         if (InRoomInforData != null)
         {
             info.RoomPassword = InRoomInforData.RoomPassword;
+            info.MaxPlayer = InRoomInforData.MaxPlayer;
             if (info.ListRoomMoney == null) info.ListRoomMoney = InRoomInforData.ListRoomMoney;
+            userCount = InRoomInforData.ListUser != null ? InRoomInforData.ListUser.Count : 0;
         }
         InRoomInforData = info;
+        var myId = ProfileController.Default.Profile.UserId;
+        MessageEventMgr.Default.BroadcastEvent<IRoomInfoUpdate>(x => x.OnUpdateUserSeat(info.ListUser, myId, info.MaxPlayer));
+        if (userCount > 0 && info.ListUser.Count > userCount)
+        {
+            MessageEventMgr.Default.BroadcastEvent<IRoomInfoUpdate>(x => x.OnNewPlayerEnterRoom());
+        }
     }
 
     public void OnUpdateUserReady(int userId, bool isReady)
     {
         var user = GetUserWithId(userId);
         if (user != null) user.IsReady = isReady;
+        MessageEventMgr.Default.BroadcastEvent<IRoomInfoUpdate>(x => x.OnUpdateUserReady(userId, isReady));
     }
 
     public void OnChangeOwner(int userId)
     {
-        if (InRoomInforData != null) InRoomInforData.OwnerId = userId;
+        if (InRoomInforData == null) return;
+        InRoomInforData.OwnerId = userId;
+        foreach (var user in InRoomInforData.ListUser) user.IsOwner = user.UserId == userId;
     }
 
     public void OnLeaveRoom()
     {
         _roomPassword = null;
+        InRoomInforData = null;
+        InGameData = null;
+        ProfileController.Default.UserAction = UserActionState.None;
+        ProfileController.Default.StopGame();
+    }
+
+    /// <summary>
+    /// Sent on joining: the phrases, and the bets the owner may choose in the settings dialog.
+    /// </summary>
+    public void OnQuickChat(List<string> quickChats, List<int> listRoomMoney)
+    {
+        ListQuickChat = quickChats;
+        if (InRoomInforData != null) InRoomInforData.ListRoomMoney = listRoomMoney;
     }
 }

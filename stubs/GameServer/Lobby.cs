@@ -68,12 +68,7 @@ namespace GameServer
             server.On<InGameMessage>(InGameCommand.JOIN_ROOM_V2, (c, m) => Logged(c, s => JoinBet(c, s, m.JoinRoomMsgV2.BetMoney)));
             server.On<InGameMessage>(InGameCommand.QUICK_PLAY, QuickPlay);
             server.On<InGameMessage>(InGameCommand.CREATE_NEW_ROOM, CreateRoom);
-            server.On<InGameMessage>(InGameCommand.LEAVE_GAME, (c, m) => Logged(c, s =>
-            {
-                if (s.Room == null) return;
-                Leave(s);
-                c.Send(InGameMessage.CreateBuilder().SetCommand(InGameCommand.LEAVE_GAME).SetLeaveRoomResponse(LeaveRoomResponse.CreateBuilder().SetContent("")).Build());
-            }));
+            server.On<InGameMessage>(InGameCommand.LEAVE_GAME, (c, m) => Logged(c, s => LeaveTable(c, s)));
             server.Disconnected += c => { lock (Accounts.Lock) { if (sessions.TryGetValue(c, out var s)) { Leave(s); sessions.Remove(c); } } };
         }
 
@@ -95,6 +90,17 @@ namespace GameServer
                 var s = SessionOf(c);
                 if (s.Account != null) handle(s);
             }
+        }
+
+        /// <summary>The logged-in players' connections and sessions (under Accounts.Lock).</summary>
+        public IEnumerable<KeyValuePair<Connection, Session>> LoggedIn { get { return sessions.Where(x => x.Value.Account != null); } }
+
+        /// <summary>Takes the player off its table and answers LEAVE_GAME (under Accounts.Lock).</summary>
+        public void LeaveTable(Connection c, Session s)
+        {
+            if (s.Room == null) return;
+            Leave(s);
+            c.Send(InGameMessage.CreateBuilder().SetCommand(InGameCommand.LEAVE_GAME).SetLeaveRoomResponse(LeaveRoomResponse.CreateBuilder().SetContent("")).Build());
         }
 
         /// <summary>Hands these requests of a player seated at a table to the hand in progress there; each game's file names the commands its hand takes.</summary>
@@ -307,9 +313,13 @@ namespace GameServer
             if (room == null) return;
             room.Seats.RemoveAll(x => x.Account == s.Account);
             s.Room = null;
-            if (room.OwnerId == s.Account.Id) room.OwnerId = room.Seats.Count > 0 ? room.Seats[0].Account.Id : 0;
+            bool ownerLeft = room.OwnerId == s.Account.Id;
+            if (ownerLeft) room.OwnerId = room.Seats.Count > 0 ? room.Seats[0].Account.Id : 0;
             if (room.Made && room.Seats.All(x => x.Connection == null)) rooms.Remove(room);
             room.SendAll(room.Update(s.Account.Id));
+            if (ownerLeft && room.Seats.Count > 0)
+                room.SendAll(InGameMessage.CreateBuilder().SetCommand(InGameCommand.CHANGE_OWNER)
+                    .SetChangeOwner(ChangeOwner.CreateBuilder().SetUserId(room.OwnerId).SetText(room.Seats[0].Account.Name + " là chủ bàn mới.")).Build());
         }
 
         #endregion
@@ -365,7 +375,7 @@ namespace GameServer
             return 0;
         }
 
-        static string Money(long money) { return money.ToString("#,##0").Replace(',', '.'); }
+        internal static string Money(long money) { return money.ToString("#,##0").Replace(',', '.'); }
 
         #endregion
     }

@@ -11,6 +11,8 @@ namespace GameServer
         /// <summary>The player's connection; null for the stand-in's own players.</summary>
         public Connection Connection;
         public bool Ready;
+        /// <summary>Asked to leave while a hand was being played: leaves when it ends.</summary>
+        public bool Leaving;
     }
 
     /// <summary>A hand being played at a table: each game's file makes one when the hand starts, and it takes the seated players' requests until it ends.</summary>
@@ -35,6 +37,8 @@ namespace GameServer
         /// <summary>Empty when the table is open.</summary>
         public string Password = "";
         public PlayMode Mode = PlayMode.PM_NORMAL;
+        /// <summary>Mậu binh: an ace chi wins.</summary>
+        public bool WinChiAce;
         public int OwnerId;
         /// <summary>Made at a player's request (quick play, create), not one of the server's own tables.</summary>
         public bool Made;
@@ -61,7 +65,7 @@ namespace GameServer
         public InGameMessage Update(int userId)
         {
             var u = UpdateUserInRoom.CreateBuilder().SetGameChannelId(Level).SetGameChannelLevel(Level).SetRoomId(Id).SetUserId(userId)
-                .SetOwnerId(OwnerId).SetRoomMoney(Bet).SetIsQuickPlay(Timer).SetIsFriendTable(IsFriendTable).SetPlayMode(Mode);
+                .SetOwnerId(OwnerId).SetRoomMoney(Bet).SetIsQuickPlay(Timer).SetIsWinChiAce(WinChiAce).SetIsFriendTable(IsFriendTable).SetPlayMode(Mode);
             for (int i = 0; i < Seats.Count; i++)
             {
                 var a = Seats[i].Account;
@@ -77,11 +81,19 @@ namespace GameServer
             Hand = Dealers.TryGetValue(Game, out var deal) ? deal(this) : null;
         }
 
-        /// <summary>The hand is over: the players get ready again for the next one.</summary>
+        /// <summary>The hand is over: those who asked to leave go, and the players get ready again for the next one.</summary>
         public void EndHand()
         {
             Hand = null;
-            foreach (var s in Seats) s.Ready = s.Connection == null;
+            foreach (var s in Seats.Where(x => x.Leaving && x.Connection != null).ToList())
+                s.Connection.Server.Lobby.LeaveTable(s.Connection, s.Connection.Server.Lobby.SessionOf(s.Connection));
+            var reset = ResetReady.CreateBuilder();
+            foreach (var s in Seats)
+            {
+                s.Ready = s.Connection == null;
+                reset.AddPlayerList(Ready.CreateBuilder().SetUserId(s.Account.Id).SetIsReady(s.Ready));
+            }
+            SendAll(InGameMessage.CreateBuilder().SetCommand(InGameCommand.RESET_READY).SetResetReady(reset).Build());
         }
 
         /// <summary>Sends to every seated player's connection.</summary>

@@ -68,12 +68,91 @@ namespace UnityPlayer
         static readonly Obj[] GameIcons = Array.ConvertAll(new[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10 }, i =>
             new Obj("IconGame" + i, "UnityEngine.UI.Button", "IconGameView") { Children = new[] { Badge("_iconJackpot", "Hũ") } });
 
-        static Obj[] Table(string scene, params string[] controllers)
+        /// <summary>A table's scene: the room view (header, buttons by role, countdown, leave menu), the game's controller and its seats.</summary>
+        static Obj[] Table(string scene, SeatType seatType, string[] controllers, params string[] settings)
         {
             var types = new List<string>(controllers) { "SceneNetworkController" };
-            var seats = new[] { new Obj("Seat0", "Seat"), new Obj("Seat1", "Seat"), new Obj("Seat2", "Seat"), new Obj("Seat3", "Seat") };
-            var seatMgr = new Obj("_seatMgr", "SeatManager") { Set = new[] { "SeatManager._seats = Seat0, Seat1, Seat2, Seat3" }, Children = seats };
-            return new[] { Canvases(), new Obj(scene, types.ToArray()) { Children = controllers.Length > 0 ? new[] { seatMgr } : new Obj[0] } };
+            var seats = new Obj[(int)seatType];
+            for (int i = 0; i < seats.Length; i++) seats[i] = Seat("Seat" + i);
+            var seatMgr = new Obj("_seatMgr", "SeatManager")
+            {
+                Set = new[] { "SeatManager._seatType = " + seatType, "SeatManager._seats = " + string.Join(", ", Array.ConvertAll(seats, x => x.Name)) },
+                Children = seats,
+            };
+            var set = new List<string>(settings) { "GameBoardManager._roomMaxPlayer = " + (int)seatType };
+            var view = new Obj("_uiViewMgr", "GameBoardManager")
+            {
+                Set = set.ToArray(),
+                Children = new[]
+                {
+                    // The back icon, which marks a leave registered for the end of the hand.
+                    new Obj("Top") { Children = new[] { new Obj("Left") { Children = new[] { new Obj("PanelBtnBack") { Children = new[] { new Obj("Image", "UnityEngine.UI.Image") } } } } } },
+                    Button("_buttonBack", "Rời bàn", "GameSceneBaseController.OnLeaveGame"),
+                    Button("_buttonBuzz", "Buzz", "GameBoardManager.OnBuzzBtnClick"),
+                    Button("_buttonChat", "Chat", "GameBoardManager.OnChatBtnClick"),
+                    Button("_buttonShop", "Cửa hàng", "GameBoardManager.OnShopBtnClick"),
+                    Button("_buttonSoundOn", "Âm thanh: bật", "GameBoardManager.OnSoundOnBtnClick"),
+                    Button("_buttonViberate", "Âm thanh: rung", "GameBoardManager.OnViberateBtnClick"),
+                    Button("_buttonSoundOff", "Âm thanh: tắt", "GameBoardManager.OnSoundOffBtnClick"),
+                    Button("_buttonSetting", "Cài đặt bàn", "GameBoardManager.OnSettingBtnClick"),
+                    Button("_buttonReady", "Sẵn sàng", "GameBoardManager.OnReadyBtnClick"),
+                    Button("_buttonStart", "Bắt đầu", "GameBoardManager.OnStartBtnClick"),
+                },
+            };
+            var leaveMenu = new Obj("RegisterLeaveView", "MenuRegisterRegisterView")
+            {
+                Set = new[]
+                {
+                    "MenuRegisterRegisterView.TxtNormalLeaverRoom = MenuRegisterLeave/ItemNormalLeaverRoom/Text",
+                    "MenuRegisterRegisterView.TxtLeaveRoomAndPlayNowl = MenuRegisterLeave/ItemLeaverRoomAndPlayNow/Text",
+                    "MenuRegisterRegisterView.ItemNormalLeaverRoom = MenuRegisterLeave/ItemNormalLeaverRoom",
+                    "MenuRegisterRegisterView.ItemLeaverRoomAndPlayNow = MenuRegisterLeave/ItemLeaverRoomAndPlayNow",
+                    "MenuRegisterRegisterView.ItemLeaverRoomNow = MenuRegisterLeave/ItemLeaverRoomNow",
+                },
+                Children = new[]
+                {
+                    new Obj("MenuRegisterLeave")
+                    {
+                        Inactive = true,
+                        Children = new[]
+                        {
+                            Button("ItemNormalLeaverRoom", "Đăng Ký Rời Phòng", "MenuRegisterRegisterView.ChooseNormalLeaveRoom"),
+                            Button("ItemLeaverRoomAndPlayNow", "Chuyển Phòng", "MenuRegisterRegisterView.ChooseLeaveRoomAndPlayRoom"),
+                            Button("ItemLeaverRoomNow", "Rời Phòng Ngay", "MenuRegisterRegisterView.ChooseLeaveRoomNow"),
+                        },
+                    },
+                },
+            };
+            var root = new Obj(scene, types.ToArray())
+            {
+                // The table's network events reach the room view (a refused request unlocks the game's controls).
+                Calls = new[]
+                {
+                    "SceneNetworkController.OnReLogin -> GameSceneViewController.OnRelogin",
+                    "SceneNetworkController.OnReconnected -> GameSceneViewController.OnReconnected",
+                    "SceneNetworkController.OnStartReconnecting -> GameSceneViewController.OnStartReconnecting",
+                    "SceneNetworkController.OnErrorNotice -> GameSceneViewController.OnNotifyError",
+                },
+                Children = new[] { view, seatMgr, leaveMenu, new Obj("_autoStartTimer", "TableCooldownTimer") { Inactive = true } },
+            };
+            return new[] { Canvases(), root };
+        }
+
+        /// <summary>A seat: tapped empty it invites, tapped taken it shows the player; crown, ready badge and chat bubble show when set.</summary>
+        static Obj Seat(string name)
+        {
+            return new Obj(name, "Seat", "UnityEngine.UI.Button", "SeatEventMgr")
+            {
+                Calls = new[] { "onClick -> SeatEventMgr.OnClick" },
+                Children = new[]
+                {
+                    new Obj("_iconEmpty", "UnityEngine.UI.Toggle") { Text = "Mời", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
+                    new Obj("_iconLock", "UnityEngine.UI.Toggle") { Text = "Khóa", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
+                    new Obj("_iconCrown") { Text = "Chủ bàn", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
+                    new Obj("_ready") { Text = "Sẵn sàng", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
+                    new Obj("_chatPanel", "ChatPanel") { Inactive = true },
+                },
+            };
         }
 
         /// <summary>A row of the board list: a bet (V2) or a table (V1).</summary>
@@ -206,14 +285,14 @@ namespace UnityPlayer
                     },
                 },
             },
-            // The tables: the room view, the game's controller and four seats.
-            ["GameTLMNScene"] = Table("GameTLMNScene", "GameSceneViewController", "TLMNGameController"),
-            ["GameMaubinhScene"] = Table("GameMaubinhScene", "GameSceneViewController", "MaubinhGameController"),
-            ["GamePhomScene"] = Table("GamePhomScene", "GameSceneViewController", "PhomGameController"),
-            ["GameXitoScene"] = Table("GameXitoScene", "GameSceneViewController", "XitoGameController"),
-            ["GameBaicaoScene"] = Table("GameBaicaoScene", "GameSceneViewController", "BaicaoGameController"),
-            ["GameBaicaoDealerScene"] = Table("GameBaicaoDealerScene", "GameSceneViewController", "BaicaoGameController"),
-            ["GameLiengScene"] = Table("GameLiengScene", "GameSceneViewController", "LiengGameController"),
+            // The tables: the room view, the game's controller and the game's seats.
+            ["GameTLMNScene"] = Table("GameTLMNScene", SeatType.Four, new[] { "GameSceneViewController", "TLMNGameController" }),
+            ["GameMaubinhScene"] = Table("GameMaubinhScene", SeatType.Four, new[] { "GameSceneViewController", "MaubinhGameController" }),
+            ["GamePhomScene"] = Table("GamePhomScene", SeatType.Four, new[] { "GameSceneViewController", "PhomGameController" }),
+            ["GameXitoScene"] = Table("GameXitoScene", SeatType.Five, new[] { "GameSceneViewController", "XitoGameController" }),
+            ["GameBaicaoScene"] = Table("GameBaicaoScene", SeatType.Six, new[] { "GameSceneViewController", "BaicaoGameController" }),
+            ["GameBaicaoDealerScene"] = Table("GameBaicaoDealerScene", SeatType.Six, new[] { "GameSceneViewController", "BaicaoGameController" }, "GameBoardManager._isHadDealer = true"),
+            ["GameLiengScene"] = Table("GameLiengScene", SeatType.Six, new[] { "GameSceneViewController", "LiengGameController" }),
         };
 
         static readonly string[] AutoDismiss = { "DialogBase._isAutoDismiss = true", "DialogBase._isAutoDestroy = true" };
@@ -348,7 +427,7 @@ namespace UnityPlayer
                     var sides = call.Split(new[] { " -> " }, StringSplitOptions.None);
                     var ev = Event(m.Value, sides[0]);
                     int dot = sides[1].LastIndexOf('.');
-                    var target = Behaviour(made, sides[1].Substring(0, dot));
+                    var target = Behaviour(made, sides[1].Substring(0, dot), m.Value);
                     if (ev != null && target != null) ev.AddPersistentListener(target, sides[1].Substring(dot + 1));
                     else Debug.LogWarning("scene table: cannot wire " + call + " on " + m.Value.name);
                 }
@@ -371,6 +450,7 @@ namespace UnityPlayer
                 foreach (var path in text.Split(',')) list.Add(Value(g, type.GetGenericArguments()[0], path.Trim()));
                 return list;
             }
+            if (type.IsEnum) return Enum.Parse(type, text);
             if (!typeof(UnityEngine.Object).IsAssignableFrom(type)) return Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
             var t = g.transform.Find(text);
             return t == null ? null : type == typeof(GameObject) ? t.gameObject : (object)t.gameObject.GetComponent(type);
@@ -393,9 +473,11 @@ namespace UnityPlayer
             return null;
         }
 
-        static Component Behaviour(List<KeyValuePair<Obj, GameObject>> made, string typeName)
+        /// <summary>The behaviour of that type on the object itself (a seat's own handler), else the first the scene or prefab holds.</summary>
+        static Component Behaviour(List<KeyValuePair<Obj, GameObject>> made, string typeName, GameObject self)
         {
             var t = Resolve(typeName);
+            if (t != null && self.GetComponent(t) != null) return self.GetComponent(t);
             if (t != null)
                 foreach (var m in made)
                 {
