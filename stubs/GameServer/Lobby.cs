@@ -294,7 +294,8 @@ namespace GameServer
             var chat = QuickChatRoomList.CreateBuilder();
             foreach (var t in new[] { "Chào cả nhà!", "Nhanh lên nào!", "Chơi hay quá!", "Xin lỗi, mạng chậm." })
                 chat.AddQuickChatRoomModel(QuickChatRoomModel.CreateBuilder().SetActive(true).SetContent(t));
-            foreach (int b in Channels.SelectMany(x => x.Bets)) chat.AddListConfigRoomMoney(ConfigRoomMoney.CreateBuilder().SetMoney(b));
+            // The owner's settings dialog offers five bets.
+            foreach (int b in Channels.SelectMany(x => x.Bets).Take(5)) chat.AddListConfigRoomMoney(ConfigRoomMoney.CreateBuilder().SetMoney(b));
             c.Send(InGameMessage.CreateBuilder().SetCommand(InGameCommand.LIST_QUICK_CHAT).SetQuickChatRoomList(chat).Build());
         }
 

@@ -1,0 +1,94 @@
+// Stands in for the prefab files of a table's own dialogs and layers: settings, chat, buzz, emoticons, invite, player info, report.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace UnityPlayer
+{
+    static partial class SceneTable
+    {
+        static Obj SettingToggle(string name, string label, string handler)
+        {
+            return new Obj(name, "UnityEngine.UI.Toggle") { Text = label, Calls = new[] { "onValueChanged -> " + handler }, Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } };
+        }
+
+        static Obj TimerToggle(int seconds)
+        {
+            var toggle = SettingToggle("Timer" + seconds, seconds + " giây", "DialogGameSettingV2.OnToggleTimer" + seconds);
+            toggle.Tag = "Toggle Timer " + seconds;
+            return toggle;
+        }
+
+        /// <summary>The settings dialog's player counts for a game of that many seats: toggles User2 up to it.</summary>
+        static Obj NumPlayers(string name, int seats)
+        {
+            var toggles = new List<Obj>();
+            for (int n = 2; n <= seats; n++) toggles.Add(SettingToggle("User" + n, n + " người", "DialogGameSettingV2.OnToggleNumPlayer" + n));
+            return new Obj(name, "UnityEngine.UI.ToggleGroup") { Children = toggles.ToArray() };
+        }
+
+        /// <summary>The settings dialog's five bets, Bet0 to Bet4, each with its handler.</summary>
+        static readonly string[] BetHandlers = { "OnToggleMoneyBet5k", "OnToggleMoneyBet10k", "OnToggleMoneyBet50k", "OnToggleMoneyBet100k", "OnToggleMoneyBet200k" };
+        static readonly string BetPaths = string.Join(", ", Enumerable.Range(0, BetHandlers.Length).Select(i => "_toggleMoneyBet/Bet" + i));
+
+        static readonly Dictionary<string, Obj> TablePrefabs = new Dictionary<string, Obj>
+        {
+            ["Prefabs/DialogGameSetting/DialogGameSetting"] = new Obj("DialogGameSetting", "DialogGameSettingV2")
+            {
+                Set = new[]
+                {
+                    "DialogBase._isAutoDismiss = true",
+                    "DialogBase._isAutoDestroy = true",
+                    "DialogGameSettingV2._listBetMoneyItem = " + BetPaths,
+                    "DialogGameSettingV2._listBetMoneyItemToggle = " + BetPaths,
+                },
+                Children = new[]
+                {
+                    new Obj("_buttonLeft", "UnityEngine.UI.Button") { Text = "Hủy" },
+                    new Obj("_buttonRight", "UnityEngine.UI.Button") { Text = "Đồng ý" },
+                    new Obj("_toggleMoneyBet", "UnityEngine.UI.ToggleGroup")
+                    {
+                        Children = BetHandlers.Select((h, i) => new Obj("Bet" + i, "UnityEngine.UI.Toggle", "DialogGameSettingBetMoneyItem")
+                        {
+                            Calls = new[] { "onValueChanged -> DialogGameSettingV2." + h },
+                        }).ToArray(),
+                    },
+                    new Obj("_moneyBetInputFieldPanel") { Inactive = true },
+                    new Obj("_inputBetMoney", "UnityEngine.UI.InputField") { Calls = new[] { "onEndEdit -> DialogGameSettingV2.OnEndEditBetMoney" } },
+                    new Obj("_inputPassword", "UnityEngine.UI.InputField") { Calls = new[] { "onEndEdit -> DialogGameSettingV2.OnEndEditPassword" } },
+                    NumPlayers("_toggleNumPlayer4", 4),
+                    NumPlayers("_toggleNumPlayer5", 5),
+                    NumPlayers("_toggleNumPlayer6", 6),
+                    new Obj("_timerGroup")
+                    {
+                        Children = new[]
+                        {
+                            new Obj("_toggleTimer", "UnityEngine.UI.ToggleGroup")
+                            {
+                                Children = new[]
+                                {
+                                    TimerToggle(10), TimerToggle(15), TimerToggle(30),
+                                },
+                            },
+                        },
+                    },
+                    new Obj("_chiatGroup") { Children = new[] { SettingToggle("_chiatToggle", "Tính chi át", "DialogGameSettingV2.OnToogleChiAt") } },
+                },
+            },
+            ["Prefabs/LayerChat/LayerChat"] = new Obj("LayerChat", "LayerChatViewController")
+            {
+                Set = new[] { "LayerChatViewController._itemPrefab = prefab Prefabs/LayerChat/ChatItem" },
+                Children = new[]
+                {
+                    new Obj("_inputField", "UnityEngine.UI.InputField") { Children = new[] { new Obj("Placeholder") { Text = "Nhập nội dung chat" } } },
+                    Button("ButtonSend", "Gửi", "LayerChatViewController.OnSendClick"),
+                    Button("ButtonClose", "Đóng", "LayerChatViewController.OnCloseClick"),
+                },
+            },
+            // One quick chat or emoticon of the chat layer.
+            ["Prefabs/LayerChat/ChatItem"] = new Obj("ChatItem", "UnityEngine.UI.Button", "UnityEngine.UI.Image") { Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
+            ["Prefabs/Buzz/BuzzPanel"] = new Obj("BuzzPanel", "BuzzManager") { Children = new[] { new Obj("_contentText", "UnityEngine.UI.Text") } },
+            ["Prefabs/Emoticon/EmoticonItem"] = new Obj("EmoticonItem", "Emoticon"),
+        };
+    }
+}
