@@ -131,6 +131,11 @@ public class GameSceneViewController : BaseSceneControllerV2, IRoomInfoUpdate, I
         {
             _seatMgr.UpdateSeats(listUser, myId, maxUser);
         }
+        // The update may come after the scene's first fill: the header and the buttons follow it
+        // outside a hand, as they do on a change of owner.
+        if (ProfileController.Default.UserInGameAction == InGameActionSubState.None) {
+            UpdateRoomInfo ();
+        }
     }
 
     public void OnNewPlayerEnterRoom () {

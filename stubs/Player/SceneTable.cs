@@ -103,11 +103,11 @@ namespace UnityPlayer
             {
                 Set = new[]
                 {
-                    "MenuRegisterRegisterView.TxtNormalLeaverRoom = MenuRegisterLeave/ItemNormalLeaverRoom/Text",
-                    "MenuRegisterRegisterView.TxtLeaveRoomAndPlayNowl = MenuRegisterLeave/ItemLeaverRoomAndPlayNow/Text",
-                    "MenuRegisterRegisterView.ItemNormalLeaverRoom = MenuRegisterLeave/ItemNormalLeaverRoom",
-                    "MenuRegisterRegisterView.ItemLeaverRoomAndPlayNow = MenuRegisterLeave/ItemLeaverRoomAndPlayNow",
-                    "MenuRegisterRegisterView.ItemLeaverRoomNow = MenuRegisterLeave/ItemLeaverRoomNow",
+                    "MenuRegisterRegisterView.TxtNormalLeaverRoom = MenuRegisterLeave/ButtonNormalLeave/Text",
+                    "MenuRegisterRegisterView.TxtLeaveRoomAndPlayNowl = MenuRegisterLeave/ButtonLeaveAndPlayNow/Text",
+                    "MenuRegisterRegisterView.ItemNormalLeaverRoom = MenuRegisterLeave/ButtonNormalLeave",
+                    "MenuRegisterRegisterView.ItemLeaverRoomAndPlayNow = MenuRegisterLeave/ButtonLeaveAndPlayNow",
+                    "MenuRegisterRegisterView.ItemLeaverRoomNow = MenuRegisterLeave/ButtonLeaveNow",
                 },
                 Children = new[]
                 {
@@ -116,9 +116,9 @@ namespace UnityPlayer
                         Inactive = true,
                         Children = new[]
                         {
-                            Button("ItemNormalLeaverRoom", "Đăng Ký Rời Phòng", "MenuRegisterRegisterView.ChooseNormalLeaveRoom"),
-                            Button("ItemLeaverRoomAndPlayNow", "Chuyển Phòng", "MenuRegisterRegisterView.ChooseLeaveRoomAndPlayRoom"),
-                            Button("ItemLeaverRoomNow", "Rời Phòng Ngay", "MenuRegisterRegisterView.ChooseLeaveRoomNow"),
+                            Button("ButtonNormalLeave", "Đăng Ký Rời Phòng", "MenuRegisterRegisterView.ChooseNormalLeaveRoom"),
+                            Button("ButtonLeaveAndPlayNow", "Chuyển Phòng", "MenuRegisterRegisterView.ChooseLeaveRoomAndPlayRoom"),
+                            Button("ButtonLeaveNow", "Rời Phòng Ngay", "MenuRegisterRegisterView.ChooseLeaveRoomNow"),
                         },
                     },
                 },
@@ -141,16 +141,25 @@ namespace UnityPlayer
         /// <summary>A seat: tapped empty it invites, tapped taken it shows the player; crown, ready badge and chat bubble show when set.</summary>
         static Obj Seat(string name)
         {
+            // Each seat's own parts; left unset, a seat would point at the first seat's.
+            var parts = new[] { ("_avatar", "AvatarView"), ("_money", "MoneyText"), ("_timer", "SeatTimer"), ("_distributionDestination", "SeatDistributeDestination"),
+                ("_chatPanel", "ChatPanel"), ("_winMoneyUpdater", "SeatMoneyUpdater") };
             return new Obj(name, "Seat", "UnityEngine.UI.Button", "SeatEventMgr")
             {
                 Calls = new[] { "onClick -> SeatEventMgr.OnClick" },
+                Set = Array.ConvertAll(parts, p => "Seat." + p.Item1 + " = " + p.Item1),
                 Children = new[]
                 {
                     new Obj("_iconEmpty", "UnityEngine.UI.Toggle") { Text = "Mời", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
                     new Obj("_iconLock", "UnityEngine.UI.Toggle") { Text = "Khóa", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
                     new Obj("_iconCrown") { Text = "Chủ bàn", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
                     new Obj("_ready") { Text = "Sẵn sàng", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
+                    new Obj("_avatar", "AvatarView"),
+                    new Obj("_money", "MoneyText"),
+                    new Obj("_timer", "SeatTimer"),
+                    new Obj("_distributionDestination", "SeatDistributeDestination"),
                     new Obj("_chatPanel", "ChatPanel") { Inactive = true },
+                    new Obj("_winMoneyUpdater", "SeatMoneyUpdater"),
                 },
             };
         }
