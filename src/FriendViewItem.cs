@@ -48,8 +48,12 @@ public class FriendViewItem : MonoBehaviour {
 
     public void OnTouch()
     {
-       // The list view receives the touch through the event system; _eventTarget is only read here
-       // and no shown code assigns it.
+       // The list view's event target, the nearest IReuseableListViewEvent above the row, receives
+       // the touch through the event system.
+       if (_eventTarget == null)
+       {
+           _eventTarget = ((Component)GetComponentInParent<IReuseableListViewEvent>()).gameObject;
+       }
        ExecuteEvents.Execute<IReuseableListViewEvent>(_eventTarget, null, (x, y)=>x.OnItemTouched(_index, this.gameObject));
     }
 

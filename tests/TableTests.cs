@@ -109,7 +109,16 @@ public class TableTests
                 Assert.True(b.Shows(a, "lobby_main_tlmn"));
                 b.Do("tap IconGame1");
                 Assert.True(b.Shows(a, "BoardListScene/ButtonSearch"));
-                b.Do("type _inputSearch " + roomId, "tap ButtonSearch");
+
+                // An empty seat invites: the players waiting in the lobby are listed, one is picked and invited.
+                a.Tap(Seats + "Seat1");
+                Assert.True(a.RunUntil(() => Shows(a, "FriendItem0 \"Binh"), 10));
+                a.Tap("FriendItem0");
+                Assert.True(Shows(a, "_ButtonInvite \"Mời (1/9)\""));
+                a.Tap("_ButtonInvite");
+                Assert.True(a.RunUntil(() => !Shows(a, "LayerInviteListFriend"), 5));
+                Assert.True(b.Shows(a, "đã mời bạn"));
+                b.Do("tap ButtonNo", "type _inputSearch " + roomId, "tap ButtonSearch");
 
                 // Each sees both seats; the newcomer has no settings.
                 Assert.True(b.Shows(a, Seats + "Seat2/_name \"An\""));

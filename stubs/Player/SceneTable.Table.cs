@@ -12,6 +12,17 @@ namespace UnityPlayer
             return new Obj(name, "UnityEngine.UI.Toggle") { Text = label, Calls = new[] { "onValueChanged -> " + handler }, Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } };
         }
 
+        /// <summary>A button of a layer that closes itself with a hide animation: the action, then the animation's end.</summary>
+        static Obj LayerAction(string name, string label, string handler)
+        {
+            return new Obj(name, "UnityEngine.UI.Button")
+            {
+                Text = label,
+                Calls = new[] { "onClick -> " + handler, "onClick -> " + handler.Substring(0, handler.IndexOf('.')) + ".DeactiveUserInfoPanel" },
+                Children = new[] { new Obj("Label", "UnityEngine.UI.Text") },
+            };
+        }
+
         static Obj TimerToggle(int seconds)
         {
             var toggle = SettingToggle("Timer" + seconds, seconds + " giây", "DialogGameSettingV2.OnToggleTimer" + seconds);
@@ -89,6 +100,59 @@ namespace UnityPlayer
             ["Prefabs/LayerChat/ChatItem"] = new Obj("ChatItem", "UnityEngine.UI.Button", "UnityEngine.UI.Image") { Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
             ["Prefabs/Buzz/BuzzPanel"] = new Obj("BuzzPanel", "BuzzManager") { Children = new[] { new Obj("_contentText", "UnityEngine.UI.Text") } },
             ["Prefabs/Emoticon/EmoticonItem"] = new Obj("EmoticonItem", "Emoticon"),
+            // Each action ends with the hide animation, whose last frame calls DeactiveUserInfoPanel.
+            ["Prefabs/LayerUserInfo/LayerUserInfo"] = new Obj("LayerUserInfo", "LayerUserInfoManager", "UnityEngine.Animator", "UnityEngine.RectTransform")
+            {
+                Children = new[]
+                {
+                    LayerAction("_PanelKick", "Mời ra khỏi bàn", "LayerUserInfoManager.OnActionKick"),
+                    LayerAction("_PanelChangeOwner", "Chuyển chủ bàn", "LayerUserInfoManager.OnActionChangeOwner"),
+                    LayerAction("_PanelReport", "Báo xấu", "LayerUserInfoManager.OnActionReport"),
+                    LayerAction("_PanelFriend", "Kết bạn", "LayerUserInfoManager.OnActionFriend"),
+                    LayerAction("ButtonClose", "Đóng", "LayerUserInfoManager.Hide"),
+                    new Obj("_ImageIconLoading") { Text = "Đang tải…", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
+                },
+            },
+            ["Prefabs/LayerInviteListFriend/LayerInviteListFriend"] = new Obj("LayerInviteListFriend", "LayerInviteListFriendManager", "UnityEngine.Animator", "UnityEngine.RectTransform")
+            {
+                Children = new[]
+                {
+                    SettingToggle("_ToggleTabLobby", "Sảnh chờ", "LayerInviteListFriendManager.OnValueChanged_TabLobby"),
+                    SettingToggle("_ToggleTabFriend", "Bạn bè", "LayerInviteListFriendManager.OnValueChanged_TabFriend"),
+                    new Obj("_ListViewFriend", "ReuseableListView") { Set = new[] { "ReuseableListView._itemPrefab = prefab Prefabs/LayerInviteListFriend/FriendItem" } },
+                    new Obj("_ButtonInvite", "UnityEngine.UI.Button") { Text = "Mời nhanh", Calls = new[] { "onClick -> LayerInviteListFriendManager.OnBtnInviteClick", "onClick -> LayerInviteListFriendManager.DeactiveUserInfoPanel" } },
+                    LayerAction("ButtonClose", "Đóng", "LayerInviteListFriendManager.Hide"),
+                    new Obj("_TxtNoData", "UnityEngine.UI.Text") { Text = "Không có người chơi nào để mời." },
+                    new Obj("_IconWaitting") { Text = "Đang tải…", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
+                },
+            },
+            // A player to invite: tapped, it is picked (a tick) or unpicked.
+            ["Prefabs/LayerInviteListFriend/FriendItem"] = new Obj("FriendItem", "UnityEngine.UI.Button", "FriendViewItem")
+            {
+                Children = new[] { new Obj("_ImageIconCheck") { Text = "✓", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } } },
+            },
+            // The invitation a player gets: who invites, to which table; it closes with a hide animation.
+            ["Prefabs/InviteFriend/InviteFriend"] = new Obj("InviteFriend", "InviteFriendManager", "UnityEngine.Animator")
+            {
+                Children = new[]
+                {
+                    Button("ButtonYes", "Đồng ý", "InviteFriendManager.OnYesBtnClick"),
+                    new Obj("ButtonNo", "UnityEngine.UI.Button")
+                    {
+                        Text = "Từ chối",
+                        Calls = new[] { "onClick -> InviteFriendManager.OnCancelBtnClick", "onClick -> InviteFriendManager.DeactiveInviteFriendPanel" },
+                    },
+                },
+            },
+            ["Prefabs/DialogReport/DialogReport"] = new Obj("DialogReport", "DialogReportV2")
+            {
+                Set = AutoDismiss,
+                Children = new[]
+                {
+                    new Obj("_buttonCancel", "UnityEngine.UI.Button") { Text = "Hủy" },
+                    new Obj("_buttonSubmit", "UnityEngine.UI.Button") { Text = "Gửi" },
+                },
+            },
         };
     }
 }
