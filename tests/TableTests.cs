@@ -128,6 +128,8 @@ public class TableTests
 
                 b.Do("tap _buttonChat", "wait 0.5", "type _inputField Chào An", "tap ButtonSend");
                 Assert.True(a.RunUntil(() => Shows(a, Seats + "Seat2/_chatPanel/_contentText \"Chào An\""), 10));
+                b.Do("tap _buttonBuzz");
+                Assert.True(a.RunUntil(() => Shows(a, "BuzzPanel(Clone)/_contentText \"Binh: Nhanh lên nào!\""), 10));
 
                 a.Tap("_buttonSetting");
                 Assert.True(a.RunUntil(() => Shows(a, "_toggleMoneyBet/Bet1 \"500\""), 5));
@@ -137,10 +139,18 @@ public class TableTests
                 Assert.True(a.RunUntil(() => Shows(a, "_textRoomMoney \"500\""), 10));
                 Assert.True(b.Shows(a, "_textRoomMoney \"500\""));
 
+                // The owner hands the table over from the other's player info; it comes back when the new owner leaves.
+                a.Tap(Seats + "Seat2");
+                Assert.True(a.RunUntil(() => Shows(a, "_PanelChangeOwner \"Chuyển chủ bàn\""), 10));
+                a.Tap("_PanelChangeOwner");
+                Assert.True(b.Shows(a, "_buttonSetting \"Cài đặt bàn\""));
+                Assert.True(a.RunUntil(() => !Shows(a, "_buttonSetting") && !Shows(a, "LayerUserInfo"), 10));
+
                 b.Do("tap _buttonBack");
                 Assert.True(b.Shows(a, "scene BoardListScene"));
                 Assert.True(a.RunUntil(() => !Shows(a, "\"Binh\""), 10));
                 Assert.True(Shows(a, Seats + "Seat2/_iconEmpty \"Mời\" on"));
+                Assert.True(a.RunUntil(() => Shows(a, "_buttonSetting \"Cài đặt bàn\""), 5));
             }
         });
     }
