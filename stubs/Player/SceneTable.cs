@@ -125,6 +125,8 @@ namespace UnityPlayer
             };
             var root = new Obj(scene, types.ToArray())
             {
+                // The game's controller shares the room view's seats (left to itself, it would get an empty seat manager of its own).
+                Set = new[] { "GameSceneBaseController._seatMgr = _seatMgr" },
                 // The table's network events reach the room view (a refused request unlocks the game's controls).
                 Calls = new[]
                 {
