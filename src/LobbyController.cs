@@ -98,9 +98,18 @@ public class LobbyController : DefaultInstance<LobbyController>, ILobbyInfor
         MessageEventMgr.Default.BroadcastEvent<IGameEntryInfo>(x => x.OnSetGameTypeResponse(isSuccess, isInvited, gameId));
     }
 
+    /// <summary>
+    /// A new list keeps the channel chosen before, whose room list may still be on its way (back
+    /// from a table, the list is asked for again).
+    /// </summary>
     public void OnGetChannelList(ChannelList list)
     {
+        var current = ListChannelData != null ? ListChannelData.CurrentChannel : null;
         ListChannelData = list;
+        if (current != null)
+        {
+            list.SetChannelLevel(current.ChannelId, current.ChannelLevel);
+        }
         MessageEventMgr.Default.BroadcastEvent<IGameEntryInfo>(x => x.OnChannelListLoaded());
     }
 

@@ -156,6 +156,28 @@ public class TableTests
     }
 
     [Fact]
+    public void AtTheEndOfAHandTheCountdownRunsAtATableOfPlayersAndClosesTheSettingsWhenAlone()
+    {
+        Game.Run("Em", player =>
+        {
+            ToTableList(player);
+            Join(player, "| 100 | Chờ 0/4");
+            Assert.True(player.RunUntil(() => Shows(player, "DialogGameSetting(Clone)/_buttonRight"), 5));
+            // What a game's controller sends once its hand's end is shown.
+            NetworkService.IngameService.EndOneGamePhase();
+            Assert.True(player.RunUntil(() => !Shows(player, "DialogGameSetting"), 5));
+
+            player.Tap("_buttonBack");
+            Assert.True(player.RunUntil(() => Game.In("BoardListScene") && player.Screen().Count(l => l.StartsWith(Rooms)) == 12, 10));
+            Join(player, "| 100 | Chờ 2/4");
+            var countdown = UnityEngine.Object.FindObjectOfType<GameSceneViewController>()._autoStartTimer.gameObject;
+            Assert.False(countdown.activeSelf);
+            NetworkService.IngameService.EndOneGamePhase();
+            Assert.True(player.RunUntil(() => countdown.activeSelf, 5));
+        });
+    }
+
+    [Fact]
     public void ThePlayerSitsFirstAndTheOthersFollowBySeatNumber()
     {
         Game.Run("Chi", player =>
