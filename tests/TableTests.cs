@@ -200,24 +200,29 @@ public class TableTests
     public void ARoomUpdateKeepsWhatItDoesNotCarry()
     {
         var room = new RoomController();
+        var profile = ProfileController.Default.Profile;
         ProfileController.Default.Profile = new UserProfile { UserId = 7 };
-        room.UpdateRoomPassword("1234");
-        room.OnJoinRoom(1, 1, 5, 3, false, false);
-        room.OnQuickChat(new List<string> { "Chào" }, new List<int> { 100, 500 });
-        room.OnUpdateUserInRoom(new InRoomInfor { RoomId = 5, OwnerId = 7, RoomMoney = 500, RoomPassword = "", ListUser = new List<UserInRoomInfor> { new UserInRoomInfor { UserId = 7 } } });
+        try
+        {
+            room.UpdateRoomPassword("1234");
+            room.OnJoinRoom(1, 1, 5, 3, false, false);
+            room.OnQuickChat(new List<string> { "Chào" }, new List<int> { 100, 500 });
+            room.OnUpdateUserInRoom(new InRoomInfor { RoomId = 5, OwnerId = 7, RoomMoney = 500, RoomPassword = "", ListUser = new List<UserInRoomInfor> { new UserInRoomInfor { UserId = 7 } } });
 
-        var info = room.InRoomInforData;
-        Assert.Equal(3, info.MaxPlayer);
-        Assert.Equal("1234", info.RoomPassword);
-        Assert.Equal(new[] { 100, 500 }, info.ListRoomMoney);
-        Assert.Equal(500, info.RoomMoney);
-        Assert.Same(info.ListUser[0], room.GetUserWithId(7));
+            var info = room.InRoomInforData;
+            Assert.Equal(3, info.MaxPlayer);
+            Assert.Equal("1234", info.RoomPassword);
+            Assert.Equal(new[] { 100, 500 }, info.ListRoomMoney);
+            Assert.Equal(500, info.RoomMoney);
+            Assert.Same(info.ListUser[0], room.GetUserWithId(7));
 
-        room.OnUpdateUserReady(7, true);
-        Assert.True(room.GetUserWithId(7).IsReady);
-        room.OnLeaveRoom();
-        Assert.Null(room.InRoomInforData);
-        Assert.Equal(UserActionState.None, ProfileController.Default.UserAction);
+            room.OnUpdateUserReady(7, true);
+            Assert.True(room.GetUserWithId(7).IsReady);
+            room.OnLeaveRoom();
+            Assert.Null(room.InRoomInforData);
+            Assert.Equal(UserActionState.None, ProfileController.Default.UserAction);
+        }
+        finally { ProfileController.Default.Profile = profile; }
     }
 
     /// <summary>A hand that takes no requests: the table is busy until the test ends it.</summary>

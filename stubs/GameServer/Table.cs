@@ -131,14 +131,14 @@ namespace GameServer
             if (!room.IsFriendTable && room.Seats.Count >= 2 && room.Seats.All(x => x.Ready)) room.StartHand();
         }
 
-        /// <summary>SET_MONEY: a bet of the server's list that every seated player can afford.</summary>
+        /// <summary>SET_MONEY: a bet of the server's list (any amount at a friend table, where the dialog lets the owner type one) that every seated player can afford.</summary>
         static void SetMoney(Session s, InGameMessage m)
         {
             Owner(s, room =>
             {
                 int bet = m.SetMoneyRequest.Money;
                 var poor = room.Seats.FirstOrDefault(x => x.Account.Money < (long)bet * Lobby.MoneyFactor);
-                string refused = !Lobby.Channels.Any(ch => ch.Bets.Contains(bet)) ? "Mức cược " + Lobby.Money(bet) + " không có trong game này."
+                string refused = bet <= 0 || !room.IsFriendTable && !Lobby.Channels.Any(ch => ch.Bets.Contains(bet)) ? "Mức cược " + Lobby.Money(bet) + " không có trong game này."
                     : poor != null ? poor.Account.Name + " không đủ tiền cho mức cược " + Lobby.Money(bet) + "." : null;
                 if (refused != null)
                 {
