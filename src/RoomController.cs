@@ -107,8 +107,6 @@ public class RoomController : DefaultInstance<RoomController>, IInRoomInfor, IQu
     public void OnLeaveRoom()
     {
         _roomPassword = null;
-        InRoomInforData = null;
-        InGameData = null;
         ProfileController.Default.UserAction = UserActionState.None;
         ProfileController.Default.StopGame();
     }

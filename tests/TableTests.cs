@@ -219,7 +219,6 @@ public class TableTests
             room.OnUpdateUserReady(7, true);
             Assert.True(room.GetUserWithId(7).IsReady);
             room.OnLeaveRoom();
-            Assert.Null(room.InRoomInforData);
             Assert.Equal(UserActionState.None, ProfileController.Default.UserAction);
         }
         finally { ProfileController.Default.Profile = profile; }

@@ -7,7 +7,8 @@ namespace UnityPlayer
 {
     static partial class SceneTable
     {
-        static Obj SettingToggle(string name, string label, string handler)
+        /// <summary>A toggle with its label and the handler its value goes to.</summary>
+        static Obj LabelToggle(string name, string label, string handler)
         {
             return new Obj(name, "UnityEngine.UI.Toggle") { Text = label, Calls = new[] { "onValueChanged -> " + handler }, Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } };
         }
@@ -25,7 +26,7 @@ namespace UnityPlayer
 
         static Obj TimerToggle(int seconds)
         {
-            var toggle = SettingToggle("Timer" + seconds, seconds + " giây", "DialogGameSettingV2.OnToggleTimer" + seconds);
+            var toggle = LabelToggle("Timer" + seconds, seconds + " giây", "DialogGameSettingV2.OnToggleTimer" + seconds);
             toggle.Tag = "Toggle Timer " + seconds;
             return toggle;
         }
@@ -34,7 +35,7 @@ namespace UnityPlayer
         static Obj NumPlayers(string name, int seats)
         {
             var toggles = new List<Obj>();
-            for (int n = 2; n <= seats; n++) toggles.Add(SettingToggle("User" + n, n + " người", "DialogGameSettingV2.OnToggleNumPlayer" + n));
+            for (int n = 2; n <= seats; n++) toggles.Add(LabelToggle("User" + n, n + " người", "DialogGameSettingV2.OnToggleNumPlayer" + n));
             return new Obj(name, "UnityEngine.UI.ToggleGroup") { Children = toggles.ToArray() };
         }
 
@@ -83,7 +84,7 @@ namespace UnityPlayer
                             },
                         },
                     },
-                    new Obj("_chiatGroup") { Children = new[] { SettingToggle("_chiatToggle", "Tính chi át", "DialogGameSettingV2.OnToogleChiAt") } },
+                    new Obj("_chiatGroup") { Children = new[] { LabelToggle("_chiatToggle", "Tính chi át", "DialogGameSettingV2.OnToogleChiAt") } },
                 },
             },
             ["Prefabs/LayerChat/LayerChat"] = new Obj("LayerChat", "LayerChatViewController")
@@ -117,8 +118,8 @@ namespace UnityPlayer
             {
                 Children = new[]
                 {
-                    SettingToggle("_ToggleTabLobby", "Sảnh chờ", "LayerInviteListFriendManager.OnValueChanged_TabLobby"),
-                    SettingToggle("_ToggleTabFriend", "Bạn bè", "LayerInviteListFriendManager.OnValueChanged_TabFriend"),
+                    LabelToggle("_ToggleTabLobby", "Sảnh chờ", "LayerInviteListFriendManager.OnValueChanged_TabLobby"),
+                    LabelToggle("_ToggleTabFriend", "Bạn bè", "LayerInviteListFriendManager.OnValueChanged_TabFriend"),
                     new Obj("_ListViewFriend", "ReuseableListView") { Set = new[] { "ReuseableListView._itemPrefab = prefab Prefabs/LayerInviteListFriend/FriendItem" } },
                     new Obj("_ButtonInvite", "UnityEngine.UI.Button") { Text = "Mời nhanh", Calls = new[] { "onClick -> LayerInviteListFriendManager.OnBtnInviteClick", "onClick -> LayerInviteListFriendManager.DeactiveUserInfoPanel" } },
                     LayerAction("ButtonClose", "Đóng", "LayerInviteListFriendManager.Hide"),
