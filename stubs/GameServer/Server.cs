@@ -50,6 +50,7 @@ namespace GameServer
             new FreeCoins(this);
             new Profiles(this);
             new Events(this);
+            new Table(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 
