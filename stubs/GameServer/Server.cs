@@ -39,6 +39,7 @@ namespace GameServer
             Port = ((IPEndPoint)listener.LocalEndpoint).Port;
             On<SystemMessage>(SystemCommand.PING_MESSAGE, (c, m) => c.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.PING_MESSAGE).Build()));
             Lobby = new Lobby(this);
+            new TienLen(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 

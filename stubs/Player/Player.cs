@@ -83,19 +83,21 @@ namespace UnityPlayer
             return done();
         }
 
-        /// <summary>The active scene, then each active button, input field and text (outside them) by path.</summary>
+        /// <summary>The active scene, then each active button, input field, text and picture set by the game (outside them) by path.</summary>
         public List<string> Screen()
         {
             var lines = new List<string> { "scene " + SceneManager.GetActiveScene().name };
             foreach (var g in Active())
             {
-                var path = Engine.PathOf(g.transform);
+                var path = PathOf(g.transform);
                 var s = g.GetComponent<Selectable>();
                 if (s is UnityEngine.UI.Button && s.isActiveAndEnabled) lines.Add("button " + path + " " + Quote(Label(g)) + Off(s));
                 else if (s is InputField f && s.isActiveAndEnabled) lines.Add("input " + path + " " + Quote(f.text) + Off(s));
                 else if (s is Toggle o && s.isActiveAndEnabled) lines.Add("toggle " + path + " " + Quote(Label(g)) + (o.isOn ? " on" : " off") + Off(s));
                 else if (!string.IsNullOrEmpty(TextOf(g)) && Owner(g.transform.parent) == null)
                     lines.Add("text " + path + " " + Quote(TextOf(g)));
+                else if (g.GetComponent<Image>() is Image i && i.sprite != null && i.isActiveAndEnabled && Owner(g.transform) == null)
+                    lines.Add("image " + path + " " + i.sprite.name);
             }
             return lines;
         }
@@ -117,7 +119,7 @@ namespace UnityPlayer
             var named = new List<GameObject>();
             foreach (var g in Active())
             {
-                if (Engine.PathOf(g.transform) == pathOrName) return g;
+                if (PathOf(g.transform) == pathOrName) return g;
                 if (g.name == pathOrName) named.Add(g);
             }
             if (named.Count == 1) return named[0];
@@ -156,6 +158,15 @@ namespace UnityPlayer
             Engine.FieldFiller = null;
             Server?.Dispose();
             Server = null;
+        }
+
+        /// <summary>The path of t, a name that an earlier sibling also has numbered after it (Card, Card#2, ...), so each card of a hand has its own.</summary>
+        static string PathOf(Transform t)
+        {
+            int n = 1;
+            if (t.parent != null) for (int i = 0; i < t.GetSiblingIndex(); i++) if (t.parent.GetChild(i).name == t.name) n++;
+            var name = n > 1 ? t.name + "#" + n : t.name;
+            return t.parent == null ? name : PathOf(t.parent) + "/" + name;
         }
 
         static IEnumerable<GameObject> Active()

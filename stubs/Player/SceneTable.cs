@@ -207,7 +207,7 @@ namespace UnityPlayer
                 },
             },
             // The tables: the room view, the game's controller and four seats.
-            ["GameTLMNScene"] = Table("GameTLMNScene", "GameSceneViewController", "TLMNGameController"),
+            ["GameTLMNScene"] = TienLenTable(),
             ["GameMaubinhScene"] = Table("GameMaubinhScene", "GameSceneViewController", "MaubinhGameController"),
             ["GamePhomScene"] = Table("GamePhomScene", "GameSceneViewController", "PhomGameController"),
             ["GameXitoScene"] = Table("GameXitoScene", "GameSceneViewController", "XitoGameController"),
@@ -354,7 +354,7 @@ namespace UnityPlayer
                 }
         }
 
-        /// <summary>A field's value from its text: a path below g for a reference, "prefab PATH" for a prefab of the table, comma-separated paths for a list or array, else the plain value.</summary>
+        /// <summary>A field's value from its text: a path below g for a reference, "prefab PATH" for a prefab of the table, comma-separated paths for a list or array, "x y z" for a Vector3, else the plain value.</summary>
         static object Value(GameObject g, Type type, string text)
         {
             if (type.IsArray)
@@ -370,6 +370,11 @@ namespace UnityPlayer
                 var list = (System.Collections.IList)Activator.CreateInstance(type);
                 foreach (var path in text.Split(',')) list.Add(Value(g, type.GetGenericArguments()[0], path.Trim()));
                 return list;
+            }
+            if (type == typeof(Vector3))
+            {
+                var xyz = Array.ConvertAll(text.Split(' '), v => float.Parse(v, System.Globalization.CultureInfo.InvariantCulture));
+                return new Vector3(xyz[0], xyz[1], xyz[2]);
             }
             if (!typeof(UnityEngine.Object).IsAssignableFrom(type)) return Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
             var t = g.transform.Find(text);
