@@ -96,7 +96,7 @@ namespace UnityPlayer
                 else if (s is Toggle o && s.isActiveAndEnabled) lines.Add("toggle " + path + " " + Quote(Label(g)) + (o.isOn ? " on" : " off") + Off(s));
                 else if (!string.IsNullOrEmpty(TextOf(g)) && Owner(g.transform.parent) == null)
                     lines.Add("text " + path + " " + Quote(TextOf(g)));
-                else if (g.GetComponent<Image>() is Image i && i.sprite != null && i.isActiveAndEnabled && Owner(g.transform) == null)
+                else if (g.GetComponent<Image>() is Image i && i.sprite != null && i.isActiveAndEnabled)
                     lines.Add("image " + path + " " + i.sprite.name);
             }
             return lines;

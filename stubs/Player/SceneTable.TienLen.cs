@@ -9,7 +9,7 @@ namespace UnityPlayer
         /// <summary>The Tiến lên table: the shared table, its controller's buttons and panels, the player's hand on the first seat and the others' on the rest.</summary>
         static Obj[] TienLenTable()
         {
-            var roots = Table("GameTLMNScene", "GameSceneViewController", "TLMNGameController");
+            var roots = Table("GameTLMNScene", SeatType.Four, new[] { "GameSceneViewController", "TLMNGameController" });
             var scene = roots.First(r => r.Name == "GameTLMNScene");
             var seats = scene.Children.First(c => c.Name == "_seatMgr").Children;
             for (int i = 0; i < seats.Length; i++) seats[i] = TienLenSeat(seats[i], i == 0);
