@@ -13,7 +13,10 @@ namespace UnityPlayer
             var scene = roots.First(r => r.Name == "GameTLMNScene");
             var seats = scene.Children.First(c => c.Name == "_seatMgr").Children;
             for (int i = 0; i < seats.Length; i++) seats[i] = TienLenSeat(seats[i], i == 0);
-            scene.Children = scene.Children.Concat(new[]
+            // Both controllers on the root ask for the seats; the scene file gives the controller the room view's.
+            scene.Set = scene.Set.Concat(new[] { "GameSceneBaseController._seatMgr = _seatMgr" }).ToArray();
+            // The table's played cards come before the seats, whose play managers lay cards on it.
+            scene.Children = new[] { new Obj("_cardPlacedPanel", "BaseTableCardPlacedPanel") }.Concat(scene.Children).Concat(new[]
             {
                 new Obj("_btnPlayCard", "UnityEngine.UI.Button") { Text = "Đánh", Calls = new[] { "onClick -> TLMNGameController.PlayCard" }, Inactive = true },
                 new Obj("_btnSkipTurn", "UnityEngine.UI.Button") { Text = "Bỏ lượt", Calls = new[] { "onClick -> TLMNGameController.SkipTurn" }, Inactive = true },
