@@ -1,4 +1,4 @@
-// Stands in for the Tiến lên table's scene file (GameTLMNScene: the play and skip buttons, the table's played cards, each seat's hand) and the card prefab every card game deals.
+// Stands in for the Tiến lên table's scene file (GameTLMNScene: the play and skip buttons, the table's played cards, each seat's hand), the card prefab every card game deals and the effects of a hand's end.
 using System.Collections.Generic;
 using System.Linq;
 
@@ -54,6 +54,10 @@ namespace UnityPlayer
         {
             ["Prefabs/Card/Card"] = new Obj("Card", "Card"),
             ["Prefabs/UIParticleEffect/TLMNEffect/TLMNSpecialEffect"] = Badge("TLMNSpecialEffect", "chặt"),
+            // The particles over a seat's first, second and third place, in every game's result.
+            ["Prefabs/UIParticleEffect/WinGameEffect/WinGameParticle"] = new Obj("WinGameParticle"),
+            ["Prefabs/UIParticleEffect/WinGameEffect/WinGameParticle2nd"] = new Obj("WinGameParticle2nd"),
+            ["Prefabs/UIParticleEffect/WinGameEffect/WinGameParticle3th"] = new Obj("WinGameParticle3th"),
         };
     }
 }
