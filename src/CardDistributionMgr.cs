@@ -1,15 +1,18 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using DG.Tweening;
 using UnityEngine;
 
 /// <summary>
-/// Deals: cards go one at a time round the seats; each seat's hand reveals the slot its destination
-/// hands out. The first seat gets extraForFirstSeat more; continueFromCurrent keeps the counts.
+/// Deals: card backs fly one at a time round the seats; each seat's hand reveals the slot its
+/// destination hands out when its card lands. The first seat gets extraForFirstSeat more;
+/// continueFromCurrent keeps the counts.
 /// </summary>
 public class CardDistributionMgr : MonoBehaviour
 {
     public float _cardInterval = 0.05f;
+    public float _flyDuration = 0.3f;
 
     private List<Seat> _seats = new List<Seat>();
 
@@ -47,19 +50,35 @@ public class CardDistributionMgr : MonoBehaviour
                 }
 
                 var seat = seats[i];
-                int idx = seat._distributionDestination != null ? seat._distributionDestination.GetNextIndex() : round;
-                if (seat._handMgr != null)
-                {
-                    seat._handMgr.ShowItemAtIndex(idx);
-                }
+                var destination = seat._distributionDestination;
+                int idx = destination != null ? destination.GetNextIndex() : round;
+                FlyCard(destination != null ? destination.transform : seat.transform, seat._handMgr, idx);
 
                 yield return new WaitForSeconds(_cardInterval);
             }
         }
 
+        yield return new WaitForSeconds(_flyDuration);
         if (onDone != null)
         {
             onDone();
         }
+    }
+
+    /// <summary>
+    /// A card back flies from the deck to the seat; on landing the hand shows its card there.
+    /// </summary>
+    private void FlyCard(Transform target, BaseHandMgr hand, int idx)
+    {
+        var card = GeneralFactory.CreateCardItem(transform);
+        card.SetBackCard(true);
+        card.transform.DOMove(target.position, _flyDuration).OnComplete(() =>
+        {
+            Destroy(card.gameObject);
+            if (hand != null)
+            {
+                hand.ShowItemAtIndex(idx);
+            }
+        });
     }
 }

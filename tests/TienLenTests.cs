@@ -40,6 +40,8 @@ public class TienLenTests
         Assert.True(player.RunUntil(() => Line(player, "_uiViewMgr/_buttonReady") != null, 10));
         Assert.EndsWith("\"" + game + "\"", Line(player, "_uiViewMgr/_gameName"));
         player.Tap("_buttonReady");
+        // The backs fly to the seats, then the player's thirteen cards show their faces.
+        Assert.True(player.RunUntil(() => player.Screen().Any(l => l.StartsWith("image " + Scene + "_distributor/") && l.EndsWith(" card_backblue")), 5));
         Assert.True(player.RunUntil(() => Cards(player, MyHand).Count == 13, 10));
     }
 
