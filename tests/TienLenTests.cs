@@ -12,7 +12,7 @@ using Xunit;
 public class TienLenTests
 {
     const string Scene = "GameTLMNScene/";
-    const string MyHand = "image GameTLMNScene/_seatMgr/Seat0/_handMgr/";
+    const string MyHand = "image GameTLMNScene/_seatMgr/Seat0/_handMgr/Card";
     const string OnTable = "image GameTLMNScene/_cardPlacedPanel/";
 
     /// <summary>The cards shown under a path prefix, by their card's path, with the sprite of their rank.</summary>
@@ -28,7 +28,7 @@ public class TienLenTests
     /// <summary>The rank badges shown, by seat.</summary>
     static List<string> Ranks(Player player) { return player.Screen().Where(l => l.StartsWith("image " + Scene + "_seatMgr/") && l.Contains("/_rank results_")).ToList(); }
 
-    /// <summary>From the lobby to a table of the game with two of the stand-in's players, then ready: the hand is dealt.</summary>
+    /// <summary>From the lobby to a table of the game with two of the stand-in's players, then ready: the hand is dealt, and shown or at once ranked.</summary>
     static void SitAndDeal(Player player, string icon, string game)
     {
         Assert.True(player.RunUntil(() => player.Screen().Any(l => l.Contains("/" + icon + " \"lobby_main_")), 10));
@@ -42,7 +42,7 @@ public class TienLenTests
         player.Tap("_buttonReady");
         // The backs fly to the seats, then the player's thirteen cards show their faces.
         Assert.True(player.RunUntil(() => player.Screen().Any(l => l.StartsWith("image " + Scene + "_distributor/") && l.EndsWith(" card_backblue")), 5));
-        Assert.True(player.RunUntil(() => Cards(player, MyHand).Count == 13, 10));
+        Assert.True(player.RunUntil(() => Cards(player, MyHand).Count == 13 || Ranks(player).Count > 0, 10));
     }
 
     /// <summary>Taps the cards to raise them, then plays them.</summary>
@@ -73,6 +73,7 @@ public class TienLenTests
         Game.Run("Minh Chau", player =>
         {
             SitAndDeal(player, "IconGame1", "Tiến lên miền Nam");
+            Assert.Equal(13, Cards(player, MyHand).Count);
             Assert.True(player.RunUntil(() => MyTurn(player), 10));
             if (Line(player, "_btnSkipTurn").EndsWith("(disabled)"))
             {
@@ -94,6 +95,22 @@ public class TienLenTests
             PlayToTheEnd(player);
             Assert.True(player.RunUntil(() => Ranks(player).Count == 3, 3));
             Assert.Contains(Ranks(player), l => l.Contains("Seat0/_rank results_nhat"));
+        });
+    }
+
+    [Fact]
+    public void TheFourTwosDealtWinAtOnceAndTheOthersStillHoldTheirWholeHand()
+    {
+        Game.Run("Minh Toi", player =>
+        {
+            // The player sits third at the table; the four 2s are the third thirteen of the deck.
+            var rest = Enumerable.Range(0, 48).ToList();
+            GameServer.TienLen.StackNextDeck(rest.Take(26).Concat(Enumerable.Range(48, 4)).Concat(rest.Skip(26)));
+            SitAndDeal(player, "IconGame1", "Tiến lên miền Nam");
+            Assert.True(player.RunUntil(() => Ranks(player).Count == 3, 5));
+            Assert.Equal(new[] { "Seat0/_rank results_toitrang", "Seat1/_rank results_chetcong", "Seat3/_rank results_chetcong" },
+                Ranks(player).Select(l => l.Substring(("image " + Scene + "_seatMgr/").Length)));
+            Assert.Equal(13, Cards(player, "image " + Scene + "_seatMgr/Seat1/_handMgr/_cardShow/").Count);
         });
     }
 

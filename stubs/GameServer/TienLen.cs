@@ -10,6 +10,12 @@ namespace GameServer
     {
         public static readonly GameId[] Games = { GameId.TLMN, GameId.TLMNNAT, GameId.TLMN_DEMLA, GameId.TLMNNAT_DEMLA, GameId.TLMB };
 
+        /// <summary>The deck the next hand deals from, top first (13 cards a player in seat order), instead of a shuffled one; a test's special deal.</summary>
+        public static void StackNextDeck(IEnumerable<int> deck)
+        {
+            lock (Accounts.Lock) TienLenHand.Stacked = deck.ToList();
+        }
+
         public TienLen(Server server)
         {
             foreach (var game in Games) Room.Dealers[game] = room => new TienLenHand(room);
@@ -21,7 +27,9 @@ namespace GameServer
     public sealed class TienLenHand : IHand
     {
         public const int CardsEach = 13;
+        const int Two = 12;
         static readonly Random random = new Random();
+        internal static List<int> Stacked;
 
         readonly Room room;
         readonly List<Seat> players;
@@ -39,7 +47,8 @@ namespace GameServer
         {
             this.room = room;
             players = room.Seats.Take(4).ToList();
-            var deck = Enumerable.Range(0, Card.NumberOfCards).OrderBy(_ => random.Next()).ToList();
+            var deck = Stacked ?? Enumerable.Range(0, Card.NumberOfCards).OrderBy(_ => random.Next()).ToList();
+            Stacked = null;
             for (int i = 0; i < players.Count; i++) Cards[players[i]] = deck.Skip(i * CardsEach).Take(CardsEach).OrderBy(id => id).ToList();
             turn = players.IndexOf(players.OrderBy(p => Cards[p][0]).First());
             foreach (var p in players)
@@ -48,7 +57,9 @@ namespace GameServer
                 StartGame(start, room.Timer, Turn.Account.Id, Cards[p]);
                 p.Connection?.Send(start.Build());
             }
-            Play();
+            var whiteWin = players.FirstOrDefault(p => Cards[p].Count(id => id / Card.NumberOfSuits == Two) == Card.NumberOfSuits);
+            if (whiteWin != null) ForceFinish(whiteWin);
+            else Play();
         }
 
         Seat Turn { get { return players[turn]; } }
@@ -127,13 +138,12 @@ namespace GameServer
         /// <summary>What a set chops when it lands on a 2 (heo): four of a kind, or three or four consecutive pairs; 0 for none.</summary>
         static int Punish(List<int> beaten, List<int> cards)
         {
-            const int two = 12;
-            if (!beaten.Any(id => id / Card.NumberOfSuits == two)) return 0;
+            if (!beaten.Any(id => id / Card.NumberOfSuits == Two)) return 0;
             var ranks = cards.Select(id => id / Card.NumberOfSuits).OrderBy(r => r).ToList();
             if (ranks.Count == 4 && ranks.Distinct().Count() == 1) return (int)TLMNPunishType.Tu_quy;
             var pairs = ranks.Distinct().ToList();
             bool consecutivePairs = ranks.Count == pairs.Count * 2 && pairs.All(r => ranks.Count(x => x == r) == 2)
-                && pairs.Last() - pairs.First() == pairs.Count - 1 && pairs.Last() < two;
+                && pairs.Last() - pairs.First() == pairs.Count - 1 && pairs.Last() < Two;
             if (consecutivePairs && pairs.Count == 3) return (int)TLMNPunishType.Ba_thong;
             if (consecutivePairs && pairs.Count == 4) return (int)TLMNPunishType.Bon_thong;
             return 0;
@@ -149,6 +159,19 @@ namespace GameServer
             var last = order.Last();
             var stop = Message(InGameCommand.STOP_GAME);
             StopGame(stop, last.Account.Id, Cards[last]);
+            room.SendAll(stop.Build());
+            over = true;
+            room.EndHand();
+        }
+
+        /// <summary>Tới trắng: a player dealt the four 2s wins at once; the hand ends with every hand shown.</summary>
+        void ForceFinish(Seat winner)
+        {
+            var m = Message(InGameCommand.FORCE_FINISH);
+            ForceFinished(m, winner.Account.Id);
+            room.SendAll(m.Build());
+            var stop = Message(InGameCommand.STOP_GAME);
+            StopGame(stop, winner.Account.Id, Cards[winner]);
             room.SendAll(stop.Build());
             over = true;
             room.EndHand();
@@ -297,6 +320,41 @@ namespace GameServer
                     m.SetTienLenMessage(TienLenMessage.CreateBuilder().SetTienLenResult(TienLenResult.CreateBuilder().SetUserId(id).SetRankPlayer(rank)
                         .AddListPlayer(TienLenPlayer.CreateBuilder().SetPlayerId(id).AddRangeListCardId(Cards[p]))));
                 yield return m;
+            }
+        }
+
+        /// <summary>FORCE_FINISH: who ended the hand, and every player's cards.</summary>
+        void ForceFinished(InGameMessage.Builder m, int currentUserId)
+        {
+            switch (room.Game)
+            {
+                case GameId.TLMNNAT:
+                    var nat = TienLenNhatAnTatForceFinish.CreateBuilder().SetCurrentUserId(currentUserId);
+                    foreach (var p in players) nat.AddListPlayer(TienLenNhatAnTatPlayer.CreateBuilder().SetPlayerId(p.Account.Id).AddRangeListCardId(Cards[p]));
+                    m.SetTienLenNhatAnTatMessage(TienLenNhatAnTatMessage.CreateBuilder().SetTienLenForceFinish(nat));
+                    break;
+                case GameId.TLMB:
+                    var north = TienLenMienBacForceFinish.CreateBuilder().SetCurrentUserId(currentUserId);
+                    foreach (var p in players) north.AddListPlayer(TienLenMienBacPlayer.CreateBuilder().SetPlayerId(p.Account.Id).AddRangeListCardId(Cards[p]));
+                    m.SetTienLenMienBacMessage(TienLenMienBacMessage.CreateBuilder().SetTienLenMienBacForceFinish(north));
+                    break;
+                case GameId.TLMN_DEMLA:
+                    var counted = TienLenDemLaForceFinish.CreateBuilder().SetCurrentUserId(currentUserId);
+                    foreach (var p in players)
+                        counted.AddListPlayer(TienLenDemLaPlayer.CreateBuilder().SetPlayerId(p.Account.Id).SetCountCard(Cards[p].Count).SetDesc(Count(Cards[p].Count)).AddRangeListCardId(Cards[p]));
+                    m.SetTienLenDemLaMessage(TienLenDemLaMessage.CreateBuilder().SetTienLenDemLaForceFinish(counted));
+                    break;
+                case GameId.TLMNNAT_DEMLA:
+                    var natCounted = TienLenNhatAnTatDemLaForceFinish.CreateBuilder().SetCurrentUserId(currentUserId);
+                    foreach (var p in players)
+                        natCounted.AddListPlayer(TienLenNhatAnTatDemLaPlayer.CreateBuilder().SetPlayerId(p.Account.Id).SetCountCard(Cards[p].Count).SetDesc(Count(Cards[p].Count)).AddRangeListCardId(Cards[p]));
+                    m.SetTienLenNhatAnTatDemLaMessage(TienLenNhatAnTatDemLaMessage.CreateBuilder().SetTienLenNhatAnTatDemLaForceFinish(natCounted));
+                    break;
+                default:
+                    var south = TienLenForceFinish.CreateBuilder().SetCurrentUserId(currentUserId);
+                    foreach (var p in players) south.AddListPlayer(TienLenPlayer.CreateBuilder().SetPlayerId(p.Account.Id).AddRangeListCardId(Cards[p]));
+                    m.SetTienLenMessage(TienLenMessage.CreateBuilder().SetTienLenForceFinish(south));
+                    break;
             }
         }
 
