@@ -126,9 +126,13 @@ public class TLMNEventProcessor : ISubMessageBroadCaster
                 var updateHandCardsRes = (intermediateResult.Model as MsgUpdateHandCards);
                 broadcaster.BroadcastEvent<ITLMNGameUpdate>(x => x.OnUpdateHandCards(updateHandCardsRes.CardIds));
 
-                var tlmnData1 = RoomController.Default.InGameData as TLMNInGameDataModel;
+                // The player's own hand of a hand in progress: the table opens on it again.
+                var tlmnData1 = InGameData();
                 if (tlmnData1 != null)
+                {
+                    tlmnData1.IsReconnect = true;
                     tlmnData1.PlayerHandCards = new List<int>(updateHandCardsRes.CardIds);
+                }
                 break;
 
             // Rebuilds a game already in progress: the screen is told first, then the room data is
@@ -138,7 +142,7 @@ public class TLMNEventProcessor : ISubMessageBroadCaster
                 broadcaster.BroadcastEvent<ITLMNGameUpdate>(x => x.OnUpdateGameData(reUpdateGame.CurrentUserMovedId, reUpdateGame.GameTimeRemained, reUpdateGame.GameDuration, reUpdateGame.LastUserMovedId, reUpdateGame.LastPlayedCardIds));
 
                 // Room data of another game type is left untouched.
-                var tlmnData2 = RoomController.Default.InGameData as TLMNInGameDataModel;
+                var tlmnData2 = InGameData();
                 if (tlmnData2 != null)
                 {
                     tlmnData2.IsRoomPlaying = true;
@@ -161,4 +165,18 @@ public class TLMNEventProcessor : ISubMessageBroadCaster
 	}
 
 	#endregion
+
+	/// <summary>
+	/// The room's Tiến lên data, made when the first news of a hand in progress comes; null when
+	/// the room holds another game's.
+	/// </summary>
+	private static TLMNInGameDataModel InGameData()
+	{
+		var room = RoomController.Default;
+		if (room.InGameData == null)
+		{
+			room.InGameData = new TLMNInGameDataModel();
+		}
+		return room.InGameData as TLMNInGameDataModel;
+	}
 }

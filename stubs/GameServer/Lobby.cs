@@ -291,6 +291,7 @@ namespace GameServer
             c.Send(InGameMessage.CreateBuilder().SetCommand(InGameCommand.JOIN_ROOM).SetJoinBoardResponse(JoinBoardResponse.CreateBuilder()
                 .SetRoomInfor(room.Infor()).SetIsSuccess(true).SetContent("").SetMaxPlayer(room.MaxPlayer)).Build());
             room.SendAll(room.Update(a.Id));
+            room.Hand?.Joined(room.SeatOf(a.Id));
             var chat = QuickChatRoomList.CreateBuilder();
             foreach (var t in new[] { "Chào cả nhà!", "Nhanh lên nào!", "Chơi hay quá!", "Xin lỗi, mạng chậm." })
                 chat.AddQuickChatRoomModel(QuickChatRoomModel.CreateBuilder().SetActive(true).SetContent(t));

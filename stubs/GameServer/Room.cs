@@ -20,6 +20,9 @@ namespace GameServer
     {
         /// <summary>A request of a player seated at the table (MOVE, SKIP, ...), under Accounts.Lock.</summary>
         void Handle(Seat seat, InGameMessage m);
+
+        /// <summary>A player came to the table while the hand goes on (or came back to its seat): it is shown the hand as it stands.</summary>
+        void Joined(Seat seat) { }
     }
 
     public sealed class Room

@@ -38,6 +38,7 @@ namespace GameServer
         /// <summary>The players who skipped in this round; they get the turn again in the next.</summary>
         readonly HashSet<Seat> skipped = new HashSet<Seat>();
         int turn;
+        DateTime turnStarted = DateTime.UtcNow;
         /// <summary>Who played the set on the table, or null at the start of a round.</summary>
         Seat lastMover;
         List<int> table = new List<int>();
@@ -63,6 +64,19 @@ namespace GameServer
         }
 
         Seat Turn { get { return players[turn]; } }
+
+        /// <summary>GAME_PLAYING: the turn, the seconds of it gone, the set on the table and who played it; to a player of the hand, DRAW_CARD with its cards.</summary>
+        public void Joined(Seat seat)
+        {
+            if (over) return;
+            var m = Message(InGameCommand.GAME_PLAYING);
+            GamePlaying(m, (int)(DateTime.UtcNow - turnStarted).TotalSeconds, room.Timer, lastMover?.Account.Id ?? 0, table, Turn.Account.Id);
+            seat.Connection?.Send(m.Build());
+            if (!Cards.ContainsKey(seat)) return;
+            var draw = Message(InGameCommand.DRAW_CARD);
+            StartGame(draw, room.Timer, Turn.Account.Id, Cards[seat]);
+            seat.Connection?.Send(draw.Build());
+        }
 
         /// <summary>A MOVE or SKIP of a seated player; the stand-in's own players then take their turns.</summary>
         public void Handle(Seat seat, InGameMessage m)
@@ -98,6 +112,7 @@ namespace GameServer
             table = cards;
             lastMover = seat;
             if (hand.Count > 0) turn = Next(turn);
+            turnStarted = DateTime.UtcNow;
             var move = Message(InGameCommand.MOVE);
             MoveCard(move, seat.Account.Id, Turn.Account.Id, cards);
             room.SendAll(move.Build());
@@ -123,6 +138,7 @@ namespace GameServer
                 lastMover = null;
             }
             else turn = Next(turn);
+            turnStarted = DateTime.UtcNow;
             var m = Message(InGameCommand.SKIP);
             SkipTurn(m, seat.Account.Id, Turn.Account.Id, isEndTurn);
             room.SendAll(m.Build());
@@ -213,7 +229,20 @@ namespace GameServer
             else if (room.Game == GameId.TLMB)
                 m.SetTienLenMienBacMessage(TienLenMienBacMessage.CreateBuilder().SetTienLenMienBacStartGame(TienLenMienBacStartGame.CreateBuilder()
                     .SetTimeLimit(timeLimit).SetCurrentUserId(currentUserId).AddRangeListCardId(cards)));
-            else Wrap(m, start: TienLenStartGame.CreateBuilder().SetTimeLimit(timeLimit).SetCurrentUserId(currentUserId).AddRangeListCardId(cards).Build());
+            else Shared(m, start: TienLenStartGame.CreateBuilder().SetTimeLimit(timeLimit).SetCurrentUserId(currentUserId).AddRangeListCardId(cards).Build());
+        }
+
+        /// <summary>GAME_PLAYING: the seconds gone of the turn, the turn time in ms, the last set and its player, the turn.</summary>
+        void GamePlaying(InGameMessage.Builder m, int timeRemain, int timeLimit, int playerMoveId, List<int> cards, int currentUserId)
+        {
+            if (room.Game == GameId.TLMNNAT)
+                m.SetTienLenNhatAnTatMessage(TienLenNhatAnTatMessage.CreateBuilder().SetTienLenGamePlaying(TienLenNhatAnTatGamePlaying.CreateBuilder()
+                    .SetTimeRemain(timeRemain).SetTimeLimit(timeLimit).SetPlayerMoveId(playerMoveId).AddRangeListCardId(cards).SetCurrentUserId(currentUserId)));
+            else if (room.Game == GameId.TLMB)
+                m.SetTienLenMienBacMessage(TienLenMienBacMessage.CreateBuilder().SetTienLenMienBacGamePlaying(TienLenMienBacGamePlaying.CreateBuilder()
+                    .SetTimeRemain(timeRemain).SetTimeLimit(timeLimit).SetPlayerMoveId(playerMoveId).AddRangeListCardId(cards).SetCurrentUserId(currentUserId)));
+            else Shared(m, playing: TienLenGamePlaying.CreateBuilder()
+                .SetTimeRemain(timeRemain).SetTimeLimit(timeLimit).SetPlayerMoveId(playerMoveId).AddRangeListCardId(cards).SetCurrentUserId(currentUserId).Build());
         }
 
         /// <summary>MOVE: the cards played, who played them and who plays next.</summary>
@@ -225,7 +254,7 @@ namespace GameServer
             else if (room.Game == GameId.TLMB)
                 m.SetTienLenMienBacMessage(TienLenMienBacMessage.CreateBuilder().SetTienLenMienBacMoveCard(TienLenMienBacMoveCard.CreateBuilder()
                     .AddRangeListCardId(cards).SetPlayerMoveId(playerMoveId).SetCurrentUserId(currentUserId)));
-            else Wrap(m, move: TienLenMoveCard.CreateBuilder().AddRangeListCardId(cards).SetPlayerMoveId(playerMoveId).SetCurrentUserId(currentUserId).Build());
+            else Shared(m, move: TienLenMoveCard.CreateBuilder().AddRangeListCardId(cards).SetPlayerMoveId(playerMoveId).SetCurrentUserId(currentUserId).Build());
         }
 
         /// <summary>SKIP: who skipped, who plays next, and whether the round ended.</summary>
@@ -237,7 +266,7 @@ namespace GameServer
             else if (room.Game == GameId.TLMB)
                 m.SetTienLenMienBacMessage(TienLenMienBacMessage.CreateBuilder().SetTienLenMienBacSkipTurn(TienLenMienBacSkipTurn.CreateBuilder()
                     .SetCurrentUserId(currentUserId).SetNextUserId(nextUserId).SetIsEndTurn(isEndTurn)));
-            else Wrap(m, skip: TienLenSkipTurn.CreateBuilder().SetCurrentUserId(currentUserId).SetNextUserId(nextUserId).SetIsEndTurn(isEndTurn).Build());
+            else Shared(m, skip: TienLenSkipTurn.CreateBuilder().SetCurrentUserId(currentUserId).SetNextUserId(nextUserId).SetIsEndTurn(isEndTurn).Build());
         }
 
         /// <summary>PUNISH: the player who chopped and what with.</summary>
@@ -249,11 +278,12 @@ namespace GameServer
             else if (room.Game == GameId.TLMB)
                 m.SetTienLenMienBacMessage(TienLenMienBacMessage.CreateBuilder().SetTienLenMienBacPunish(TienLenMienBacPunish.CreateBuilder()
                     .SetCurrentUserId(playerMoveId).SetPlayerMoveId(playerMoveId).SetType(type)));
-            else Wrap(m, punish: TienLenPunish.CreateBuilder().SetCurrentUserId(playerMoveId).SetPlayerMoveId(playerMoveId).SetType(type).Build());
+            else Shared(m, punish: TienLenPunish.CreateBuilder().SetCurrentUserId(playerMoveId).SetPlayerMoveId(playerMoveId).SetType(type).Build());
         }
 
         /// <summary>The messages miền Nam, đếm lá and đếm lá nhất ăn tất share, in the wrapper of the table's game.</summary>
-        void Wrap(InGameMessage.Builder m, TienLenStartGame start = null, TienLenMoveCard move = null, TienLenSkipTurn skip = null, TienLenPunish punish = null)
+        void Shared(InGameMessage.Builder m, TienLenStartGame start = null, TienLenMoveCard move = null, TienLenSkipTurn skip = null, TienLenPunish punish = null,
+            TienLenGamePlaying playing = null)
         {
             if (room.Game == GameId.TLMN_DEMLA)
             {
@@ -262,6 +292,7 @@ namespace GameServer
                 if (move != null) w.SetTienLenMoveCard(move);
                 if (skip != null) w.SetTienLenSkipTurn(skip);
                 if (punish != null) w.SetTienLenPunish(punish);
+                if (playing != null) w.SetTienLenGamePlaying(playing);
                 m.SetTienLenDemLaMessage(w);
             }
             else if (room.Game == GameId.TLMNNAT_DEMLA)
@@ -271,6 +302,7 @@ namespace GameServer
                 if (move != null) w.SetTienLenMoveCard(move);
                 if (skip != null) w.SetTienLenSkipTurn(skip);
                 if (punish != null) w.SetTienLenPunish(punish);
+                if (playing != null) w.SetTienLenGamePlaying(playing);
                 m.SetTienLenNhatAnTatDemLaMessage(w);
             }
             else
@@ -280,6 +312,7 @@ namespace GameServer
                 if (move != null) w.SetTienLenMoveCard(move);
                 if (skip != null) w.SetTienLenSkipTurn(skip);
                 if (punish != null) w.SetTienLenPunish(punish);
+                if (playing != null) w.SetTienLenGamePlaying(playing);
                 m.SetTienLenMessage(w);
             }
         }
