@@ -104,8 +104,9 @@ public class TienLenTests
         Game.Run("Minh Toi", player =>
         {
             // The player sits third at the table; the four 2s are the third thirteen of the deck.
-            var rest = Enumerable.Range(0, 48).ToList();
-            GameServer.TienLen.StackNextDeck(rest.Take(26).Concat(Enumerable.Range(48, 4)).Concat(rest.Skip(26)));
+            var twos = Enumerable.Range(0, Card.NumberOfCards).Where(id => Card.RankOf(id, CardTypeInGame.TLMN) == "2").ToList();
+            var rest = Enumerable.Range(0, Card.NumberOfCards).Except(twos).ToList();
+            GameServer.TienLen.StackNextDeck(rest.Take(26).Concat(twos).Concat(rest.Skip(26)));
             SitAndDeal(player, "IconGame1", "Tiến lên miền Nam");
             Assert.True(player.RunUntil(() => Ranks(player).Count == 3, 5));
             Assert.Equal(new[] { "Seat0/_rank results_toitrang", "Seat1/_rank results_chetcong", "Seat3/_rank results_chetcong" },

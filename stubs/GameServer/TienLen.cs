@@ -27,14 +27,13 @@ namespace GameServer
     public sealed class TienLenHand : IHand
     {
         public const int CardsEach = 13;
-        const int Two = 12;
         static readonly Random random = new Random();
         internal static List<int> Stacked;
 
         readonly Room room;
         readonly List<Seat> players;
         /// <summary>Each player's cards, lowest first (the order the client shows them in).</summary>
-        readonly Dictionary<Seat, List<int>> Cards = new Dictionary<Seat, List<int>>();
+        readonly Dictionary<Seat, List<int>> hands = new Dictionary<Seat, List<int>>();
         /// <summary>The players who skipped in this round; they get the turn again in the next.</summary>
         readonly HashSet<Seat> skipped = new HashSet<Seat>();
         int turn;
@@ -50,15 +49,15 @@ namespace GameServer
             players = room.Seats.Take(4).ToList();
             var deck = Stacked ?? Enumerable.Range(0, Card.NumberOfCards).OrderBy(_ => random.Next()).ToList();
             Stacked = null;
-            for (int i = 0; i < players.Count; i++) Cards[players[i]] = deck.Skip(i * CardsEach).Take(CardsEach).OrderBy(id => id).ToList();
-            turn = players.IndexOf(players.OrderBy(p => Cards[p][0]).First());
+            for (int i = 0; i < players.Count; i++) hands[players[i]] = deck.Skip(i * CardsEach).Take(CardsEach).OrderBy(id => id).ToList();
+            turn = players.IndexOf(players.OrderBy(p => hands[p][0]).First());
             foreach (var p in players)
             {
                 var start = Message(InGameCommand.START_GAME);
-                StartGame(start, room.Timer, Turn.Account.Id, Cards[p]);
+                StartGame(start, room.Timer, Turn.Account.Id, hands[p]);
                 p.Connection?.Send(start.Build());
             }
-            var whiteWin = players.FirstOrDefault(p => Cards[p].Count(id => id / Card.NumberOfSuits == Two) == Card.NumberOfSuits);
+            var whiteWin = players.FirstOrDefault(p => hands[p].Count(IsTwo) == Card.NumberOfSuits);
             if (whiteWin != null) ForceFinish(whiteWin);
             else Play();
         }
@@ -72,9 +71,9 @@ namespace GameServer
             var m = Message(InGameCommand.GAME_PLAYING);
             GamePlaying(m, (int)(DateTime.UtcNow - turnStarted).TotalSeconds, room.Timer, lastMover?.Account.Id ?? 0, table, Turn.Account.Id);
             seat.Connection?.Send(m.Build());
-            if (!Cards.ContainsKey(seat)) return;
+            if (!hands.ContainsKey(seat)) return;
             var draw = Message(InGameCommand.DRAW_CARD);
-            StartGame(draw, room.Timer, Turn.Account.Id, Cards[seat]);
+            StartGame(draw, room.Timer, Turn.Account.Id, hands[seat]);
             seat.Connection?.Send(draw.Build());
         }
 
@@ -95,13 +94,13 @@ namespace GameServer
             while (!over && Turn.Connection == null)
             {
                 if (lastMover != null) Skip(Turn);
-                else Move(Turn, new List<int> { Cards[Turn][0] });
+                else Move(Turn, new List<int> { hands[Turn][0] });
             }
         }
 
         void Move(Seat seat, List<int> cards)
         {
-            var hand = Cards[seat];
+            var hand = hands[seat];
             if (cards.Count == 0 || cards.Distinct().Count() != cards.Count || cards.Any(id => !hand.Contains(id)))
             {
                 Refuse(seat, "Bạn không có những lá bài này.");
@@ -151,15 +150,17 @@ namespace GameServer
             return i;
         }
 
+        static bool IsTwo(int id) { return Card.RankOf(id, CardTypeInGame.TLMN) == "2"; }
+
         /// <summary>What a set chops when it lands on a 2 (heo): four of a kind, or three or four consecutive pairs; 0 for none.</summary>
         static int Punish(List<int> beaten, List<int> cards)
         {
-            if (!beaten.Any(id => id / Card.NumberOfSuits == Two)) return 0;
+            if (!beaten.Any(IsTwo)) return 0;
             var ranks = cards.Select(id => id / Card.NumberOfSuits).OrderBy(r => r).ToList();
             if (ranks.Count == 4 && ranks.Distinct().Count() == 1) return (int)TLMNPunishType.Tu_quy;
             var pairs = ranks.Distinct().ToList();
             bool consecutivePairs = ranks.Count == pairs.Count * 2 && pairs.All(r => ranks.Count(x => x == r) == 2)
-                && pairs.Last() - pairs.First() == pairs.Count - 1 && pairs.Last() < Two;
+                && pairs.Last() - pairs.First() == pairs.Count - 1 && !cards.Any(IsTwo);
             if (consecutivePairs && pairs.Count == 3) return (int)TLMNPunishType.Ba_thong;
             if (consecutivePairs && pairs.Count == 4) return (int)TLMNPunishType.Bon_thong;
             return 0;
@@ -168,13 +169,13 @@ namespace GameServer
         /// <summary>The winner is first; the others rank by the cards they hold, fewest first, the last one chót, and one still holding all thirteen cóng.</summary>
         void End(Seat winner)
         {
-            var order = players.OrderBy(p => p == winner ? -1 : Cards[p].Count).ToList();
-            var ranks = order.Select((p, i) => (p, Cards[p].Count == CardsEach ? EnumUserRankWin.rank_cong
+            var order = players.OrderBy(p => p == winner ? -1 : hands[p].Count).ToList();
+            var ranks = order.Select((p, i) => (p, hands[p].Count == CardsEach ? EnumUserRankWin.rank_cong
                 : i == 0 ? EnumUserRankWin.rank_1 : i == order.Count - 1 ? EnumUserRankWin.rank_chot : (EnumUserRankWin)(i + 1))).ToList();
             foreach (var m in Results(ranks)) room.SendAll(m.Build());
             var last = order.Last();
             var stop = Message(InGameCommand.STOP_GAME);
-            StopGame(stop, last.Account.Id, Cards[last]);
+            StopGame(stop, last.Account.Id, hands[last]);
             room.SendAll(stop.Build());
             over = true;
             room.EndHand();
@@ -187,7 +188,7 @@ namespace GameServer
             ForceFinished(m, winner.Account.Id);
             room.SendAll(m.Build());
             var stop = Message(InGameCommand.STOP_GAME);
-            StopGame(stop, winner.Account.Id, Cards[winner]);
+            StopGame(stop, winner.Account.Id, hands[winner]);
             room.SendAll(stop.Build());
             over = true;
             room.EndHand();
@@ -325,7 +326,7 @@ namespace GameServer
                 var r = TienLenNhatAnTatResult.CreateBuilder();
                 foreach (var (p, rank) in ranks)
                     r.AddPlayer(TienLenNhatAnTatResult.Types.Player.CreateBuilder().SetUserId(p.Account.Id).SetRankWin((int)rank).SetExp(0).SetLevel(1)
-                        .AddRangeListCardId(Cards[p]).SetRankPlayer(rank));
+                        .AddRangeListCardId(hands[p]).SetRankPlayer(rank));
                 yield return Message(InGameCommand.RESULT).SetTienLenNhatAnTatMessage(TienLenNhatAnTatMessage.CreateBuilder().SetTienLenResult(r));
                 yield break;
             }
@@ -334,7 +335,7 @@ namespace GameServer
                 var r = TienLenNhatAnTatDemLaResult.CreateBuilder();
                 foreach (var (p, rank) in ranks)
                     r.AddPlayer(TienLenNhatAnTatDemLaResult.Types.Player.CreateBuilder().SetUserId(p.Account.Id).SetRankPlayer(rank)
-                        .SetCountCard(Cards[p].Count).SetDesc(Count(Cards[p].Count)).AddRangeListCardId(Cards[p]));
+                        .SetCountCard(hands[p].Count).SetDesc(Count(hands[p].Count)).AddRangeListCardId(hands[p]));
                 yield return Message(InGameCommand.RESULT).SetTienLenNhatAnTatDemLaMessage(TienLenNhatAnTatDemLaMessage.CreateBuilder().SetTienLenNhatAnTatDemLaResult(r));
                 yield break;
             }
@@ -345,13 +346,13 @@ namespace GameServer
                 if (room.Game == GameId.TLMB)
                     m.SetTienLenMienBacMessage(TienLenMienBacMessage.CreateBuilder().SetTienLenMienBacResult(TienLenMienBacResult.CreateBuilder()
                         .SetUserId(id).SetRankWin((int)rank).SetExp(0).SetLevel(1).SetRankPlayer(rank)
-                        .AddListPlayer(TienLenMienBacPlayer.CreateBuilder().SetPlayerId(id).AddRangeListCardId(Cards[p]))));
+                        .AddListPlayer(TienLenMienBacPlayer.CreateBuilder().SetPlayerId(id).AddRangeListCardId(hands[p]))));
                 else if (room.Game == GameId.TLMN_DEMLA)
                     m.SetTienLenDemLaMessage(TienLenDemLaMessage.CreateBuilder().SetTienLenDemLaResult(TienLenDemLaResult.CreateBuilder().SetUserId(id).SetRankPlayer(rank)
-                        .AddListPlayer(TienLenDemLaPlayer.CreateBuilder().SetPlayerId(id).SetCountCard(Cards[p].Count).SetDesc(Count(Cards[p].Count)).AddRangeListCardId(Cards[p]))));
+                        .AddListPlayer(TienLenDemLaPlayer.CreateBuilder().SetPlayerId(id).SetCountCard(hands[p].Count).SetDesc(Count(hands[p].Count)).AddRangeListCardId(hands[p]))));
                 else
                     m.SetTienLenMessage(TienLenMessage.CreateBuilder().SetTienLenResult(TienLenResult.CreateBuilder().SetUserId(id).SetRankPlayer(rank)
-                        .AddListPlayer(TienLenPlayer.CreateBuilder().SetPlayerId(id).AddRangeListCardId(Cards[p]))));
+                        .AddListPlayer(TienLenPlayer.CreateBuilder().SetPlayerId(id).AddRangeListCardId(hands[p]))));
                 yield return m;
             }
         }
@@ -363,29 +364,29 @@ namespace GameServer
             {
                 case GameId.TLMNNAT:
                     var nat = TienLenNhatAnTatForceFinish.CreateBuilder().SetCurrentUserId(currentUserId);
-                    foreach (var p in players) nat.AddListPlayer(TienLenNhatAnTatPlayer.CreateBuilder().SetPlayerId(p.Account.Id).AddRangeListCardId(Cards[p]));
+                    foreach (var p in players) nat.AddListPlayer(TienLenNhatAnTatPlayer.CreateBuilder().SetPlayerId(p.Account.Id).AddRangeListCardId(hands[p]));
                     m.SetTienLenNhatAnTatMessage(TienLenNhatAnTatMessage.CreateBuilder().SetTienLenForceFinish(nat));
                     break;
                 case GameId.TLMB:
                     var north = TienLenMienBacForceFinish.CreateBuilder().SetCurrentUserId(currentUserId);
-                    foreach (var p in players) north.AddListPlayer(TienLenMienBacPlayer.CreateBuilder().SetPlayerId(p.Account.Id).AddRangeListCardId(Cards[p]));
+                    foreach (var p in players) north.AddListPlayer(TienLenMienBacPlayer.CreateBuilder().SetPlayerId(p.Account.Id).AddRangeListCardId(hands[p]));
                     m.SetTienLenMienBacMessage(TienLenMienBacMessage.CreateBuilder().SetTienLenMienBacForceFinish(north));
                     break;
                 case GameId.TLMN_DEMLA:
                     var counted = TienLenDemLaForceFinish.CreateBuilder().SetCurrentUserId(currentUserId);
                     foreach (var p in players)
-                        counted.AddListPlayer(TienLenDemLaPlayer.CreateBuilder().SetPlayerId(p.Account.Id).SetCountCard(Cards[p].Count).SetDesc(Count(Cards[p].Count)).AddRangeListCardId(Cards[p]));
+                        counted.AddListPlayer(TienLenDemLaPlayer.CreateBuilder().SetPlayerId(p.Account.Id).SetCountCard(hands[p].Count).SetDesc(Count(hands[p].Count)).AddRangeListCardId(hands[p]));
                     m.SetTienLenDemLaMessage(TienLenDemLaMessage.CreateBuilder().SetTienLenDemLaForceFinish(counted));
                     break;
                 case GameId.TLMNNAT_DEMLA:
                     var natCounted = TienLenNhatAnTatDemLaForceFinish.CreateBuilder().SetCurrentUserId(currentUserId);
                     foreach (var p in players)
-                        natCounted.AddListPlayer(TienLenNhatAnTatDemLaPlayer.CreateBuilder().SetPlayerId(p.Account.Id).SetCountCard(Cards[p].Count).SetDesc(Count(Cards[p].Count)).AddRangeListCardId(Cards[p]));
+                        natCounted.AddListPlayer(TienLenNhatAnTatDemLaPlayer.CreateBuilder().SetPlayerId(p.Account.Id).SetCountCard(hands[p].Count).SetDesc(Count(hands[p].Count)).AddRangeListCardId(hands[p]));
                     m.SetTienLenNhatAnTatDemLaMessage(TienLenNhatAnTatDemLaMessage.CreateBuilder().SetTienLenNhatAnTatDemLaForceFinish(natCounted));
                     break;
                 default:
                     var south = TienLenForceFinish.CreateBuilder().SetCurrentUserId(currentUserId);
-                    foreach (var p in players) south.AddListPlayer(TienLenPlayer.CreateBuilder().SetPlayerId(p.Account.Id).AddRangeListCardId(Cards[p]));
+                    foreach (var p in players) south.AddListPlayer(TienLenPlayer.CreateBuilder().SetPlayerId(p.Account.Id).AddRangeListCardId(hands[p]));
                     m.SetTienLenMessage(TienLenMessage.CreateBuilder().SetTienLenForceFinish(south));
                     break;
             }
