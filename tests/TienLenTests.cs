@@ -74,6 +74,14 @@ public class TienLenTests
         {
             SitAndDeal(player, "IconGame1", "Tiến lên miền Nam");
             Assert.Equal(13, Cards(player, MyHand).Count);
+            // A card dragged to the right end of the hand moves there.
+            var faces = player.Screen().Where(l => l.StartsWith(MyHand) && l.Contains("/_rank ")).Select(l => l.Split(' ')[2]).ToList();
+            var hand = UnityEngine.Object.FindObjectOfType<TLMNGameController>()._seatMgr.UserSeat._handMgr;
+            var drag = hand._listCards[0].GetComponent<CardPotentialDragHandler>();
+            var at = new UnityEngine.EventSystems.PointerEventData(null) { position = new UnityEngine.Vector2(1000, 0) };
+            drag.OnDrag(at);
+            drag.OnEndDrag(at);
+            Assert.Equal(faces.Skip(1).Append(faces[0]), player.Screen().Where(l => l.StartsWith(MyHand) && l.Contains("/_rank ")).Select(l => l.Split(' ')[2]));
             Assert.True(player.RunUntil(() => MyTurn(player), 10));
             if (Line(player, "_btnSkipTurn").EndsWith("(disabled)"))
             {

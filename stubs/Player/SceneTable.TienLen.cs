@@ -27,14 +27,14 @@ namespace UnityPlayer
             return roots.Concat(new[] { new Obj("Main Camera", "UnityEngine.Camera") { Tag = "MainCamera" } }).ToArray();
         }
 
-        /// <summary>A seat with its hand: the player's own takes taps and plays from below, the others' play from their place.</summary>
+        /// <summary>A seat with its hand: the player's own takes taps and drags and plays from below, the others' play from their place.</summary>
         static Obj TienLenSeat(Obj seat, bool isUser)
         {
             var hand = new Obj("_handMgr", isUser ? "TLMNHandMgr" : "TLMNSubHandMgr")
             {
                 Set = new[]
                 {
-                    "BaseNormalCardHandMgr._gaps = 30 0 0", "BaseNormalCardHandMgr._cardScaleSize = 1 1 1",
+                    "BaseNormalCardHandMgr._gaps = 30 0 0", "BaseNormalCardHandMgr._cardScaleSize = 1 1 1", "BaseNormalCardHandMgr._enableDrag = " + isUser,
                     "TLMNHandMgr._cardPlayer = _cardPlayer", "TLMNHandMgr._cardShow = _cardShow", "TLMNHandMgr._infoPanel = _infoPanel",
                 },
                 Children = new[]
