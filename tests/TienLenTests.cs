@@ -83,6 +83,15 @@ public class TienLenTests
             drag.OnEndDrag(at);
             Assert.Equal(faces.Skip(1).Append(faces[0]), player.Screen().Where(l => l.StartsWith(MyHand) && l.Contains("/_rank ")).Select(l => l.Split(' ')[2]));
             Assert.True(player.RunUntil(() => MyTurn(player), 10));
+            // A card tapped twice is lowered again; playing with no card raised sends nothing.
+            player.RunFor(0.6f);
+            var second = Cards(player, MyHand)[1];
+            player.Tap(second);
+            player.Tap(second);
+            player.Tap("_btnPlayCard");
+            player.RunFor(0.5f);
+            Assert.True(MyTurn(player));
+            Assert.Equal(13, Cards(player, MyHand).Count);
             if (Line(player, "_btnSkipTurn").EndsWith("(disabled)"))
             {
                 // The player leads: the lowest card leaves the hand, the others pass, the round clears and the player leads again.
