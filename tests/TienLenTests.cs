@@ -116,7 +116,7 @@ public class TienLenTests
     }
 
     [Fact]
-    public void TheFourTwosDealtWinAtOnceAndTheOthersStillHoldTheirWholeHand()
+    public void TheFourTwosDealtWinAtOnceAndAChopShowsItsEffect()
     {
         Game.Run("Minh Toi", player =>
         {
@@ -129,6 +129,13 @@ public class TienLenTests
             Assert.Equal(new[] { "Seat0/_rank results_toitrang", "Seat1/_rank results_chetcong", "Seat3/_rank results_chetcong" },
                 Ranks(player).Select(l => l.Substring(("image " + Scene + "_seatMgr/").Length)));
             Assert.Equal(13, Cards(player, "image " + Scene + "_seatMgr/Seat1/_handMgr/_cardShow/").Count);
+
+            // A chop at the table shows what chopped, with its effect.
+            Broadcast(new InTLMNDataProcessStream(), Message(InGameCommand.PUNISH).SetTienLenMessage(TienLenMessage.CreateBuilder()
+                .SetTienLenPunish(TienLenPunish.CreateBuilder().SetCurrentUserId(7).SetPlayerMoveId(8).SetType((int)TLMNPunishType.Ba_thong))));
+            player.RunFor(0.2f);
+            Assert.Contains("image " + Scene + "_punishText tlmn_3doithong", player.Screen());
+            Assert.Contains("text " + Scene + "TLMNSpecialEffect(Clone)/Label \"chặt\"", player.Screen());
         });
     }
 
@@ -206,14 +213,17 @@ public class TienLenTests
         var table = new TableRecorder();
         var events = CoreFramework.Singleton.DefaultInstance<MessageEventMgr>.Default;
         events.Register(table);
-        try
-        {
-            var m = message.Build();
-            Assert.True(stream.Process(out var data, m));
-            Assert.True(new TLMNEventProcessor().OnBroadCastMessage(new MessageModel.GameMessageDispatchResult(0, (int)m.Command, (CoreFramework.CoreModel.IMessageBaseModel)data[0])));
-        }
+        try { Broadcast(stream, message); }
         finally { events.UnRegister(table); }
         return table.Calls;
+    }
+
+    /// <summary>A server message read by the game's stream and handed by its processor to whoever listens.</summary>
+    static void Broadcast(ISubStream stream, InGameMessage.Builder message)
+    {
+        var m = message.Build();
+        Assert.True(stream.Process(out var data, m));
+        Assert.True(new TLMNEventProcessor().OnBroadCastMessage(new MessageModel.GameMessageDispatchResult(0, (int)m.Command, (CoreFramework.CoreModel.IMessageBaseModel)data[0])));
     }
 
     static InGameMessage.Builder Message(InGameCommand command) { return InGameMessage.CreateBuilder().SetCommand(command); }
