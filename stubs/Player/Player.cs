@@ -83,7 +83,7 @@ namespace UnityPlayer
             return done();
         }
 
-        /// <summary>The active scene, then each active button, input field, text and picture set by the game (outside them) by path.</summary>
+        /// <summary>The active scene, then each active button, input field and text (outside them), and each picture the game set, by path.</summary>
         public List<string> Screen()
         {
             var lines = new List<string> { "scene " + SceneManager.GetActiveScene().name };
