@@ -51,6 +51,7 @@ namespace GameServer
             new Profiles(this);
             new Events(this);
             new Table(this);
+            new TienLen(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 

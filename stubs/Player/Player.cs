@@ -83,7 +83,7 @@ namespace UnityPlayer
             return done();
         }
 
-        /// <summary>The active scene, then each active button, input field and text (outside them) by path.</summary>
+        /// <summary>The active scene, then each active button, input field and text (outside them), and each picture the game set, by path.</summary>
         public List<string> Screen()
         {
             var lines = new List<string> { "scene " + SceneManager.GetActiveScene().name };
@@ -96,6 +96,8 @@ namespace UnityPlayer
                 else if (s is Toggle o && s.isActiveAndEnabled) lines.Add("toggle " + path + " " + Quote(Label(g)) + (o.isOn ? " on" : " off") + Off(s));
                 else if (!string.IsNullOrEmpty(TextOf(g)) && Owner(g.transform.parent) == null)
                     lines.Add("text " + path + " " + Quote(TextOf(g)));
+                else if (g.GetComponent<Image>() is Image i && i.sprite != null && i.isActiveAndEnabled)
+                    lines.Add("image " + path + " " + i.sprite.name);
             }
             return lines;
         }

@@ -298,7 +298,7 @@ namespace UnityPlayer
                 },
             },
             // The tables: the room view, the game's controller and the game's seats.
-            ["GameTLMNScene"] = Table("GameTLMNScene", SeatType.Four, new[] { "GameSceneViewController", "TLMNGameController" }),
+            ["GameTLMNScene"] = TienLenTable(),
             ["GameMaubinhScene"] = Table("GameMaubinhScene", SeatType.Four, new[] { "GameSceneViewController", "MaubinhGameController" }),
             ["GamePhomScene"] = Table("GamePhomScene", SeatType.Four, new[] { "GameSceneViewController", "PhomGameController" }),
             ["GameXitoScene"] = Table("GameXitoScene", SeatType.Five, new[] { "GameSceneViewController", "XitoGameController" }),
@@ -447,7 +447,7 @@ namespace UnityPlayer
                 }
         }
 
-        /// <summary>A field's value from its text: a path from g for a reference ("." or "" is g, ".." its parent), an enum member by name, "prefab PATH" for a prefab of the table, the Resources path of an asset (a sprite, a sound), comma-separated paths for a list or array, else the plain value.</summary>
+        /// <summary>A field's value from its text: a path from g for a reference ("." or "" is g, ".." its parent), an enum member by name, "prefab PATH" for a prefab of the table, the Resources path of an asset (a sprite, a sound), comma-separated paths for a list or array, "x y z" for a Vector3, else the plain value.</summary>
         static object Value(GameObject g, Type type, string text)
         {
             if (type.IsArray)
@@ -465,6 +465,11 @@ namespace UnityPlayer
             }
             if (text.StartsWith("prefab ")) return Prefab(text.Substring(7));
             if (type.IsEnum) return Enum.Parse(type, text);
+            if (type == typeof(Vector3))
+            {
+                var xyz = Array.ConvertAll(text.Split(' '), v => float.Parse(v, System.Globalization.CultureInfo.InvariantCulture));
+                return new Vector3(xyz[0], xyz[1], xyz[2]);
+            }
             if (!typeof(UnityEngine.Object).IsAssignableFrom(type)) return Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
             if (!typeof(Component).IsAssignableFrom(type) && type != typeof(GameObject)) return Resources.Load(text, type);
             var t = g.transform;
