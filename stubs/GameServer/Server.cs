@@ -51,6 +51,8 @@ namespace GameServer
             new FreeCoins(this);
             new Profiles(this);
             new Events(this);
+            new Table(this);
+            new TienLen(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 
