@@ -50,7 +50,7 @@ public class FriendZoneSceneController : BaseSceneControllerV2, IFriendList, ILo
 
 	public static void Show()
 	{
-		CoreFramework.Singleton.MonoSingleton<CoreFramework.SceneManager.GameSceneManager>.Instance.LoadScene("FriendZoneScene");
+		CoreFramework.Singleton.MonoSingleton<CoreFramework.SceneManager.GameSceneManager>.Instance.LoadScene("FriendZoneScene", true);
 	}
 
 	private void Start()

@@ -1,4 +1,4 @@
-// Stands in for the friend zone's scene file, its row prefab and the invitation popup's prefab (see SceneTable.cs).
+// Stands in for the friend zone's scene file and its row prefab (see SceneTable.cs).
 using System.Collections.Generic;
 
 namespace UnityPlayer
@@ -39,16 +39,6 @@ namespace UnityPlayer
 
         static readonly Dictionary<string, Obj> FriendPrefabs = new Dictionary<string, Obj>
         {
-            // The invitation popup; its hide clip ends by deactivating it.
-            ["Prefabs/InviteFriend/InviteFriend"] = new Obj("InviteFriend", "InviteFriendManager", "UnityEngine.Animator")
-            {
-                Set = new[] { "UnityEngine.Animator.clipEvents = isShow=false -> DeactiveInviteFriendPanel" },
-                Children = new[]
-                {
-                    Button("ButtonYes", "Đồng ý", "InviteFriendManager.OnYesBtnClick"),
-                    Button("ButtonNo", "Từ chối", "InviteFriendManager.OnCancelBtnClick"),
-                },
-            },
             ["Prefabs/FriendZone/FriendItem"] = new Obj("FriendItem", "FriendItemController")
             {
                 Set = new[] { "FriendItemController._leftBtnText = ButtonLeft/Text", "FriendItemController._rightBtnText = ButtonRight/Text" },

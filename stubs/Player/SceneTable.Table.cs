@@ -133,16 +133,14 @@ namespace UnityPlayer
                 Children = new[] { new Obj("_ImageIconCheck") { Text = "✓", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } } },
             },
             // The invitation a player gets: who invites, to which table; it closes with a hide animation.
+            // The invitation popup; its hide clip ends by deactivating it, whether a button or the countdown hides it.
             ["Prefabs/InviteFriend/InviteFriend"] = new Obj("InviteFriend", "InviteFriendManager", "UnityEngine.Animator")
             {
+                Set = new[] { "UnityEngine.Animator.clipEvents = isShow=false -> DeactiveInviteFriendPanel" },
                 Children = new[]
                 {
                     Button("ButtonYes", "Đồng ý", "InviteFriendManager.OnYesBtnClick"),
-                    new Obj("ButtonNo", "UnityEngine.UI.Button")
-                    {
-                        Text = "Từ chối",
-                        Calls = new[] { "onClick -> InviteFriendManager.OnCancelBtnClick", "onClick -> InviteFriendManager.DeactiveInviteFriendPanel" },
-                    },
+                    Button("ButtonNo", "Từ chối", "InviteFriendManager.OnCancelBtnClick"),
                 },
             },
             ["Prefabs/DialogReport/DialogReport"] = new Obj("DialogReport", "DialogReportV2")
