@@ -18,6 +18,8 @@ namespace GameServer
         public long Money { get; set; }
         public FreeCoinRecord FreeCoins { get; set; } = new FreeCoinRecord();
         public string Avatar { get; set; } = "";
+        /// <summary>The ids of the accounts this one is friends with (both ways).</summary>
+        public List<int> Friends { get; set; } = new List<int>();
         /// <summary>The mailbox, newest first; null until the server first looks at it.</summary>
         public List<Mail> Mails { get; set; }
     }
@@ -75,6 +77,11 @@ namespace GameServer
                 all.Add(a);
                 return a;
             }
+        }
+
+        public static Account Find(int id)
+        {
+            lock (Lock) return all.FirstOrDefault(a => a.Id == id);
         }
 
         public static bool NameTaken(string name)

@@ -44,6 +44,7 @@ namespace GameServer
             Port = ((IPEndPoint)listener.LocalEndpoint).Port;
             On<SystemMessage>(SystemCommand.PING_MESSAGE, (c, m) => c.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.PING_MESSAGE).Build()));
             Lobby = new Lobby(this);
+            new Friends(this);
             MailBox = new MailBox(this);
             MiniGames = new MiniGames(this);
             new Shop(this);
@@ -124,8 +125,8 @@ namespace GameServer
 
         public Server Server { get { return server; } }
 
-        /// <summary>Sends one message framed as the client reads it: varint length, command byte, body.</summary>
-        public void Send(IMessageLite message)
+        /// <summary>One message framed as the client reads it: varint length, command byte, body.</summary>
+        public static byte[] Frame(IMessageLite message)
         {
             int n = message.SerializedSize + 1;
             var frame = new byte[CodedOutputStream.ComputeRawVarint32Size((uint)n) + n];
@@ -133,6 +134,13 @@ namespace GameServer
             output.WriteRawVarint32((uint)n);
             output.WriteRawByte((byte)CommandOf(message.GetType()));
             message.WriteTo(output);
+            return frame;
+        }
+
+        /// <summary>Sends one message, framed.</summary>
+        public void Send(IMessageLite message)
+        {
+            var frame = Frame(message);
             lock (stream)
             {
                 try { stream.Write(frame, 0, frame.Length); }
@@ -152,7 +160,7 @@ namespace GameServer
                 {
                     if (frame.Length == 0) continue;
                     var command = (MessageCommand)frame[0];
-                    var message = Parse(command, CodedInputStream.CreateInstance(new ArraySegment<byte>(frame, 1, frame.Length - 1).ToArray()));
+                    var message = Parse(command, CodedInputStream.CreateInstance(frame.AsSpan(1).ToArray()));
                     if (message != null) server.Handle(this, command, message);
                 }
             }
@@ -167,7 +175,8 @@ namespace GameServer
             }
         }
 
-        static object Parse(MessageCommand command, CodedInputStream body)
+        /// <summary>The top-level message a frame's command byte names, read from its body; null for another command.</summary>
+        public static object Parse(MessageCommand command, CodedInputStream body)
         {
             switch (command)
             {
