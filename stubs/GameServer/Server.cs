@@ -43,6 +43,7 @@ namespace GameServer
             On<SystemMessage>(SystemCommand.PING_MESSAGE, (c, m) => c.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.PING_MESSAGE).Build()));
             Lobby = new Lobby(this);
             MailBox = new MailBox(this);
+            new Table(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 
