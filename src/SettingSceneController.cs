@@ -56,7 +56,8 @@ public class SettingSceneController : BaseSceneControllerV2, IQRCodeInfo, IMessa
 
     private void InitSetting()
     {
-        // The sliders act as two-state switches. For sound, 1 means not muted.
+        // The sliders act as two-state switches, their handlers take the slider's value. For sound,
+        // 1 means not muted.
         _sliderSound.value = SoundManager.IsMute() ? 0 : 1;
         _sliderViberate.value = SoundManager.IsVibrate() ? 1 : 0;
 
@@ -103,14 +104,16 @@ public class SettingSceneController : BaseSceneControllerV2, IQRCodeInfo, IMessa
         MonoSingleton<GameSceneManager>.Instance.LoadScene("SettingScene", true, false);
     }
 
-    public void OnValueChanged_Sound(bool isEnable)
+    public void OnValueChanged_Sound(float value)
     {
+        bool isEnable = value > 0;
         SoundManager.SetMute(!isEnable);
         SoundManager.PlayOneShot("Sounds/General_TapButton");
     }
 
-    public void OnValueChanged_Viberate(bool isEnable)
+    public void OnValueChanged_Viberate(float value)
     {
+        bool isEnable = value > 0;
         SoundManager.SetVirate(isEnable);
         if (isEnable)
         {
@@ -118,14 +121,16 @@ public class SettingSceneController : BaseSceneControllerV2, IQRCodeInfo, IMessa
         }
     }
 
-    public void OnValueChanged_Invite(bool isEnable)
+    public void OnValueChanged_Invite(float value)
     {
+        bool isEnable = value > 0;
         // Switch on means invites are blocked.
         DefaultInstance<LobbyController>.Default.IsBlockInvite = isEnable;
     }
 
     public void OnGuideBtnClick()
     {
+        Application.OpenURL(DefaultInstance<LobbyController>.Default.WebGuideUrl);
     }
 
     public void OnSupportBtnClick()

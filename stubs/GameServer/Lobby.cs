@@ -72,6 +72,9 @@ namespace GameServer
             server.Disconnected += c => { lock (Accounts.Lock) { if (sessions.TryGetValue(c, out var s)) { Leave(s); sessions.Remove(c); } } };
         }
 
+        /// <summary>Told, under the lock, of each player who left a table, with the table as the player left it.</summary>
+        public event Action<Account, Room> Left;
+
         /// <summary>The session of a connection; its Account is null until it logs in.</summary>
         public Session SessionOf(Connection c)
         {
@@ -160,7 +163,8 @@ namespace GameServer
             {
                 var a = s.Account;
                 c.Send(ProfileMessage.CreateBuilder().SetCommand(ProfileCommand.PROFILE_RESPONSE).SetMsgResponseProfile(ProfileResponse.CreateBuilder()
-                    .SetUserID(a.Id).SetUsername(a.Key).SetDisplayName(a.Name).SetAvatar(a.Avatar).SetUserMoney(a.Money).SetLevel(1).SetIsPlaying(false)).Build());
+                    .SetUserID(a.Id).SetUsername(a.Key).SetDisplayName(a.Name).SetAvatar(a.Avatar).SetUserMoney(a.Money).SetLevel(1).SetIsPlaying(false)
+                    .SetLinkHelp("http://127.0.0.1/help").SetLinkRating("http://127.0.0.1/rating")).Build());
             });
         }
 
@@ -336,6 +340,7 @@ namespace GameServer
             var room = s.Room;
             if (room == null) return;
             room.Seats.RemoveAll(x => x.Account == s.Account);
+            Left?.Invoke(s.Account, room);
             s.Room = null;
             bool ownerLeft = room.OwnerId == s.Account.Id;
             if (ownerLeft) room.OwnerId = room.Seats.Count > 0 ? room.Seats[0].Account.Id : 0;

@@ -34,6 +34,9 @@ namespace GameServer
         /// <summary>The players' mailboxes; a test puts mail in them.</summary>
         public MailBox MailBox { get; }
 
+        /// <summary>What the server tells a connected player unasked (pushes, money, errors, a new address, a reload) and dropped connections; a test makes them happen.</summary>
+        public Notices Notices { get; }
+
         /// <summary>Listens on loopback at once; port 0 takes a free one (see Port).</summary>
         public Server(int port = 0)
         {
@@ -44,6 +47,8 @@ namespace GameServer
             Lobby = new Lobby(this);
             MailBox = new MailBox(this);
             new Table(this);
+            new Settings(this);
+            Notices = new Notices(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 
@@ -51,6 +56,13 @@ namespace GameServer
         public void On<T>(Enum sub, Action<Connection, T> handler)
         {
             handlers[(Connection.CommandOf(typeof(T)), Convert.ToInt32(sub))] = (c, m) => handler(c, (T)m);
+        }
+
+        /// <summary>The handler answering requests of message type T whose command is sub, or null: a part that answers more cases of a request hands the others on to it.</summary>
+        public Handler HandlerOf<T>(Enum sub)
+        {
+            handlers.TryGetValue((Connection.CommandOf(typeof(T)), Convert.ToInt32(sub)), out var h);
+            return h;
         }
 
         public void Dispose()

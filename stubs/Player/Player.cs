@@ -94,6 +94,7 @@ namespace UnityPlayer
                 if (s is UnityEngine.UI.Button && s.isActiveAndEnabled) lines.Add("button " + path + " " + Quote(Label(g)) + Off(s));
                 else if (s is InputField f && s.isActiveAndEnabled) lines.Add("input " + path + " " + Quote(f.text) + Off(s));
                 else if (s is Toggle o && s.isActiveAndEnabled) lines.Add("toggle " + path + " " + Quote(Label(g)) + (o.isOn ? " on" : " off") + Off(s));
+                else if (s is Slider d && Switch(s) && s.isActiveAndEnabled) lines.Add("slider " + path + " " + Quote(Label(g)) + " " + d.value.ToString(CultureInfo.InvariantCulture) + Off(s));
                 else if (!string.IsNullOrEmpty(TextOf(g)) && Owner(g.transform.parent) == null)
                     lines.Add("text " + path + " " + Quote(TextOf(g)));
             }
@@ -173,13 +174,16 @@ namespace UnityPlayer
             return s == null || Tappables(s.gameObject) == 1 ? s : null;
         }
 
-        /// <summary>The buttons, toggles and fields at or under g (a slider inside a row is part of its picture).</summary>
+        /// <summary>The buttons, toggles, switches and fields at or under g (a slider inside a row is part of its picture).</summary>
         static int Tappables(GameObject g)
         {
             int n = 0;
-            foreach (var s in g.GetComponentsInChildren<Selectable>()) if (s is UnityEngine.UI.Button || s is Toggle || s is InputField) n++;
+            foreach (var s in g.GetComponentsInChildren<Selectable>()) if (s is UnityEngine.UI.Button || s is Toggle || s is InputField || Switch(s)) n++;
             return n;
         }
+
+        /// <summary>A slider the scene wires to a handler: the player sets it (a switch), it does not only show a value.</summary>
+        static bool Switch(Selectable s) { return s is Slider d && d.onValueChanged.GetPersistentEventCount() > 0; }
 
         /// <summary>The active texts under a button or toggle, joined; a button whose first text is empty shows a picture, named by its sprite.</summary>
         static string Label(GameObject g)

@@ -14,7 +14,8 @@ namespace UnityPlayer
         public readonly string Name;
         public readonly string[] Types;
         public Obj[] Children = new Obj[0];
-        /// <summary>"[Type.]event -> Type.Method": a persistent call from a UnityEvent of this object to a behaviour of the same scene or prefab.</summary>
+        /// <summary>"[Type.]event -> Type.Method": a persistent call from a UnityEvent of this object to a behaviour of the same scene or prefab;
+        /// "Type.Method(arg)" passes a fixed argument: an object of the same scene or prefab by name (its component of the parameter's type), or a plain value.</summary>
         public string[] Calls = new string[0];
         /// <summary>"Type.field = value": a serialized field as the file sets it; a reference is a path below the object, a list's paths are comma-separated.</summary>
         public string[] Set = new string[0];
@@ -45,7 +46,7 @@ namespace UnityPlayer
 
         static Obj Canvases()
         {
-            return new Obj("Canvas", "CoreFramework.UI.CanvasManager") { Children = new[] { new Obj("Main", "UnityEngine.Canvas"), new Obj("Overlay", "UnityEngine.Canvas") } };
+            return new Obj("Canvas", "CoreFramework.UI.CanvasManager") { Children = new[] { new Obj("Main", "UnityEngine.Canvas"), new Obj("Overlay", "UnityEngine.Canvas", "UnityEngine.UI.Image") } };
         }
 
         static Obj Toggle(string name, string label, string handler)
@@ -214,6 +215,8 @@ namespace UnityPlayer
                                 Button("ButtonShop", "Cửa hàng", "GameEntrySceneController.OnShopClick"),
                                 Button("ButtonEvent", "Sự kiện", "GameEntrySceneController.OnEventClick"),
                                 Button("ButtonSetting", "Cài đặt", "GameEntrySceneController.OnSettingClick"),
+                                // The player's balance.
+                                new Obj("UserInfo", "UserInfoController"),
                             },
                         },
                         new Obj("mGameListController")
@@ -426,9 +429,11 @@ namespace UnityPlayer
                 {
                     var sides = call.Split(new[] { " -> " }, StringSplitOptions.None);
                     var ev = Event(m.Value, sides[0]);
-                    int dot = sides[1].LastIndexOf('.');
-                    var target = Behaviour(made, sides[1].Substring(0, dot), m.Value);
-                    if (ev != null && target != null) ev.AddPersistentListener(target, sides[1].Substring(dot + 1));
+                    int open = sides[1].IndexOf('(');
+                    var method = open < 0 ? sides[1] : sides[1].Substring(0, open);
+                    int dot = method.LastIndexOf('.');
+                    var target = Behaviour(made, method.Substring(0, dot), m.Value);
+                    if (ev != null && target != null) ev.AddPersistentListener(target, method.Substring(dot + 1), open < 0 ? null : Argument(made, target, method.Substring(dot + 1), sides[1].Substring(open + 1).TrimEnd(')')));
                     else Debug.LogWarning("scene table: cannot wire " + call + " on " + m.Value.name);
                 }
         }
@@ -454,6 +459,15 @@ namespace UnityPlayer
             if (!typeof(UnityEngine.Object).IsAssignableFrom(type)) return Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
             var t = g.transform.Find(text);
             return t == null ? null : type == typeof(GameObject) ? t.gameObject : (object)t.gameObject.GetComponent(type);
+        }
+
+        /// <summary>A persistent call's fixed argument: the component of the parameter's type on the object of that name, or the value that text gives.</summary>
+        static object Argument(List<KeyValuePair<Obj, GameObject>> made, Component target, string method, string text)
+        {
+            var type = Array.Find(target.GetType().GetMethods(), x => x.Name == method && x.GetParameters().Length == 1).GetParameters()[0].ParameterType;
+            if (!typeof(UnityEngine.Object).IsAssignableFrom(type)) return Value(target.gameObject, type, text);
+            var g = made.Find(x => x.Value.name == text).Value;
+            return type == typeof(GameObject) ? g : (object)g.GetComponent(type);
         }
 
         /// <summary>The UnityEvent named by "Type.member", or by "member" on any component of g.</summary>

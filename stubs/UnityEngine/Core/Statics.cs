@@ -55,7 +55,9 @@ namespace UnityEngine
         public static RuntimePlatform platform { get; set; } = RuntimePlatform.Android;
         public static string version { get; set; } = "1.0.0";
         public static string identifier { get; set; } = "com.example.cardgame";
-        public static void OpenURL(string url) { Debug.Log("OpenURL " + url); }
+        /// <summary>The address the last OpenURL opened; null before any.</summary>
+        public static string openedURL { get; set; }
+        public static void OpenURL(string url) { openedURL = url; Debug.Log("OpenURL " + url); }
         public static void Quit() { Engine.Quit(); }
     }
 

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.UI's selectables: Selectable, Button (a tap invokes onClick), Toggle and ToggleGroup, Slider.
+// Stands in for UnityEngine.UI's selectables: Selectable, Button (a tap invokes onClick), Toggle and ToggleGroup, Slider (a tap moves it to its other end).
 using System;
 using System.Collections.Generic;
 using UnityEngine.Events;
@@ -119,7 +119,8 @@ namespace UnityEngine.UI
         }
     }
 
-    public class Slider : Selectable
+    /// <summary>A tap moves the handle to the end of the track it is not at (a two-state slider is a switch).</summary>
+    public class Slider : Selectable, IPointerClickHandler
     {
         [Serializable] public class SliderEvent : UnityEvent<float> { }
 
@@ -140,6 +141,11 @@ namespace UnityEngine.UI
                 _value = v;
                 onValueChanged.Invoke(v);
             }
+        }
+
+        public virtual void OnPointerClick(PointerEventData eventData)
+        {
+            if (IsActive() && IsInteractable()) value = value < maxValue ? maxValue : minValue;
         }
     }
 }
