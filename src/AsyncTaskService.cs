@@ -4,8 +4,8 @@ using CoreFramework.Singleton;
 using UnityEngine;
 
 /// <summary>
-/// Runs routines as coroutines on an object that outlives scenes. StopSchedule stops every running
-/// routine of the same iterator type as the one given, since callers pass a fresh iterator.
+/// Runs routines as coroutines on an object that outlives scenes. StopSchedule stops the routine
+/// given, if it still runs.
 /// </summary>
 public class AsyncTaskService : MonoSingleton<AsyncTaskService>
 {
@@ -19,14 +19,11 @@ public class AsyncTaskService : MonoSingleton<AsyncTaskService>
     public static void StopSchedule(IEnumerator task)
     {
         var service = Instance;
-        foreach (var running in new List<IEnumerator>(service._tasks.Keys))
+        Coroutine coroutine;
+        if (task != null && service._tasks.TryGetValue(task, out coroutine))
         {
-            if (running.GetType() == task.GetType())
-            {
-                var coroutine = service._tasks[running];
-                service._tasks.Remove(running);
-                if (coroutine != null) service.StopCoroutine(coroutine);
-            }
+            service._tasks.Remove(task);
+            if (coroutine != null) service.StopCoroutine(coroutine);
         }
     }
 

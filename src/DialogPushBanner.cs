@@ -88,6 +88,7 @@ public class DialogPushBanner : DialogBase, IPointerClickHandler
                 if (_instance != null)
                 {
                     Dismiss();
+                    _instance = null;
                 }
             }).SetDelay(0.1f);
         } 
@@ -96,6 +97,7 @@ public class DialogPushBanner : DialogBase, IPointerClickHandler
             if (_instance != null)
             {
                 Dismiss();
+                _instance = null;
             }
         }
     }

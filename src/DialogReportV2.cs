@@ -135,12 +135,9 @@ public class DialogReportV2 : DialogBase, IReportContent
     {
         _dropReportReason.ClearOptions();
 
-        // The placeholder is added only when the list is empty, so server reasons start at option
-        // 0 and the first one can never be submitted.
-        if (listReason.Count == 0)
-        {
-            listReason.Insert(0, _placeHolderReason);
-        }
+        // Mutates the caller's list by inserting the placeholder first, so server reasons start at
+        // option 1.
+        listReason.Insert(0, _placeHolderReason);
         _dropReportReason.AddOptions(listReason);
         _dropReportReason.captionText.text = _placeHolderReason;
     }

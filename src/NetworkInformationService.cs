@@ -25,6 +25,8 @@ public class NetworkInformationService  : DefaultInstance<NetworkInformationServ
     private float _pingDuration;
     private bool _isPingProblem = false;
     private Stopwatch _watch;
+    private IEnumerator _pingLoop;
+    private IEnumerator _checkServiceLoop;
     public NetworkInformationService()
     {
 
@@ -64,7 +66,7 @@ public class NetworkInformationService  : DefaultInstance<NetworkInformationServ
     public void StartCheckInternetService()
     {
         _isRunningNonLoginService = true;
-        AsyncTaskService.Schedule(CheckServiceAsync());
+        AsyncTaskService.Schedule(_checkServiceLoop = CheckServiceAsync());
     }
 
     public void Start()
@@ -74,8 +76,8 @@ public class NetworkInformationService  : DefaultInstance<NetworkInformationServ
         _pingCounter = 0;
         _isRunningNonLoginService = false;
         _isPingProblem = false;
-        AsyncTaskService.StopSchedule(CheckServiceAsync());
-        AsyncTaskService.Schedule(PingAsync());
+        AsyncTaskService.StopSchedule(_checkServiceLoop);
+        AsyncTaskService.Schedule(_pingLoop = PingAsync());
     }
 
     public void Stop()
@@ -83,8 +85,8 @@ public class NetworkInformationService  : DefaultInstance<NetworkInformationServ
         _isPingProblem = false;
         _isRunning = false;
         _isRunningNonLoginService = false;
-        AsyncTaskService.StopSchedule(CheckServiceAsync());
-        AsyncTaskService.StopSchedule(PingAsync());
+        AsyncTaskService.StopSchedule(_checkServiceLoop);
+        AsyncTaskService.StopSchedule(_pingLoop);
     }
 
     private IEnumerator PingAsync()

@@ -18,6 +18,8 @@ public class SeatMoneyUpdater : MonoBehaviour
     private List<long> _listUpdatedMoney = new List<long>();
 
     private bool _isDestroying = false;
+
+    private IEnumerator _showMoney;
     
     void Start ()
     {
@@ -27,7 +29,7 @@ public class SeatMoneyUpdater : MonoBehaviour
 
     private void OnDestroy()
     {
-        AsyncTaskService.StopSchedule(OnShowMoney());
+        AsyncTaskService.StopSchedule(_showMoney);
         _isDestroying = true;
     }
 
@@ -41,7 +43,7 @@ public class SeatMoneyUpdater : MonoBehaviour
         _listUpdatedMoney.Add(reward);
         if (_listUpdatedMoney.Count == 1)
         {
-            AsyncTaskService.Schedule(OnShowMoney());
+            AsyncTaskService.Schedule(_showMoney = OnShowMoney());
         }
     }
 

@@ -113,13 +113,18 @@ namespace NetworkService
             MonoSingleton<JackpotController>.Instance.Destroy();
 
             // Setting -1 clears the remembered platform, so the next launch does not log back in
-            // automatically with it.
+            // automatically with it; the user id and login type go with it.
             PlayerPrefs.SetInt("KLastPlayedPlatform", -1);
+            PlayerPrefs.SetString("KLastUserID", string.Empty);
+            PlayerPrefs.SetInt("LoginType", 0);
             PlayerPrefs.Save();
 
             // Cleanup runs before the socket is purged and before the login scene loads, so no
-            // controller still holds live state when the scene changes.
+            // controller still holds live state when the scene changes; nor is the session kept
+            // for a reconnect, nor the red dots.
             Cleanup();
+            CacheManager.Default.DestroyInstance();
+            IngameNotificationController.Default.DestroyInstance();
             MonoSingleton<SocketObject>.Instance.Purged();
             MonoSingleton<GameSceneManager>.Instance.LoadScene("LoginScene");
         }
