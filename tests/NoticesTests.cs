@@ -1,0 +1,86 @@
+using System.Linq;
+using com.velretor.nplay.proto;
+using CoreFramework.SceneManager;
+using CoreFramework.Singleton;
+using UnityEngine;
+using UnityPlayer;
+using Xunit;
+
+public class NoticesTests
+{
+    static bool Shows(Player player, string part) { return player.Screen().Any(l => l.Contains(part)); }
+
+    /// <summary>Taps that dialog button once the text is up, and waits for the dialog to go.</summary>
+    static void Answer(Player player, string text, string button)
+    {
+        Assert.True(player.RunUntil(() => Shows(player, "\"" + text + "\""), 10));
+        player.RunFor(0.5f);
+        Assert.True(player.Tap(button));
+        Assert.True(player.RunUntil(() => !Shows(player, "\"" + text + "\""), 5));
+    }
+
+    [Fact]
+    public void EachPushOpensWhatItNames()
+    {
+        Game.Run("Hai Yen", player =>
+        {
+            int me = ProfileController.Default.Profile.UserId;
+            var notices = player.Server.Notices;
+
+            notices.Push(me, PushType.PUSH_CENTER, "Máy chủ bảo trì lúc 2 giờ sáng.");
+            Assert.True(player.RunUntil(() => Shows(player, "/_title \"THÔNG BÁO\""), 10));
+            Answer(player, "Máy chủ bảo trì lúc 2 giờ sáng.", "_buttonMiddle");
+
+            notices.Push(me, PushType.PUSH_WAP, "Xem ưu đãi mới?", "http://127.0.0.1/offer");
+            Answer(player, "Xem ưu đãi mới?", "_buttonRight");
+            Assert.Equal("http://127.0.0.1/offer", Application.openedURL);
+
+            // A forced update cannot be closed by a tap outside it, only by going to the store.
+            notices.Push(me, PushType.FORCE_UPDATE, "Hãy cập nhật phiên bản mới.", "http://127.0.0.1/store");
+            Assert.True(player.RunUntil(() => Shows(player, "\"Hãy cập nhật phiên bản mới.\""), 10));
+            player.RunFor(0.5f);
+            player.Tap("Canvas/Overlay/DialogLayer(Clone)");
+            player.RunFor(0.5f);
+            Assert.True(Shows(player, "\"Hãy cập nhật phiên bản mới.\""));
+            Answer(player, "Hãy cập nhật phiên bản mới.", "_buttonMiddle");
+            Assert.Equal("http://127.0.0.1/store", Application.openedURL);
+
+            notices.Push(me, PushType.PUSH_BANNER, "Sự kiện nhân đôi xu đang diễn ra!");
+            Assert.True(player.RunUntil(() => Shows(player, "DialogPushBanner(Clone)/ProContentText \"Sự kiện nhân đôi xu đang diễn ra!\""), 10));
+            Assert.True(player.RunUntil(() => !Shows(player, "DialogPushBanner"), 10));
+            notices.Push(me, PushType.PUSH_BANNER, "Giải đấu mới mở!");
+            Assert.True(player.RunUntil(() => Shows(player, "DialogPushBanner(Clone)/ProContentText \"Giải đấu mới mở!\""), 10));
+
+            notices.Push(me, PushType.PUSH_SHOW_FREE_NCOIN, "");
+            Assert.True(player.RunUntil(() => MonoSingleton<GameSceneManager>.Instance.CurrentScene == "FreeNCoinSceneAdd", 10));
+            Assert.False(LobbyController.Default.NeedShowFreeNcoin);
+        });
+    }
+
+    [Fact]
+    public void MoneyChangesShowInTheLobbyAndOnTheSeatAndErrorsAsADialogOrAToastAtATable()
+    {
+        Game.Run("Bich Ngoc", player =>
+        {
+            int me = ProfileController.Default.Profile.UserId;
+            var notices = player.Server.Notices;
+            Assert.True(player.RunUntil(() => Shows(player, "UserInfo/_userNCoinValue \"100.000\""), 10));
+            notices.ChangeMoney(me, 20000, "Quà tặng từ sự kiện.");
+            Assert.True(player.RunUntil(() => Shows(player, "UserInfo/_userNCoinValue \"120.000\""), 10));
+            notices.ShowError(me, "Bạn đã nhận quà này rồi.");
+            Answer(player, "Bạn đã nhận quà này rồi.", "_buttonMiddle");
+
+            player.Tap("IconGame1");
+            Assert.True(player.RunUntil(() => Shows(player, "ButtonGotIt"), 10));
+            player.Tap("ButtonGotIt");
+            player.Tap("BetItem0");
+            Assert.True(player.RunUntil(() => Game.In("GameTLMNScene") && Shows(player, "text GameTLMNScene/_seatMgr/Seat0/_money \"120.000\""), 10));
+            notices.ChangeMoney(me, -5000, "Phí vào bàn.");
+            Assert.True(player.RunUntil(() => Shows(player, "text GameTLMNScene/_seatMgr/Seat0/_money \"115.000\""), 10));
+            Assert.True(player.RunUntil(() => Shows(player, "text GameTLMNScene/_uiViewMgr/_textMyMoney \"115.000\""), 10));
+            notices.ShowError(me, "Bàn sắp đóng.");
+            Assert.True(player.RunUntil(() => Shows(player, "ToastPanel(Clone)/Text \"Bàn sắp đóng.\""), 10));
+            Assert.False(Shows(player, "_buttonMiddle"));
+        });
+    }
+}
