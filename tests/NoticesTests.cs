@@ -83,4 +83,64 @@ public class NoticesTests
             Assert.False(Shows(player, "_buttonMiddle"));
         });
     }
+
+    [Fact]
+    public void ADroppedConnectionComesBackQuietlyAndThePlayerIsStillInTheLobby()
+    {
+        Game.Run("Minh Khang", player =>
+        {
+            int me = ProfileController.Default.Profile.UserId;
+            var before = player.Server.Lobby.ConnectionsOf(me).Single();
+            Assert.True(player.Server.Notices.Drop(me));
+            Assert.True(player.RunUntil(() => player.Server.Lobby.ConnectionsOf(me).Any(c => c != before), 15));
+            player.RunFor(1);
+            Assert.True(Game.In("GameEntryScene"));
+            Assert.False(Shows(player, "THÔNG BÁO"));
+            player.Tap("ButtonSetting");
+            Assert.True(player.RunUntil(() => Game.In("SettingScene"), 10));
+        });
+    }
+
+    [Fact]
+    public void WithTheServerGoneTwoQuietRetriesThenItAsksAndTriesAgain()
+    {
+        Game.Run("Gia Huy", player =>
+        {
+            int me = ProfileController.Default.Profile.UserId, port = player.Server.Port;
+            player.Server.Dispose();
+            Assert.True(player.RunUntil(() => Shows(player, "\"Lỗi kết nối!\\nXin vui lòng thử lại!\""), 30));
+            Assert.Single(player.Screen(), l => l.Contains("/_content \"Lỗi kết nối!"));
+            using (var again = new GameServer.Server(port))
+            {
+                player.RunFor(0.5f);
+                player.Tap("_buttonMiddle");
+                Assert.True(player.RunUntil(() => again.Lobby.ConnectionsOf(me).Count == 1, 15));
+                player.RunFor(1);
+                Assert.True(Game.In("GameEntryScene"));
+                Assert.False(Shows(player, "Lỗi kết nối"));
+            }
+        });
+    }
+
+    [Fact]
+    public void ANewAddressIsWhereTheNextConnectionGoesAndAReloadLogsOut()
+    {
+        Game.Run("Phuong Thao", player =>
+        {
+            int me = ProfileController.Default.Profile.UserId;
+            using (var moved = new GameServer.Server())
+            {
+                Assert.True(player.Server.Notices.MoveTo(me, "127.0.0.1", moved.Port));
+                player.RunFor(0.5f);
+                Assert.Single(player.Server.Lobby.ConnectionsOf(me));
+                player.Server.Notices.Drop(me);
+                Assert.True(player.RunUntil(() => moved.Lobby.ConnectionsOf(me).Count == 1, 15));
+                Assert.Empty(player.Server.Lobby.ConnectionsOf(me));
+
+                moved.Notices.Reload(me);
+                Assert.True(player.RunUntil(() => Game.In("LoginScene") && Shows(player, "ButtonGuest"), 10));
+                Assert.Equal(-1, PlayerPrefs.GetInt("KLastPlayedPlatform"));
+            }
+        });
+    }
 }
