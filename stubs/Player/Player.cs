@@ -138,7 +138,7 @@ namespace UnityPlayer
         }
 
         /// <summary>The game's static state a new process would not have: its network layer, torn down as a logout does, and these types' static fields.</summary>
-        static readonly string[] Fresh = { "LoginSceneViewController", "NativeUtilities.SocialNative.SocialManager" };
+        static readonly string[] Fresh = { "LoginSceneViewController", "NativeUtilities.SocialNative.SocialManager", "FreeNcoinSceneController", "SettingSceneController" };
 
         /// <summary>Destroys every object, leaves the game's statics as a new process has them and stops the server stand-in.</summary>
         public void Stop()
