@@ -12,6 +12,9 @@ public class CacheManager : DefaultInstance<CacheManager>
 
     public void Collect()
     {
+        // A second cleanup before the next Initialize (a timed-out connect or login, then
+        // Reconnecting) finds fresh, empty controllers: what the first one kept stays.
+        if (_profile != null) return;
         _profile = ProfileController.Default;
         _lobby = LobbyController.Default;
         _room = RoomController.Default;

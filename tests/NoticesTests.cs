@@ -19,6 +19,16 @@ public class NoticesTests
         Assert.True(player.RunUntil(() => !Shows(player, "\"" + text + "\""), 5));
     }
 
+    /// <summary>From the lobby to a seat at a table of the first game's lowest bet.</summary>
+    internal static void SitDown(Player player)
+    {
+        player.Tap("IconGame1");
+        Assert.True(player.RunUntil(() => Shows(player, "ButtonGotIt") && Shows(player, "/BetItem0 "), 10));
+        player.Tap("ButtonGotIt");
+        player.Tap("BetItem0");
+        Assert.True(player.RunUntil(() => Game.In("GameTLMNScene") && Shows(player, "Seat1/_name"), 10));
+    }
+
     [Fact]
     public void EachPushOpensWhatItNames()
     {
@@ -70,11 +80,8 @@ public class NoticesTests
             notices.ShowError(me, "Bạn đã nhận quà này rồi.");
             Answer(player, "Bạn đã nhận quà này rồi.", "_buttonMiddle");
 
-            player.Tap("IconGame1");
-            Assert.True(player.RunUntil(() => Shows(player, "ButtonGotIt"), 10));
-            player.Tap("ButtonGotIt");
-            player.Tap("BetItem0");
-            Assert.True(player.RunUntil(() => Game.In("GameTLMNScene") && Shows(player, "text GameTLMNScene/_seatMgr/Seat0/_money \"120.000\""), 10));
+            SitDown(player);
+            Assert.True(player.RunUntil(() => Shows(player, "text GameTLMNScene/_seatMgr/Seat0/_money \"120.000\""), 10));
             notices.ChangeMoney(me, -5000, "Phí vào bàn.");
             Assert.True(player.RunUntil(() => Shows(player, "text GameTLMNScene/_seatMgr/Seat0/_money \"115.000\""), 10));
             Assert.True(player.RunUntil(() => Shows(player, "text GameTLMNScene/_uiViewMgr/_textMyMoney \"115.000\""), 10));
@@ -141,6 +148,38 @@ public class NoticesTests
                 Assert.True(player.RunUntil(() => Game.In("LoginScene") && Shows(player, "ButtonGuest"), 10));
                 Assert.Equal(-1, PlayerPrefs.GetInt("KLastPlayedPlatform"));
             }
+        });
+    }
+
+    /// <summary>A hand that waits: the table's game is not what these tests are about.</summary>
+    sealed class Waiting : GameServer.IHand
+    {
+        public GameServer.Seat Back;
+        public void Handle(GameServer.Seat seat, InGameMessage m) { }
+        public void Rejoin(GameServer.Seat seat) { Back = seat; }
+    }
+
+    [Fact]
+    public void APlayerDroppedDuringAHandIsBackAtItsSeat()
+    {
+        Game.Run("Duc Tri", player =>
+        {
+            int me = ProfileController.Default.Profile.UserId;
+            SitDown(player);
+            var before = player.Server.Lobby.ConnectionsOf(me).Single();
+            var room = player.Server.Lobby.SessionOf(before).Room;
+            var hand = new Waiting();
+            lock (GameServer.Accounts.Lock) room.Hand = hand;
+            ProfileController.Default.StartGame();
+
+            player.Server.Notices.Drop(me);
+            Assert.True(player.RunUntil(() => hand.Back != null, 15));
+            Assert.NotSame(before, hand.Back.Connection);
+            Assert.Same(room.SeatOf(me), hand.Back);
+            Assert.False(hand.Back.Leaving);
+            player.RunFor(1);
+            Assert.True(Game.In("GameTLMNScene"));
+            Assert.False(Shows(player, "THÔNG BÁO"));
         });
     }
 }

@@ -146,11 +146,7 @@ public class SettingsTests
     {
         Game.Run("Thanh Mai", player =>
         {
-            player.Tap("IconGame1");
-            Assert.True(player.RunUntil(() => Shows(player, "ButtonGotIt"), 10));
-            player.Tap("ButtonGotIt");
-            player.Tap("BetItem0");
-            Assert.True(player.RunUntil(() => Game.In("GameTLMNScene") && Shows(player, "Seat1/_name"), 10));
+            NoticesTests.SitDown(player);
             var met = player.Find("GameTLMNScene/_seatMgr/Seat1/_name").GetComponent<UnityEngine.UI.Text>().text;
             player.Tap("_buttonBack");
             Assert.True(player.RunUntil(() => Game.In("BoardListScene") && Shows(player, "BoardListScene/ButtonBack"), 10));

@@ -69,7 +69,21 @@ namespace GameServer
             server.On<InGameMessage>(InGameCommand.QUICK_PLAY, QuickPlay);
             server.On<InGameMessage>(InGameCommand.CREATE_NEW_ROOM, CreateRoom);
             server.On<InGameMessage>(InGameCommand.LEAVE_GAME, (c, m) => Logged(c, s => LeaveTable(c, s)));
-            server.Disconnected += c => { lock (Accounts.Lock) { if (sessions.TryGetValue(c, out var s)) { Leave(s); sessions.Remove(c); } } };
+            server.Disconnected += c =>
+            {
+                lock (Accounts.Lock)
+                {
+                    if (!sessions.TryGetValue(c, out var s)) return;
+                    // A player dropped during a hand keeps session and seat until the hand ends (then leaves), unless it comes back first (Resume).
+                    var seat = s.Room?.Hand != null ? s.Room.SeatOf(s.Account.Id) : null;
+                    if (seat != null) seat.Leaving = true;
+                    else
+                    {
+                        Leave(s);
+                        sessions.Remove(c);
+                    }
+                }
+            };
         }
 
         /// <summary>Told, under the lock, of each player who left a table, with the table as the player left it.</summary>
@@ -82,6 +96,25 @@ namespace GameServer
             {
                 if (!sessions.TryGetValue(c, out var s)) sessions[c] = s = new Session();
                 return s;
+            }
+        }
+
+        /// <summary>SYSTEM_RECONNECT: a player dropped during a hand takes its session and seat back on connection c; the seat, or null when the hand is over or the player is still there.</summary>
+        public Seat Resume(Connection c, int userId)
+        {
+            lock (Accounts.Lock)
+            {
+                foreach (var x in sessions.Where(x => x.Key != c && x.Value.Account?.Id == userId && x.Value.Room?.Hand != null).ToList())
+                {
+                    var seat = x.Value.Room.SeatOf(userId);
+                    if (seat.Connection != x.Key || !seat.Leaving) continue;
+                    sessions.Remove(x.Key);
+                    sessions[c] = x.Value;
+                    seat.Connection = c;
+                    seat.Leaving = false;
+                    return seat;
+                }
+                return null;
             }
         }
 

@@ -1,4 +1,4 @@
-// Stand-in for what the game server tells a connected player unasked: pushes, money changes, errors, a new address, a reload order; and for a dropped connection and the return to a hand after it. Not a rebuilt server: a test calls each.
+// Stand-in for what the game server tells a connected player unasked: pushes, money changes, errors, a new address, a reload order; and for a dropped connection and the return to a hand after it (SYSTEM_RECONNECT). Not a rebuilt server: a test calls each.
 using System.Linq;
 using com.velretor.nplay.proto;
 
@@ -11,6 +11,21 @@ namespace GameServer
         public Notices(Server server)
         {
             this.server = server;
+            // A player back from a drop during a hand takes its seat again and is told the hand as it stands; with no hand to go back to, it logs in again.
+            server.On<SystemMessage>(SystemCommand.SYSTEM_RECONNECT, (c, m) =>
+            {
+                lock (Accounts.Lock)
+                {
+                    var seat = server.Lobby.Resume(c, m.ReconnectRequest.UserId);
+                    if (seat == null)
+                    {
+                        c.Send(LoginReload);
+                        return;
+                    }
+                    c.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.SYSTEM_RECONNECT).Build());
+                    server.Lobby.SessionOf(c).Room.Hand.Rejoin(seat);
+                }
+            });
         }
 
         /// <summary>ERROR_COMMAND with that text.</summary>
@@ -60,11 +75,10 @@ namespace GameServer
                 .SetMsgUpdateIPMessage(UpdateIPMessage.CreateBuilder().SetIpAddress(host).SetPort(port)).Build());
         }
 
+        static readonly SystemMessage LoginReload = SystemMessage.CreateBuilder().SetCommand(SystemCommand.LOGIN_RELOAD).Build();
+
         /// <summary>LOGIN_RELOAD: the player's client logs out.</summary>
-        public bool Reload(int userId)
-        {
-            return Tell(userId, SystemMessage.CreateBuilder().SetCommand(SystemCommand.LOGIN_RELOAD).Build());
-        }
+        public bool Reload(int userId) { return Tell(userId, LoginReload); }
 
         /// <summary>Closes the player's connections, as a network drop would.</summary>
         public bool Drop(int userId)

@@ -20,6 +20,9 @@ namespace GameServer
     {
         /// <summary>A request of a player seated at the table (MOVE, SKIP, ...), under Accounts.Lock.</summary>
         void Handle(Seat seat, InGameMessage m);
+
+        /// <summary>A player dropped during the hand is back at its seat (SYSTEM_RECONNECT): a game sends it GAME_PLAYING, the hand as it stands. Under Accounts.Lock.</summary>
+        void Rejoin(Seat seat) { }
     }
 
     public sealed class Room

@@ -145,6 +145,9 @@ namespace UnityPlayer
         {
             var game = System.Reflection.Assembly.Load("Assembly-CSharp");
             game.GetType("NetworkService.CoreService")?.GetMethod("Cleanup")?.Invoke(null, null);
+            // Nor the session that cleanup keeps for a reconnect.
+            var cache = game.GetType("CacheManager");
+            cache?.GetMethod("DestroyInstance")?.Invoke(cache.BaseType.GetProperty("Default").GetValue(null), null);
             foreach (var t in Array.ConvertAll(Fresh, n => game.GetType(n)))
             {
                 foreach (var f in t.GetFields(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
