@@ -1,4 +1,4 @@
-// Stands in for the settings scene file (SettingScene), the support scene (SupportSceneAdd), and the prefabs of the dialogs and banner every scene may open: support text, image dialog with its logout icon, report, push banner.
+// Stands in for the settings scene file (SettingScene), the support scene (SupportSceneAdd), and the prefabs of the dialogs and banner every scene may open: support text, image dialog with its logout icon, push banner (the report dialog's is with the table's, SceneTable.Table.cs).
 using System.Collections.Generic;
 
 namespace UnityPlayer
@@ -109,16 +109,6 @@ namespace UnityPlayer
             ["Prefabs/DialogText/DialogSupportText"] = new Obj("DialogSupportText", "DialogTextV2") { Set = AutoDismiss },
             ["Prefabs/DialogImageText/DialogImageText"] = new Obj("DialogImageText", "DialogImageV2") { Set = AutoDismiss },
             ["Prefabs/DialogImageText/IconLogout"] = new Obj("IconLogout", "UnityEngine.UI.Image"),
-            ["Prefabs/DialogReport/DialogReport"] = new Obj("DialogReport", "DialogReportV2")
-            {
-                Set = AutoDismiss,
-                Children = new[]
-                {
-                    new Obj("_inputReportContent") { Children = new[] { new Obj("Placeholder", "UnityEngine.UI.Text") { Text = "Nội dung báo xấu" } } },
-                    new Obj("_buttonCancel") { Text = "Hủy" },
-                    new Obj("_buttonSubmit") { Text = "Gửi" },
-                },
-            },
             // Not on a dialog layer: the banner's parent is the overlay canvas.
             ["Prefabs/DialogPushBanner/DialogPushBanner"] = new Obj("DialogPushBanner", "DialogPushBanner", "UnityEngine.UI.Image")
             {
