@@ -44,6 +44,7 @@ namespace UnityPlayer
             }
         }
 
+        /// <summary>The scene's canvases; the overlay carries a full-screen image, which a dialog opened without a layer of its own (the push banner) fades as it goes.</summary>
         static Obj Canvases()
         {
             return new Obj("Canvas", "CoreFramework.UI.CanvasManager") { Children = new[] { new Obj("Main", "UnityEngine.Canvas"), new Obj("Overlay", "UnityEngine.Canvas", "UnityEngine.UI.Image") } };
