@@ -103,6 +103,27 @@ public class SettingsTests
     }
 
     [Fact]
+    public void TheLoginScreensSupportOpensOverItAndGoesBack()
+    {
+        var player = new Player();
+        player.Start(Game.NewDevice());
+        try
+        {
+            Assert.True(player.RunUntil(() => Shows(player, "ButtonGuest"), 10));
+            player.Tap("LoginScene/ButtonSupport");
+            Assert.True(player.RunUntil(() => Shows(player, "text SupportSceneAdd/Title \"HỖ TRỢ\""), 10));
+            Assert.True(Shows(player, "LoginScene/ButtonGuest"));
+            player.Tap("SupportSceneAdd/ButtonBack");
+            Assert.True(player.RunUntil(() => !Shows(player, "SupportSceneAdd"), 10));
+            Assert.True(Game.In("LoginScene"));
+        }
+        finally
+        {
+            player.Stop();
+        }
+    }
+
+    [Fact]
     public void TheCodeTabIsForGuestAndGameCenterAccountsOnly()
     {
         Game.Run("Quoc Bao", player =>
