@@ -13,6 +13,8 @@ namespace GameServer
         /// <summary>Set by SET_GAME_TYPE; 0 before.</summary>
         public GameId Game;
         public Room Room;
+        /// <summary>Its connection dropped during a hand: the seat waits for the player's SYSTEM_RECONNECT until the hand ends.</summary>
+        public bool Dropped;
     }
 
     public sealed class Lobby
@@ -75,8 +77,7 @@ namespace GameServer
                 {
                     if (!sessions.TryGetValue(c, out var s)) return;
                     // A player dropped during a hand keeps session and seat until the hand ends (then leaves), unless it comes back first (Resume).
-                    var seat = s.Room?.Hand != null ? s.Room.SeatOf(s.Account.Id) : null;
-                    if (seat != null) seat.Leaving = true;
+                    if (s.Room?.Hand != null) s.Dropped = s.Room.SeatOf(s.Account.Id).Leaving = true;
                     else
                     {
                         Leave(s);
@@ -104,17 +105,14 @@ namespace GameServer
         {
             lock (Accounts.Lock)
             {
-                foreach (var x in sessions.Where(x => x.Key != c && x.Value.Account?.Id == userId && x.Value.Room?.Hand != null).ToList())
-                {
-                    var seat = x.Value.Room.SeatOf(userId);
-                    if (seat.Connection != x.Key || !seat.Leaving) continue;
-                    sessions.Remove(x.Key);
-                    sessions[c] = x.Value;
-                    seat.Connection = c;
-                    seat.Leaving = false;
-                    return seat;
-                }
-                return null;
+                var dropped = sessions.FirstOrDefault(x => x.Value.Dropped && x.Value.Account.Id == userId && x.Value.Room?.Hand != null);
+                if (dropped.Value == null) return null;
+                var seat = dropped.Value.Room.SeatOf(userId);
+                sessions.Remove(dropped.Key);
+                sessions[c] = dropped.Value;
+                dropped.Value.Dropped = seat.Leaving = false;
+                seat.Connection = c;
+                return seat;
             }
         }
 
@@ -374,6 +372,7 @@ namespace GameServer
             if (room == null) return;
             room.Seats.RemoveAll(x => x.Account == s.Account);
             Left?.Invoke(s.Account, room);
+            if (s.Dropped) foreach (var x in sessions.Where(x => x.Value == s).ToList()) sessions.Remove(x.Key);
             s.Room = null;
             bool ownerLeft = room.OwnerId == s.Account.Id;
             if (ownerLeft) room.OwnerId = room.Seats.Count > 0 ? room.Seats[0].Account.Id : 0;
