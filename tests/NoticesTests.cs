@@ -43,7 +43,7 @@ public class NoticesTests
 
             notices.Push(me, PushType.PUSH_WAP, "Xem ưu đãi mới?", "http://127.0.0.1/offer");
             Answer(player, "Xem ưu đãi mới?", "_buttonRight");
-            Assert.Equal("http://127.0.0.1/offer", Application.openedURL);
+            Assert.Equal("http://127.0.0.1/offer", Application.openedURLs.Last());
 
             // A forced update cannot be closed by a tap outside it, only by going to the store.
             notices.Push(me, PushType.FORCE_UPDATE, "Hãy cập nhật phiên bản mới.", "http://127.0.0.1/store");
@@ -53,7 +53,7 @@ public class NoticesTests
             player.RunFor(0.5f);
             Assert.True(Shows(player, "\"Hãy cập nhật phiên bản mới.\""));
             Answer(player, "Hãy cập nhật phiên bản mới.", "_buttonMiddle");
-            Assert.Equal("http://127.0.0.1/store", Application.openedURL);
+            Assert.Equal("http://127.0.0.1/store", Application.openedURLs.Last());
 
             notices.Push(me, PushType.PUSH_BANNER, "Sự kiện nhân đôi xu đang diễn ra!");
             Assert.True(player.RunUntil(() => Shows(player, "DialogPushBanner(Clone)/ProContentText \"Sự kiện nhân đôi xu đang diễn ra!\""), 10));

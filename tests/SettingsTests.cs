@@ -60,11 +60,11 @@ public class SettingsTests
 
             player.Tap("TabSupport");
             Assert.True(player.Tap("ButtonRating"));
-            Assert.Equal("http://127.0.0.1/rating", Application.openedURL);
+            Assert.Equal("http://127.0.0.1/rating", Application.openedURLs.Last());
             Assert.True(player.Tap("ButtonGuide"));
-            Assert.Equal("http://127.0.0.1/help", Application.openedURL);
+            Assert.Equal("http://127.0.0.1/help", Application.openedURLs.Last());
             Assert.True(player.Tap("ButtonPolicy"));
-            Assert.Equal("https://docs.example/privacy-policy", Application.openedURL);
+            Assert.Equal("https://docs.example/privacy-policy", Application.openedURLs.Last());
             player.Tap("ButtonSupport");
             Answer(player, "Khi cần hỗ trợ, hãy gửi kèm mã người chơi của bạn: " + ProfileController.Default.Profile.UserId + ".", "_buttonMiddle");
 

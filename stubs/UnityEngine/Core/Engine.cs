@@ -77,7 +77,6 @@ namespace UnityEngine
             doomed.Clear(); loads.Clear(); later.Clear(); keys.Clear();
             Resources.cache.Clear();
             QuitRequested = false;
-            Application.openedURL = null;
         }
 
         /// <summary>Holds a key down for the next frame (Input.GetKeyDown).</summary>

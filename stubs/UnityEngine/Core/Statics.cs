@@ -55,9 +55,9 @@ namespace UnityEngine
         public static RuntimePlatform platform { get; set; } = RuntimePlatform.Android;
         public static string version { get; set; } = "1.0.0";
         public static string identifier { get; set; } = "com.example.cardgame";
-        /// <summary>The address the last OpenURL opened; null before any.</summary>
-        public static string openedURL { get; set; }
-        public static void OpenURL(string url) { openedURL = url; Debug.Log("OpenURL " + url); }
+        /// <summary>The links handed to the phone (a web page, an SMS to send), for a test to read; the phone opens none.</summary>
+        public static readonly List<string> openedURLs = new List<string>();
+        public static void OpenURL(string url) { Debug.Log("OpenURL " + url); openedURLs.Add(url); }
         public static void Quit() { Engine.Quit(); }
     }
 
