@@ -14,8 +14,7 @@ namespace UnityPlayer
         public readonly string Name;
         public readonly string[] Types;
         public Obj[] Children = new Obj[0];
-        /// <summary>"[Type.]event -> Type.Method": a persistent call from a UnityEvent of this object to a behaviour of the same scene or prefab;
-        /// "Type.Method(arg)" passes a fixed argument: an object of the same scene or prefab by name (its component of the parameter's type), or a plain value.</summary>
+        /// <summary>"[Type.]event -> Type.Method": a persistent call from a UnityEvent of this object to a behaviour of the same scene or prefab.</summary>
         public string[] Calls = new string[0];
         /// <summary>"Type.field = value": a serialized field as the file sets it; a reference is a path below the object, a list's paths are comma-separated.</summary>
         public string[] Set = new string[0];
@@ -473,7 +472,7 @@ namespace UnityPlayer
             return t == null ? null : type == typeof(GameObject) ? t.gameObject : (object)t.gameObject.GetComponent(type);
         }
 
-        /// <summary>A persistent call's fixed argument: the component of the parameter's type on the object of that name, or the value that text gives.</summary>
+        /// <summary>The fixed argument of a call written "Type.Method(arg)": the component of the parameter's type on the object of that name in the same scene or prefab, or the value that text gives.</summary>
         static object Argument(List<KeyValuePair<Obj, GameObject>> made, Component target, string method, string text)
         {
             var type = Array.Find(target.GetType().GetMethods(), x => x.Name == method && x.GetParameters().Length == 1).GetParameters()[0].ParameterType;
