@@ -64,6 +64,8 @@ public class RoomController : DefaultInstance<RoomController>, IInRoomInfor, IQu
             RoomPassword = _roomPassword,
             ListUser = new List<UserInRoomInfor>(),
         };
+        // A table joined has no hand of ours yet; one in progress is sent after the join (GAME_PLAYING).
+        InGameData = null;
         ProfileController.Default.UserAction = UserActionState.InGame;
     }
 

@@ -16,6 +16,8 @@ namespace GameServer
         /// <summary>The table of an invitation accepted, and its password, joined once the client has loaded the lists (RECEIVE_COMPLETE).</summary>
         public Room Invited;
         public string InvitedPassword = "";
+        /// <summary>Its connection dropped during a hand: the seat waits for the player's SYSTEM_RECONNECT until the hand ends.</summary>
+        public bool Dropped;
     }
 
     public sealed class Lobby
@@ -71,8 +73,24 @@ namespace GameServer
             server.On<InGameMessage>(InGameCommand.QUICK_PLAY, QuickPlay);
             server.On<InGameMessage>(InGameCommand.CREATE_NEW_ROOM, CreateRoom);
             server.On<InGameMessage>(InGameCommand.LEAVE_GAME, (c, m) => Logged(c, s => LeaveTable(c, s)));
-            server.Disconnected += c => { lock (Accounts.Lock) { if (sessions.TryGetValue(c, out var s)) { Leave(s); sessions.Remove(c); } } };
+            server.Disconnected += c =>
+            {
+                lock (Accounts.Lock)
+                {
+                    if (!sessions.TryGetValue(c, out var s)) return;
+                    // A player dropped during a hand keeps session and seat until the hand ends (then leaves), unless it comes back first (Resume).
+                    if (s.Room?.Hand != null) s.Dropped = s.Room.SeatOf(s.Account.Id).Leaving = true;
+                    else
+                    {
+                        Leave(s);
+                        sessions.Remove(c);
+                    }
+                }
+            };
         }
+
+        /// <summary>Told, under the lock, of each player who left a table, with the table as the player left it.</summary>
+        public event Action<Account, Room> Left;
 
         /// <summary>The session of a connection; its Account is null until it logs in.</summary>
         public Session SessionOf(Connection c)
@@ -92,6 +110,22 @@ namespace GameServer
                 var s = sessions.Values.FirstOrDefault(x => x.Account?.Id == userId);
                 room = s?.Room ?? rooms.FirstOrDefault(r => r.SeatOf(userId) != null);
                 return s != null || room != null;
+            }
+        }
+
+        /// <summary>SYSTEM_RECONNECT: a player dropped during a hand takes its session and seat back on connection c; the seat, or null when the hand is over or the player is still there.</summary>
+        public Seat Resume(Connection c, int userId)
+        {
+            lock (Accounts.Lock)
+            {
+                var dropped = sessions.FirstOrDefault(x => x.Value.Dropped && x.Value.Account.Id == userId && x.Value.Room?.Hand != null);
+                if (dropped.Value == null) return null;
+                var seat = dropped.Value.Room.SeatOf(userId);
+                sessions.Remove(dropped.Key);
+                sessions[c] = dropped.Value;
+                dropped.Value.Dropped = seat.Leaving = false;
+                seat.Connection = c;
+                return seat;
             }
         }
 
@@ -173,7 +207,8 @@ namespace GameServer
             {
                 var a = s.Account;
                 c.Send(ProfileMessage.CreateBuilder().SetCommand(ProfileCommand.PROFILE_RESPONSE).SetMsgResponseProfile(ProfileResponse.CreateBuilder()
-                    .SetUserID(a.Id).SetUsername(a.Key).SetDisplayName(a.Name).SetAvatar(a.Avatar).SetUserMoney(a.Money).SetLevel(1).SetIsPlaying(false).SetIsHideSendMoney(false).SetProfileInfo(Links(a))).Build());
+                    .SetUserID(a.Id).SetUsername(a.Key).SetDisplayName(a.Name).SetAvatar(a.Avatar).SetUserMoney(a.Money).SetLevel(1).SetIsPlaying(false).SetIsHideSendMoney(false).SetProfileInfo(Links(a))
+                    .SetLinkHelp("http://127.0.0.1/help").SetLinkRating("http://127.0.0.1/rating")).Build());
             });
         }
 
@@ -358,6 +393,8 @@ namespace GameServer
             var room = s.Room;
             if (room == null) return;
             room.Seats.RemoveAll(x => x.Account == s.Account);
+            Left?.Invoke(s.Account, room);
+            if (s.Dropped) foreach (var x in sessions.Where(x => x.Value == s).ToList()) sessions.Remove(x.Key);
             s.Room = null;
             bool ownerLeft = room.OwnerId == s.Account.Id;
             if (ownerLeft) room.OwnerId = room.Seats.Count > 0 ? room.Seats[0].Account.Id : 0;

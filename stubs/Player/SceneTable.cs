@@ -43,9 +43,10 @@ namespace UnityPlayer
             }
         }
 
+        /// <summary>The scene's canvases; the overlay carries a full-screen image, which a dialog opened without a layer of its own (the push banner) fades as it goes.</summary>
         static Obj Canvases()
         {
-            return new Obj("Canvas", "CoreFramework.UI.CanvasManager") { Children = new[] { new Obj("Main", "UnityEngine.Canvas"), new Obj("Overlay", "UnityEngine.Canvas") } };
+            return new Obj("Canvas", "CoreFramework.UI.CanvasManager") { Children = new[] { new Obj("Main", "UnityEngine.Canvas"), new Obj("Overlay", "UnityEngine.Canvas", "UnityEngine.UI.Image") } };
         }
 
         static Obj Toggle(string name, string label, string handler)
@@ -225,6 +226,8 @@ namespace UnityPlayer
                                 Button("ButtonShop", "Cửa hàng", "GameEntrySceneController.OnShopClick"),
                                 Button("ButtonEvent", "Sự kiện", "GameEntrySceneController.OnEventClick"),
                                 Button("ButtonSetting", "Cài đặt", "GameEntrySceneController.OnSettingClick"),
+                                // The player's balance.
+                                new Obj("UserInfo", "UserInfoController"),
                             },
                         },
                         new Obj("mGameListController")
@@ -440,9 +443,11 @@ namespace UnityPlayer
                 {
                     var sides = call.Split(new[] { " -> " }, StringSplitOptions.None);
                     var ev = Event(m.Value, sides[0]);
-                    int dot = sides[1].LastIndexOf('.');
-                    var target = Behaviour(made, sides[1].Substring(0, dot), m.Value);
-                    if (ev != null && target != null) ev.AddPersistentListener(target, sides[1].Substring(dot + 1));
+                    int open = sides[1].IndexOf('(');
+                    var method = open < 0 ? sides[1] : sides[1].Substring(0, open);
+                    int dot = method.LastIndexOf('.');
+                    var target = Behaviour(made, method.Substring(0, dot), m.Value);
+                    if (ev != null && target != null) ev.AddPersistentListener(target, method.Substring(dot + 1), open < 0 ? null : Argument(made, target, method.Substring(dot + 1), sides[1].Substring(open + 1).TrimEnd(')')));
                     else Debug.LogWarning("scene table: cannot wire " + call + " on " + m.Value.name);
                 }
         }
@@ -475,6 +480,15 @@ namespace UnityPlayer
             var t = g.transform;
             foreach (var part in text.Split('/')) t = t == null || part == "." || part == "" ? t : part == ".." ? t.parent : t.Find(part);
             return t == null ? null : type == typeof(GameObject) ? t.gameObject : (object)t.gameObject.GetComponent(type);
+        }
+
+        /// <summary>The fixed argument of a call written "Type.Method(arg)": the component of the parameter's type on the object of that name in the same scene or prefab, or the value that text gives.</summary>
+        static object Argument(List<KeyValuePair<Obj, GameObject>> made, Component target, string method, string text)
+        {
+            var type = Array.Find(target.GetType().GetMethods(), x => x.Name == method && x.GetParameters().Length == 1).GetParameters()[0].ParameterType;
+            if (!typeof(UnityEngine.Object).IsAssignableFrom(type)) return Value(target.gameObject, type, text);
+            var g = made.Find(x => x.Value.name == text).Value;
+            return type == typeof(GameObject) ? g : (object)g.GetComponent(type);
         }
 
         /// <summary>The UnityEvent named by "Type.member", or by "member" on any component of g.</summary>
