@@ -202,6 +202,11 @@ public class BaicaoEventProcessor : ISubMessageBroadCaster
                     x.OnUpdateUsersBetMoney(res6.CurrentDatas);
                 }
                 );
+                // Joining a table is where the room's game data starts.
+                if (CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData == null)
+                {
+                    CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData = new BaicaoInGameDataModel() { GameId = GameId.BAICAO };
+                }
                 BaicaoInGameDataModel data3 = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as BaicaoInGameDataModel;
                 if (data3 != null)
                 {

@@ -99,6 +99,11 @@ public class BoardListSceneController : BaseSceneControllerV2, IBoardListInfo
         Join(IngameService.PlayNow);
     }
 
+    public void OnPlayWithDealerClick()
+    {
+        Join(() => IngameService.PlayNowWithDealer());
+    }
+
     public void OnPrivateTableClick()
     {
         Join(IngameService.PlayPrivate);

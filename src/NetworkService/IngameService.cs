@@ -569,6 +569,7 @@ namespace NetworkService
             CoreWatcher.Default.Send((int)BaseMessageType.GAMEPACKAGE_MSG,
                             (int)IngameMsgType.USER_QUICK_PLAY_WITH_DEALER, new MsgPlayWithDealer
                             {
+                                GameId = LobbyController.Default.ListGameData.CurrentGameId,
                                 BetMoney = betMoney
                             }
                             );

@@ -297,7 +297,7 @@ namespace GameServer
         }
 
         /// <summary>Seats the player, or answers JOIN_ROOM with the reason it cannot; on success UPDATE_USER_IN_ROOM goes to the table and LIST_QUICK_CHAT to the player.</summary>
-        void Join(Connection c, Session s, Room room, string password, string notFound = null)
+        public void Join(Connection c, Session s, Room room, string password, string notFound = null)
         {
             var a = s.Account;
             string error = room == null ? notFound ?? "Bàn không còn tồn tại."
@@ -319,7 +319,7 @@ namespace GameServer
                 s.Room = room;
             }
             c.Send(InGameMessage.CreateBuilder().SetCommand(InGameCommand.JOIN_ROOM).SetJoinBoardResponse(JoinBoardResponse.CreateBuilder()
-                .SetRoomInfor(room.Infor()).SetIsSuccess(true).SetContent("").SetMaxPlayer(room.MaxPlayer)).Build());
+                .SetRoomInfor(room.Infor()).SetIsSuccess(true).SetContent("").SetMaxPlayer(room.MaxPlayer).SetIsDealerTable(room.IsDealerTable)).Build());
             room.SendAll(room.Update(a.Id));
             var chat = QuickChatRoomList.CreateBuilder();
             foreach (var t in new[] { "Chào cả nhà!", "Nhanh lên nào!", "Chơi hay quá!", "Xin lỗi, mạng chậm." })
@@ -327,7 +327,11 @@ namespace GameServer
             // The owner's settings dialog offers five bets.
             foreach (int b in Channels.SelectMany(x => x.Bets).Take(5)) chat.AddListConfigRoomMoney(ConfigRoomMoney.CreateBuilder().SetMoney(b));
             c.Send(InGameMessage.CreateBuilder().SetCommand(InGameCommand.LIST_QUICK_CHAT).SetQuickChatRoomList(chat).Build());
+            Joined?.Invoke(c, room);
         }
+
+        /// <summary>Told of each player seated at a table (under Accounts.Lock), after the table's state went out: a game sends what its players hold there.</summary>
+        public event Action<Connection, Room> Joined;
 
         static string NotEnough(int bet) { return "Bạn cần ít nhất " + Money((long)bet * MoneyFactor) + " để vào bàn cược " + Money(bet) + "."; }
 
@@ -381,7 +385,7 @@ namespace GameServer
         }
 
         /// <summary>A table made at a player's request; it goes when no player is left at it.</summary>
-        Room NewRoom(GameId game, int level, int bet, int maxPlayer, PlayMode mode)
+        public Room NewRoom(GameId game, int level, int bet, int maxPlayer, PlayMode mode)
         {
             var r = new Room { Game = game, Id = nextRoomId++, Level = level, Bet = bet, MaxPlayer = maxPlayer, Mode = mode, Made = true };
             rooms.Add(r);
@@ -389,7 +393,7 @@ namespace GameServer
         }
 
         /// <summary>Makes the table one of the server's own, with that many of the stand-in's players seated and ready.</summary>
-        static Room Seed(Room r, int bots)
+        public static Room Seed(Room r, int bots)
         {
             r.Made = false;
             for (int i = 0; i < bots; i++)

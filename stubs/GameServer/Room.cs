@@ -47,6 +47,8 @@ namespace GameServer
 
         public bool IsFull { get { return Seats.Count >= MaxPlayer; } }
         public bool IsFriendTable { get { return Mode == PlayMode.PM_PRIVATE_TABLE; } }
+        /// <summary>A table whose first player is the dealer every other seat plays against (GameId: the game's id times 100).</summary>
+        public bool IsDealerTable { get { return Game == GameId.BAICAO_DEALER; } }
 
         public Seat SeatOf(int userId) { return Seats.FirstOrDefault(s => s.Account.Id == userId); }
 
@@ -65,7 +67,7 @@ namespace GameServer
         public InGameMessage Update(int userId)
         {
             var u = UpdateUserInRoom.CreateBuilder().SetGameChannelId(Level).SetGameChannelLevel(Level).SetRoomId(Id).SetUserId(userId)
-                .SetOwnerId(OwnerId).SetRoomMoney(Bet).SetIsQuickPlay(Timer).SetIsWinChiAce(WinChiAce).SetIsFriendTable(IsFriendTable).SetPlayMode(Mode);
+                .SetOwnerId(OwnerId).SetRoomMoney(Bet).SetIsQuickPlay(Timer).SetIsWinChiAce(WinChiAce).SetIsFriendTable(IsFriendTable).SetIsDealerTable(IsDealerTable).SetPlayMode(Mode);
             for (int i = 0; i < Seats.Count; i++)
             {
                 var a = Seats[i].Account;
@@ -85,6 +87,11 @@ namespace GameServer
         public void EndHand()
         {
             Hand = null;
+            foreach (var s in Seats)
+            {
+                FreeCoins.HandPlayed(s.Account, Game);
+                Events.Played(s.Account.Id, Game);
+            }
             foreach (var s in Seats.Where(x => x.Leaving && x.Connection != null).ToList())
                 s.Connection.Server.Lobby.LeaveTable(s.Connection, s.Connection.Server.Lobby.SessionOf(s.Connection));
             var reset = ResetReady.CreateBuilder();

@@ -283,6 +283,7 @@ namespace UnityPlayer
                         Button("ButtonCreateRoom", "Tạo bàn", "BoardListSceneController.OnCreateRoomClick"),
                         Button("ButtonPrivate", "Bàn riêng", "BoardListSceneController.OnPrivateTableClick"),
                         Button("ButtonPlayNow", "Chơi ngay", "BoardListSceneController.OnPlayNowClick"),
+                        Button("ButtonPlayWithDealer", "Chơi với nhà cái", "BoardListSceneController.OnPlayWithDealerClick"),
                     },
                 },
             },
@@ -291,8 +292,8 @@ namespace UnityPlayer
             ["GameMaubinhScene"] = Table("GameMaubinhScene", SeatType.Four, new[] { "GameSceneViewController", "MaubinhGameController" }),
             ["GamePhomScene"] = Table("GamePhomScene", SeatType.Four, new[] { "GameSceneViewController", "PhomGameController" }),
             ["GameXitoScene"] = Table("GameXitoScene", SeatType.Five, new[] { "GameSceneViewController", "XitoGameController" }),
-            ["GameBaicaoScene"] = Table("GameBaicaoScene", SeatType.Six, new[] { "GameSceneViewController", "BaicaoGameController" }),
-            ["GameBaicaoDealerScene"] = Table("GameBaicaoDealerScene", SeatType.Six, new[] { "GameSceneViewController", "BaicaoGameController" }, "GameBoardManager._isHadDealer = true"),
+            ["GameBaicaoScene"] = BaCayTable("GameBaicaoScene", false),
+            ["GameBaicaoDealerScene"] = BaCayTable("GameBaicaoDealerScene", true),
             ["GameLiengScene"] = Table("GameLiengScene", SeatType.Six, new[] { "GameSceneViewController", "LiengGameController" }),
         };
 
