@@ -202,8 +202,8 @@ public class BaicaoEventProcessor : ISubMessageBroadCaster
                     x.OnUpdateUsersBetMoney(res6.CurrentDatas);
                 }
                 );
-                // Joining a table is where the room's game data starts.
-                if (CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData == null)
+                // Joining a table is where the room's Ba cây data starts (the room may still hold another game's).
+                if (!(CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData is BaicaoInGameDataModel))
                 {
                     CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData = new BaicaoInGameDataModel() { GameId = GameId.BAICAO };
                 }

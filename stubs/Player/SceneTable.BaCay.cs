@@ -25,8 +25,6 @@ namespace UnityPlayer
                 }).ToArray();
             }
             seatMgr.Children = seats.ToArray();
-            // Both controllers on the root ask for the seats; the scene file gives the controller the room view's.
-            scene.Set = scene.Set.Concat(new[] { "GameSceneBaseController._seatMgr = _seatMgr" }).ToArray();
             scene.Children = scene.Children.Concat(new[]
             {
                 new Obj("_btnBetMoney", "UnityEngine.UI.Button") { Text = "Đặt cược", Calls = new[] { "onClick -> BaicaoGameController.OnBet" }, Inactive = true },
