@@ -90,10 +90,12 @@ namespace GameServer
         public void EndHand()
         {
             Hand = null;
+            // A hand at a dealer table counts as one of its game.
+            var game = IsDealerTable ? GameId.BAICAO : Game;
             foreach (var s in Seats)
             {
-                FreeCoins.HandPlayed(s.Account, Game);
-                Events.Played(s.Account.Id, Game);
+                FreeCoins.HandPlayed(s.Account, game);
+                Events.Played(s.Account.Id, game);
             }
             foreach (var s in Seats.Where(x => x.Leaving && x.Connection != null).ToList())
                 s.Connection.Server.Lobby.LeaveTable(s.Connection, s.Connection.Server.Lobby.SessionOf(s.Connection));
