@@ -131,7 +131,7 @@ public class BaicaoBetLayer : MonoBehaviour
 
     /// <summary>
     /// Same shape as the rich tier. With _min 5000000: step 5 gives 10000000, and step 9 gives
-    /// 55000000, which is capped to 50000000.
+    /// 50000000, the cap.
     /// </summary>
     private void UpdateVipChannelSliderValue(float delta)
     {
