@@ -56,10 +56,9 @@ namespace GameServer
             new Events(this);
             new Table(this);
             new TienLen(this);
-            MailBox = new MailBox(this);
-            new Table(this);
             new Settings(this);
             Notices = new Notices(this);
+            new BaCay(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 
