@@ -22,7 +22,7 @@ public enum RankType
     Phom_UKhan = 15,
     Phom_UTron = 16,
     PhomFourTwo = 17,
-    // Xì tố's result: money won or lost.
-    RANK_GREATER_THAN_ZERO = 18,
-    RANK_SMALLER_THAN_ZERO = 19,
+    // Xì tố's result: money won or lost, shown as a win or a loss.
+    RANK_GREATER_THAN_ZERO = Win,
+    RANK_SMALLER_THAN_ZERO = Lose,
 }

@@ -77,7 +77,6 @@ public class XitoEventProcessor : ISubMessageBroadCaster
                         // The server's user list is copied into a new list rather than shared with
                         // the message.
                         xitoDataModel.Users = new List<XitoUserInRoomInfo>(gamePlaying.UserInfos);
-                        Debug.Log("GAME_PLAYING ======> " + gamePlaying.UserInfos[0].TotalMoney + "----" + gamePlaying.UserInfos[1].TotalMoney);
                         xitoDataModel.CurrentDuration = gamePlaying.GameTimeRemained;
                         xitoDataModel.GameDuration = gamePlaying.GameDuration;
                         xitoDataModel.UserGotTurnId = gamePlaying.UserGotTurnId;

@@ -290,7 +290,7 @@ namespace UnityPlayer
             ["GameTLMNScene"] = TienLenTable(),
             ["GameMaubinhScene"] = Table("GameMaubinhScene", SeatType.Four, new[] { "GameSceneViewController", "MaubinhGameController" }),
             ["GamePhomScene"] = Table("GamePhomScene", SeatType.Four, new[] { "GameSceneViewController", "PhomGameController" }),
-            ["GameXitoScene"] = Table("GameXitoScene", SeatType.Five, new[] { "GameSceneViewController", "XitoGameController" }),
+            ["GameXitoScene"] = XitoTable(),
             ["GameBaicaoScene"] = Table("GameBaicaoScene", SeatType.Six, new[] { "GameSceneViewController", "BaicaoGameController" }),
             ["GameBaicaoDealerScene"] = Table("GameBaicaoDealerScene", SeatType.Six, new[] { "GameSceneViewController", "BaicaoGameController" }, "GameBoardManager._isHadDealer = true"),
             ["GameLiengScene"] = Table("GameLiengScene", SeatType.Six, new[] { "GameSceneViewController", "LiengGameController" }),
