@@ -93,4 +93,44 @@ public class XitoLiengTests
             Assert.Equal("100.300", Text(player, Xito + "_uiViewMgr/_textMyMoney"));
         });
     }
+
+    const string Lieng = "GameLiengScene/";
+
+    static bool LiengTurn(Player player) { return Pressable(player, Lieng + "_btnFold"); }
+
+    /// <summary>The badges shown on the seats' hands.</summary>
+    static List<string> Badges(Player player, string scene)
+    {
+        return player.Screen().Where(l => l.StartsWith("image " + scene + "_seatMgr/") && l.Contains("/_handMgr/_handType ")).Select(l => l.Substring(l.LastIndexOf(' ') + 1)).ToList();
+    }
+
+    [Fact]
+    public void AHandOfLiengIsRaisedByHalfThePotCalledAndWonBySap()
+    {
+        Game.Run("Lieng Thang", player =>
+        {
+            // The stand-in's players sit first and second with a liêng and an ảnh; the player third with three aces.
+            var dealt = new[] { 12, 17, 22, 40, 41, 48, 0, 1, 2 };
+            GameServer.Lieng.StackNextDeck(dealt.Concat(Enumerable.Range(0, 52).Except(dealt)));
+            SitAndDeal(player, "IconGame10", Lieng);
+            // The others gave their turn: give, fold and raise; no call. The player's own hand is a sáp.
+            Assert.True(player.RunUntil(() => LiengTurn(player), 10));
+            Assert.True(Shown(player, Lieng + "_btnGiveTurn") && Shown(player, Lieng + "_btnRaise"));
+            Assert.False(Shown(player, Lieng + "_btnCall"));
+            Assert.Equal("300", Text(player, Lieng + "_liengPotManager/_totalMoney"));
+            Assert.Equal("lieng_effect_sap", Sprite(player, Lieng + "_seatMgr/Seat0/_handMgr/_handType"));
+            player.Tap(Lieng + "_btnRaise");
+            Assert.True(player.RunUntil(() => Shown(player, "_raiseLayer/_btnRaise_1_2"), 2));
+            Assert.True(new[] { "_btnRaise", "_btnRaise_1_2", "_btnRaise_1_4", "_btnRaise_x2", "_btnAllIn" }.All(b => Pressable(player, "_raiseLayer/" + b)));
+            player.Tap("_raiseLayer/_btnRaise_1_2");
+            // Half of 300 raised, called by both: the hands shown with their kinds, the 750 in the pot to the sáp.
+            Assert.True(player.RunUntil(() => Shown(player, Lieng + "_textEndGame/Label"), 10));
+            Assert.Equal(new[] { "lieng_effect_anh", "lieng_effect_lieng", "lieng_effect_sap" }, Badges(player, Lieng).OrderBy(b => b));
+            Assert.True(player.RunUntil(() => Shown(player, Lieng + "_seatMgr/Seat0/_rank"), 6));
+            Assert.Equal("results_thang", Sprite(player, Lieng + "_seatMgr/Seat0/_rank"));
+            Assert.True(player.RunUntil(() => player.Screen().Where(l => l.Contains("/_winMoneyUpdater/") && l.StartsWith("text " + Lieng))
+                .Select(l => l.Substring(l.LastIndexOf(' ') + 1)).SequenceEqual(new[] { "\"+500\"", "\"-250\"", "\"-250\"" }), 2));
+            Assert.Equal("100.500", Text(player, Lieng + "_uiViewMgr/_textMyMoney"));
+        });
+    }
 }

@@ -53,6 +53,7 @@ namespace GameServer
             new Table(this);
             new TienLen(this);
             new Xito(this);
+            new Lieng(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 

@@ -6,9 +6,9 @@ namespace UnityPlayer
     static partial class SceneTable
     {
         /// <summary>A betting table: the shared table with the game's controller, its seats' hands and the game's own parts.</summary>
-        static Obj[] BettingTable(string name, SeatType seatType, string controller, string handMgr, string subHandMgr, Obj[] parts)
+        static Obj[] BettingTable(string name, SeatType seatType, string[] controllers, string handMgr, string subHandMgr, Obj[] parts)
         {
-            var roots = Table(name, seatType, new[] { "GameSceneViewController", controller });
+            var roots = Table(name, seatType, new[] { "GameSceneViewController" }.Concat(controllers).ToArray());
             var scene = roots.First(r => r.Name == name);
             var seats = scene.Children.First(c => c.Name == "_seatMgr").Children;
             for (int i = 0; i < seats.Length; i++) seats[i] = BettingSeat(seats[i], i == 0 ? handMgr : subHandMgr, i == 0);
@@ -16,7 +16,6 @@ namespace UnityPlayer
             scene.Set = scene.Set.Concat(new[] { "GameSceneBaseController._seatMgr = _seatMgr" }).ToArray();
             scene.Children = scene.Children.Concat(parts).Concat(new[]
             {
-                new Obj("_endGameText") { Children = new[] { new Obj("Label", "UnityEngine.UI.Text") { Text = "Hết ván" } }, Inactive = true },
                 new Obj("_textWaiting") { Children = new[] { new Obj("Label", "UnityEngine.UI.Text") { Text = "Chờ ván sau" } }, Inactive = true },
             }).ToArray();
             return roots.Concat(new[] { new Obj("Main Camera", "UnityEngine.Camera") { Tag = "MainCamera" } }).ToArray();
@@ -46,10 +45,28 @@ namespace UnityPlayer
             return o;
         }
 
+        /// <summary>The raise layer: raise by the table's bet, by half or a quarter of the pot, double the last raise, or all in; its hide animation runs 0.3 s before it goes.</summary>
+        static Obj RaiseLayer(string type)
+        {
+            return new Obj("_raiseLayer", type, "UnityEngine.Animator")
+            {
+                Inactive = true,
+                Children = new[]
+                {
+                    Button("_btnRaise", "Tố", type + ".OnRaise"),
+                    Button("_btnRaise_1_2", "1/2", type + ".OnRaise_1_2"),
+                    Button("_btnRaise_1_4", "1/4", type + ".OnRaise_1_4"),
+                    Button("_btnRaise_x2", "x2", type + ".OnRaise_2"),
+                    Button("_btnAllIn", "Tất tay", type + ".OnAllIn"),
+                },
+            };
+        }
+
         static Obj[] XitoTable()
         {
-            return BettingTable("GameXitoScene", SeatType.Five, "XitoGameController", "XitoHandMgr", "XitoSubHandMgr", new[]
+            return BettingTable("GameXitoScene", SeatType.Five, new[] { "XitoGameController" }, "XitoHandMgr", "XitoSubHandMgr", new[]
             {
+                new Obj("_endGameText") { Children = new[] { new Obj("Label", "UnityEngine.UI.Text") { Text = "Hết ván" } }, Inactive = true },
                 new Obj("_potMgr", "XitoPotManager"),
                 new Obj("_dealer"),
                 new Obj("_dealerChat", "ChatPanel") { Inactive = true },
@@ -58,19 +75,7 @@ namespace UnityPlayer
                 Hidden(Button("_btnSkipTurn", "Xem", "XitoGameController.OnSkipTurn")),
                 Hidden(Button("_btnCall", "Theo", "XitoGameController.OnCall")),
                 Hidden(Button("_btnRaise", "Tố", "XitoGameController.OnRaise")),
-                // The layer's hide animation runs its 0.3 s before the layer goes.
-                new Obj("_raiseLayer", "XitoRaiseLayerMgr", "UnityEngine.Animator")
-                {
-                    Inactive = true,
-                    Children = new[]
-                    {
-                        Button("_btnRaise", "Tố", "XitoRaiseLayerMgr.OnRaise"),
-                        Button("_btnRaise_1_2", "1/2", "XitoRaiseLayerMgr.OnRaise_1_2"),
-                        Button("_btnRaise_1_4", "1/4", "XitoRaiseLayerMgr.OnRaise_1_4"),
-                        Button("_btnRaise_x2", "x2", "XitoRaiseLayerMgr.OnRaise_2"),
-                        Button("_btnAllIn", "Tất tay", "XitoRaiseLayerMgr.OnAllIn"),
-                    },
-                },
+                RaiseLayer("XitoRaiseLayerMgr"),
                 // The two dealt cards, each a button choosing it as the card to show.
                 new Obj("_selectCard", "SelectCardPanelController")
                 {
@@ -83,6 +88,22 @@ namespace UnityPlayer
                     },
                 },
             });
+        }
+
+        static Obj[] LiengTable()
+        {
+            var roots = BettingTable("GameLiengScene", SeatType.Six, new[] { "LiengGameController", "LiengGameButtonController" }, "LiengHandMgr", "LiengHandMgr", new[]
+            {
+                new Obj("_textEndGame", "UnityEngine.UI.Image") { Children = new[] { new Obj("Label", "UnityEngine.UI.Text") { Text = "Hết ván" } }, Inactive = true },
+                new Obj("_liengPotManager", "LiengPotManager") { Children = new[] { new Obj("_totalMoney", "UnityEngine.UI.Text"), new Obj("_lastRaiseMoney", "UnityEngine.UI.Text") } },
+                Hidden(Button("_btnCall", "Theo", "LiengGameController.OnCallButtonClick")),
+                Hidden(Button("_btnGiveTurn", "Nhường", "LiengGameController.OnGiveTurnButtonClick")),
+                Hidden(Button("_btnFold", "Úp bỏ", "LiengGameController.OnFoldButtonClick")),
+                Hidden(Button("_btnRaise", "Tố", "LiengGameController.OnRaiseButtonClick")),
+            }).ToList();
+            // Before the table's root, so that the controller and its buttons both take this one layer.
+            roots.Insert(1, RaiseLayer("LiengRaiseLayer"));
+            return roots.ToArray();
         }
     }
 }

@@ -293,7 +293,7 @@ namespace UnityPlayer
             ["GameXitoScene"] = XitoTable(),
             ["GameBaicaoScene"] = Table("GameBaicaoScene", SeatType.Six, new[] { "GameSceneViewController", "BaicaoGameController" }),
             ["GameBaicaoDealerScene"] = Table("GameBaicaoDealerScene", SeatType.Six, new[] { "GameSceneViewController", "BaicaoGameController" }, "GameBoardManager._isHadDealer = true"),
-            ["GameLiengScene"] = Table("GameLiengScene", SeatType.Six, new[] { "GameSceneViewController", "LiengGameController" }),
+            ["GameLiengScene"] = LiengTable(),
         };
 
         static readonly string[] AutoDismiss = { "DialogBase._isAutoDismiss = true", "DialogBase._isAutoDestroy = true" };
