@@ -32,6 +32,8 @@ public class XitoLiengTests
         player.Tap("_buttonReady");
     }
 
+    static int Me { get { return CoreFramework.Singleton.DefaultInstance<ProfileController>.Default.Profile.UserId; } }
+
     /// <summary>The stand-in's players sit first and second, the player third: two cards each, then one each per flop. The player gets the four aces.</summary>
     static readonly int[] AcesToTheThird = { 5, 10, 9, 14, 0, 1, 22, 31, 2, 27, 38, 3, 45, 49, 50 };
 
@@ -131,6 +133,98 @@ public class XitoLiengTests
             Assert.True(player.RunUntil(() => player.Screen().Where(l => l.Contains("/_winMoneyUpdater/") && l.StartsWith("text " + Lieng))
                 .Select(l => l.Substring(l.LastIndexOf(' ') + 1)).SequenceEqual(new[] { "\"+500\"", "\"-250\"", "\"-250\"" }), 2));
             Assert.Equal("100.500", Text(player, Lieng + "_uiViewMgr/_textMyMoney"));
+        });
+    }
+
+    /// <summary>What a turn's action list shows: a button per allowed action; Bet and AllIn only make the raise layer's raise and all-in pressable.</summary>
+    [Fact]
+    public void XitoShowsTheButtonsOfTheAllowedActionsAndItsBadges()
+    {
+        Game.Run("Xito Luat", player =>
+        {
+            // Dealt, the hand waits for the choice of the card to show: no turn comes from the table meanwhile.
+            SitAndDeal(player, "IconGame8", Xito);
+            Assert.True(player.RunUntil(() => Shown(player, Xito + "_selectCard/_cardA"), 10));
+            var controller = player.Find("GameXitoScene").GetComponent<XitoGameController>();
+            string[] buttons = { "_btnFold", "_btnSkipTurn", "_btnCall", "_btnRaise" };
+            void Turn(int userGotTurnId, params XitoGameAction[] actions)
+            {
+                controller.OnTurn(0, userGotTurnId, 10, 15, actions.ToList());
+                player.RunFor(0.1f);
+            }
+            string[] ShownButtons() { return buttons.Where(b => Pressable(player, Xito + b)).ToArray(); }
+            bool[] Layer()
+            {
+                player.Tap(Xito + "_btnRaise");
+                player.RunFor(0.1f);
+                return new[] { Pressable(player, Xito + "_raiseLayer/_btnRaise"), Pressable(player, Xito + "_raiseLayer/_btnAllIn") };
+            }
+
+            Turn(Me, XitoGameAction.Fold, XitoGameAction.NewRound, XitoGameAction.Raise, XitoGameAction.Bet, XitoGameAction.AllIn);
+            Assert.Equal(new[] { "_btnFold", "_btnSkipTurn", "_btnRaise" }, ShownButtons());
+            Assert.Equal(new[] { true, true }, Layer());
+            Turn(Me, XitoGameAction.Fold, XitoGameAction.Call, XitoGameAction.Raise, XitoGameAction.AllIn);
+            Assert.Equal(new[] { "_btnFold", "_btnCall", "_btnRaise" }, ShownButtons());
+            Assert.Equal(new[] { false, true }, Layer());
+            Turn(Me, XitoGameAction.Fold, XitoGameAction.AllIn);
+            Assert.Equal(new[] { "_btnFold" }, ShownButtons());
+            // The turn passes to another: the player's buttons go.
+            Turn(Me + 1, XitoGameAction.Fold, XitoGameAction.Call);
+            Assert.Empty(ShownButtons());
+
+            var badges = new Dictionary<XitoHandType, string>
+            {
+                [XitoHandType.HighCard] = "xito_effect_baicao", [XitoHandType.Pair] = "xito_effect_doi", [XitoHandType.TwoPairs] = "xito_effect_2doi",
+                [XitoHandType.ThreeOfKind] = "xito_effect_bo3la", [XitoHandType.Straight] = "xito_effect_sanh", [XitoHandType.Flush] = "xito_effect_dongchat",
+                [XitoHandType.FullHouse] = "xito_effect_culu", [XitoHandType.FourOfAKind] = "xito_effect_tuquy", [XitoHandType.StraightFlush] = "xito_effect_sanhdongchat",
+                [XitoHandType.RoyalFlush] = "xito_effect_sanhhoanggia", [XitoHandType.Fold] = "xito_effect_upbo", [XitoHandType.NONE] = null,
+            };
+            foreach (var badge in badges)
+            {
+                controller.OnHandValidate(Me, badge.Key, new List<int>());
+                Assert.Equal(badge.Value, Sprite(player, Xito + "_seatMgr/Seat0/_handMgr/_handType"));
+            }
+        });
+    }
+
+    /// <summary>Liêng's action list: call, give and fold are buttons, ShowRaise the raise button, and each raise option its own flag in the layer; the kinds' badges, none for điểm.</summary>
+    [Fact]
+    public void LiengShowsTheButtonsAndRaiseOptionsAllowedAndItsBadges()
+    {
+        Game.Run("Lieng Luat", player =>
+        {
+            // Dealt, the others gave their turn: the table waits for the player.
+            SitAndDeal(player, "IconGame10", Lieng);
+            Assert.True(player.RunUntil(() => LiengTurn(player), 10));
+            var controller = player.Find("GameLiengScene").GetComponent<LiengGameController>();
+            string[] buttons = { "_btnCall", "_btnGiveTurn", "_btnFold", "_btnRaise" };
+            string[] options = { "_btnRaise", "_btnRaise_1_2", "_btnRaise_1_4", "_btnRaise_x2", "_btnAllIn" };
+            void Turn(params LiengGameAction[] actions)
+            {
+                controller.OnTurn(0, Me, 10, 15, actions.ToList());
+                player.RunFor(0.1f);
+            }
+            string[] ShownButtons() { return buttons.Where(b => Pressable(player, Lieng + b)).ToArray(); }
+
+            Turn(LiengGameAction.Give, LiengGameAction.Fold, LiengGameAction.ShowRaise, LiengGameAction.Raise, LiengGameAction.Raise_1_2, LiengGameAction.AllIn);
+            Assert.Equal(new[] { "_btnGiveTurn", "_btnFold", "_btnRaise" }, ShownButtons());
+            player.Tap(Lieng + "_btnRaise");
+            player.RunFor(0.1f);
+            Assert.Equal(new[] { "_btnRaise", "_btnRaise_1_2", "_btnAllIn" }, options.Where(o => Pressable(player, "_raiseLayer/" + o)));
+            // Raising allowed without ShowRaise: no raise button.
+            Turn(LiengGameAction.Call, LiengGameAction.Fold, LiengGameAction.AllIn);
+            Assert.Equal(new[] { "_btnCall", "_btnFold" }, ShownButtons());
+
+            var badges = new Dictionary<EnumLiengTypeEx, string>
+            {
+                [EnumLiengTypeEx.TYPE_SAP] = "lieng_effect_sap", [EnumLiengTypeEx.TYPE_DONG_CHAT] = "lieng_effect_liengdongchat", [EnumLiengTypeEx.TYPE_LIENG] = "lieng_effect_lieng",
+                [EnumLiengTypeEx.TYPE_ANH] = "lieng_effect_anh", [EnumLiengTypeEx.TYPE_FOLD] = "lieng_effect_upbo", [EnumLiengTypeEx.TYPE_DIEM] = null, [EnumLiengTypeEx.NONE] = null,
+            };
+            foreach (var badge in badges)
+            {
+                controller.OnHandValidate(Me, badge.Key, "");
+                Assert.Equal(badge.Value, Sprite(player, Lieng + "_seatMgr/Seat0/_handMgr/_handType"));
+            }
         });
     }
 }
