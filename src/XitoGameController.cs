@@ -51,14 +51,8 @@ public class XitoGameController : GameSceneBaseController, IXitoGameUpdate, Core
         {
         });
 
-        Messenger.AddListener<int>("EVXTChooseCard", (cardId) =>
-        {
-            NetworkService.GameService.XitoService.RevealOneCard(cardId);
-        });
-        Messenger.AddListener<int>("EVXTRevealCard", (cardId) =>
-        {
-            NetworkService.GameService.XitoService.RevealOneCard(cardId);
-        });
+        Messenger.AddListener<int>("EVXTChooseCard", RevealOneCard);
+        Messenger.AddListener<int>("EVXTRevealCard", RevealOneCard);
         _potMgr.gameObject.SetActive(false);
         InitScene();
     }
@@ -66,6 +60,15 @@ public class XitoGameController : GameSceneBaseController, IXitoGameUpdate, Core
     void OnDestroy()
     {
         EndListenMessage();   
+        if (Messenger.eventTable.ContainsKey("EVXTChooseCard"))
+            Messenger.RemoveListener<int>("EVXTChooseCard", RevealOneCard);
+        if (Messenger.eventTable.ContainsKey("EVXTRevealCard"))
+            Messenger.RemoveListener<int>("EVXTRevealCard", RevealOneCard);
+    }
+
+    private void RevealOneCard(int cardId)
+    {
+        NetworkService.GameService.XitoService.RevealOneCard(cardId);
     }
 
     public void OnStartGame(int duration, List<XitoUserHandInfo> handInfos)
