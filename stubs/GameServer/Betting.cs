@@ -1,4 +1,4 @@
-// Stand-in for the game server's betting round, shared by Xì tố and Liêng: each player's stack and bet, the pot, whose turn it is and what the player may do, call/raise/fold/all-in applied to stacks and pot, the pot paid to the best hand; no side pots.
+// Stand-in for the game server's betting round, shared by Xì tố and Liêng: each player's stack and bet, the pot, whose turn it is and what the player may do, call/raise/fold/all-in applied to stacks and pot, the pot paid to the best hand; no side pots, but a bet no one matched goes back.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -168,6 +168,12 @@ namespace GameServer
         {
             over = true;
             turn = -1;
+            // What the biggest bettor put in beyond anyone else goes back to it.
+            var most = players.OrderByDescending(p => Put[p]).ToList();
+            long uncalled = Put[most[0]] - Put[most[1]];
+            Put[most[0]] -= uncalled;
+            most[0].Account.Money += uncalled;
+            Pot -= uncalled;
             var best = InHand.ToList();
             if (best.Count > 1)
             {

@@ -1,4 +1,5 @@
 // Stands in for the Xì tố and Liêng tables' scene files (GameXitoScene, GameLiengScene): the action buttons, the raise layer, the pot, the dealer, the choice of the card to show, and each seat's hand with its hand-type badge and action text.
+using System.Collections.Generic;
 using System.Linq;
 
 namespace UnityPlayer
@@ -89,6 +90,12 @@ namespace UnityPlayer
                 },
             });
         }
+
+        static readonly Dictionary<string, Obj> XitoPrefabs = new Dictionary<string, Obj>
+        {
+            // The chip of a bet or a tip, flying from a seat to the pot or the dealer; Liêng's too.
+            ["Prefabs/Xito/PlayerMoneyBet"] = new Obj("PlayerMoneyBet", "XitoPlayerBet") { Children = new[] { new Obj("_betMoney", "UnityEngine.UI.Text") } },
+        };
 
         static Obj[] LiengTable()
         {
