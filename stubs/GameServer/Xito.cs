@@ -85,7 +85,7 @@ namespace GameServer
 
         public override void Handle(Seat seat, InGameMessage m)
         {
-            if (over) return;
+            if (over || !players.Contains(seat)) return;
             var x = m.XiToMessage;
             if (x.Command == XiToCommand.XITO_MOVE)
             {
@@ -93,11 +93,7 @@ namespace GameServer
                 else TurnFifth(seat, x.XiToMoveMessage.CardId);
             }
             else if (x.Command == XiToCommand.TIP_DEALER) Tip(seat);
-            else if (chosen.Count == players.Count)
-            {
-                var move = Commands.FirstOrDefault(c => c.Value == x.Command);
-                if (Commands.ContainsValue(x.Command)) Act(seat, move.Key);
-            }
+            else if (chosen.Count == players.Count && Commands.ContainsValue(x.Command)) Act(seat, Commands.First(c => c.Value == x.Command).Key);
         }
 
         /// <summary>The player shows one of its two cards and keeps the other hidden; when all have chosen, the betting starts.</summary>
