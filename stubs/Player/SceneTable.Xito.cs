@@ -13,8 +13,6 @@ namespace UnityPlayer
             var scene = roots.First(r => r.Name == name);
             var seats = scene.Children.First(c => c.Name == "_seatMgr").Children;
             for (int i = 0; i < seats.Length; i++) seats[i] = BettingSeat(seats[i], i == 0 ? handMgr : subHandMgr, i == 0);
-            // Both controllers on the root ask for the seats; the scene file gives the controller the room view's.
-            scene.Set = scene.Set.Concat(new[] { "GameSceneBaseController._seatMgr = _seatMgr" }).ToArray();
             scene.Children = scene.Children.Concat(parts).Concat(new[]
             {
                 new Obj("_textWaiting") { Children = new[] { new Obj("Label", "UnityEngine.UI.Text") { Text = "Chờ ván sau" } }, Inactive = true },
