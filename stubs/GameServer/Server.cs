@@ -59,6 +59,8 @@ namespace GameServer
             new Settings(this);
             Notices = new Notices(this);
             new BaCay(this);
+            new Xito(this);
+            new Lieng(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 

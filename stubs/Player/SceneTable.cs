@@ -305,10 +305,10 @@ namespace UnityPlayer
             ["GameTLMNScene"] = TienLenTable(),
             ["GameMaubinhScene"] = Table("GameMaubinhScene", SeatType.Four, new[] { "GameSceneViewController", "MaubinhGameController" }),
             ["GamePhomScene"] = Table("GamePhomScene", SeatType.Four, new[] { "GameSceneViewController", "PhomGameController" }),
-            ["GameXitoScene"] = Table("GameXitoScene", SeatType.Five, new[] { "GameSceneViewController", "XitoGameController" }),
+            ["GameXitoScene"] = XitoTable(),
             ["GameBaicaoScene"] = BaCayTable("GameBaicaoScene", false),
             ["GameBaicaoDealerScene"] = BaCayTable("GameBaicaoDealerScene", true),
-            ["GameLiengScene"] = Table("GameLiengScene", SeatType.Six, new[] { "GameSceneViewController", "LiengGameController" }),
+            ["GameLiengScene"] = LiengTable(),
         };
 
         static readonly string[] AutoDismiss = { "DialogBase._isAutoDismiss = true", "DialogBase._isAutoDestroy = true" };
