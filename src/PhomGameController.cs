@@ -387,9 +387,8 @@ public class PhomGameController : GameSceneBaseController, IPhomGameUpdate, IMes
             seat.UpdateRankWin((RankType)phomResult);
         }
 
-        // On this result, the player whose discard completed the win also gets the Phom_DenBai
-        // badge.
-        if (phomResult == (int)RankType.PhomFourTwo)
+        // On Ù đền, the player whose discard completed the win also gets the Phom_DenBai badge.
+        if (phomResult == (int)RankType.Phom_UDen)
         {
             Seat seatPlayedLastCards = _seatMgr.GetSeat(userPlayedId);
             if (seatPlayedLastCards != null)

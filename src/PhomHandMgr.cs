@@ -1,3 +1,4 @@
+using dts;
 using System;
 using System.Collections;
 using System.Collections.Generic;

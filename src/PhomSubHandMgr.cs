@@ -1,3 +1,4 @@
+using dts;
 using UnityEngine;
 
 using System.Collections.Generic;

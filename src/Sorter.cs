@@ -1,23 +1,26 @@
 using System.Collections.Generic;
 
-/// <summary>
-/// Sorts a range of a list in place, ascending by card id.
-/// </summary>
-public static class Sorter
+namespace dts
 {
-    public static void QuickSort(List<int> list, int left, int right)
+    /// <summary>
+    /// Sorts a range of a list in place, ascending by card id.
+    /// </summary>
+    public static class Sorter
     {
-        if (right > left)
+        public static void QuickSort(List<int> list, int left, int right)
         {
-            list.Sort(left, right - left + 1, Comparer<int>.Default);
+            if (right > left)
+            {
+                list.Sort(left, right - left + 1, Comparer<int>.Default);
+            }
         }
-    }
 
-    public static void SortCard(List<Card> cards, int left, int right)
-    {
-        if (right > left)
+        public static void SortCard(List<Card> cards, int left, int right)
         {
-            cards.Sort(left, right - left + 1, Comparer<Card>.Create((a, b) => a.CardId.CompareTo(b.CardId)));
+            if (right > left)
+            {
+                cards.Sort(left, right - left + 1, Comparer<Card>.Create((a, b) => a.CardId.CompareTo(b.CardId)));
+            }
         }
     }
 }

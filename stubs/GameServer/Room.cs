@@ -81,10 +81,16 @@ namespace GameServer
             Hand = Dealers.TryGetValue(Game, out var deal) ? deal(this) : null;
         }
 
-        /// <summary>The hand is over: those who asked to leave go, and the players get ready again for the next one.</summary>
-        public void EndHand()
+        /// <summary>The hand is over: it counts for each seated account (today's quests, the event board, and its achievements with the result and money the game gives it), those who asked to leave go, and the players get ready again for the next one.</summary>
+        public void EndHand(IEnumerable<(Seat Seat, Achievements.Result Result, long Money)> results = null)
         {
             Hand = null;
+            foreach (var (seat, result, money) in results ?? Enumerable.Empty<(Seat, Achievements.Result, long)>()) Achievements.Record(seat.Account, Game, result, money);
+            foreach (var s in Seats)
+            {
+                FreeCoins.HandPlayed(s.Account, Game);
+                Events.Played(s.Account.Id, Game);
+            }
             foreach (var s in Seats.Where(x => x.Leaving && x.Connection != null).ToList())
                 s.Connection.Server.Lobby.LeaveTable(s.Connection, s.Connection.Server.Lobby.SessionOf(s.Connection));
             var reset = ResetReady.CreateBuilder();

@@ -52,6 +52,7 @@ namespace GameServer
             new Events(this);
             new Table(this);
             new TienLen(this);
+            new Phom(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 

@@ -289,7 +289,7 @@ namespace UnityPlayer
             // The tables: the room view, the game's controller and the game's seats.
             ["GameTLMNScene"] = TienLenTable(),
             ["GameMaubinhScene"] = Table("GameMaubinhScene", SeatType.Four, new[] { "GameSceneViewController", "MaubinhGameController" }),
-            ["GamePhomScene"] = Table("GamePhomScene", SeatType.Four, new[] { "GameSceneViewController", "PhomGameController" }),
+            ["GamePhomScene"] = PhomTable(),
             ["GameXitoScene"] = Table("GameXitoScene", SeatType.Five, new[] { "GameSceneViewController", "XitoGameController" }),
             ["GameBaicaoScene"] = Table("GameBaicaoScene", SeatType.Six, new[] { "GameSceneViewController", "BaicaoGameController" }),
             ["GameBaicaoDealerScene"] = Table("GameBaicaoDealerScene", SeatType.Six, new[] { "GameSceneViewController", "BaicaoGameController" }, "GameBoardManager._isHadDealer = true"),
