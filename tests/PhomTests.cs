@@ -111,4 +111,75 @@ public class PhomTests
             Assert.True(player.RunUntil(() => Shows(player, "Seat0/_rank results_nhat") && Shows(player, "Seat2/_rank results_chot"), 3));
         });
     }
+
+    static bool Toast(Player player, string text) { return player.RunUntil(() => Shows(player, "ToastPanel(Clone)/Text \"" + text + "\""), 5); }
+
+    [Fact]
+    public void MeldsAreFormedFromRaisedCardsUndoneUnlessEatenAndOneRaisedCardIsDiscarded()
+    {
+        Game.Run("Minh Xep", player =>
+        {
+            GameServer.Phom.StackNextDeck(Deck.Concat(Enumerable.Range(0, 52).Except(Deck)));
+            SitAndDeal(player);
+            Assert.True(player.RunUntil(() => Open(player, "_btnGetCard"), 10));
+            player.Tap("_btnGetCard");
+            Assert.True(player.RunUntil(() => Shows(player, "_handMgr/Card(Clone)#10/_glow card_glow"), 5));
+            // The raised suggestion is formed into a meld: its cards lead the hand, framed as one group.
+            player.Tap("_btnCreatePhom");
+            Assert.True(player.RunUntil(() => Shows(player, "_handMgr/PhomGroup(Clone)"), 5));
+            var meld = new[] { CardAt(player, MyHand, "card_red5", "card_heart"), CardAt(player, MyHand, "card_red6", "card_heart"), CardAt(player, MyHand, "card_red7", "card_heart") };
+            Assert.Equal(meld, Cards(player, MyHand).Take(3));
+
+            // A discard is exactly one raised card.
+            player.RunFor(0.6f);
+            player.Tap("_btnPlayCard");
+            Assert.True(Toast(player, "Bài không hợp lệ"));
+            player.Tap(CardAt(player, MyHand, "card_blacka", "card_spade"));
+            player.Tap(CardAt(player, MyHand, "card_red4", "card_diamond"));
+            player.Tap("_btnPlayCard");
+            Assert.Equal(10, Cards(player, MyHand).Count);
+            Assert.True(player.RunUntil(() => Open(player, "_btnPlayCard"), 5));
+
+            // Cards that are no meld are refused by the server.
+            player.RunFor(0.6f);
+            foreach (var (rank, suit) in new[] { ("card_blacka", "card_spade"), ("card_red4", "card_diamond"), ("card_black8", "card_spade") })
+                player.Tap(CardAt(player, MyHand, rank, suit));
+            player.Tap("_btnCreatePhom");
+            Assert.True(Toast(player, "Các lá bài này không tạo thành phỏm."));
+            Assert.Single(player.Screen(), l => l.Contains("_handMgr/PhomGroup(Clone)/"));
+
+            // A meld of the hand's own cards is undone: picked, then reset.
+            player.Tap(Scene + "_seatMgr/Seat0/_handMgr/PhomGroup(Clone)");
+            Assert.True(player.RunUntil(() => Open(player, "_btnResetPhom"), 5));
+            player.Tap("_btnResetPhom");
+            Assert.True(player.RunUntil(() => !Shows(player, "PhomGroup(Clone)"), 5));
+            Assert.Equal(10, Cards(player, MyHand).Count);
+            Discard(player, "card_blacka", "card_spade");
+
+            // A meld holding an eaten card is locked.
+            Assert.True(player.RunUntil(() => Open(player, "_btnEatCard"), 10));
+            player.Tap("_btnEatCard");
+            Assert.True(player.RunUntil(() => Shows(player, "_handMgr/PhomGroup(Clone)"), 5));
+            player.RunFor(0.7f);
+            player.Tap(Scene + "_seatMgr/Seat0/_handMgr/PhomGroup(Clone)");
+            Assert.True(Toast(player, "Không thể hủy phỏm ăn bài, vui lòng thử lại"));
+            Assert.Null(Line(player, "_btnResetPhom"));
+        });
+    }
+
+    [Fact]
+    public void TheSorterSortsARangeOfIdsOrOfCardsAndLeavesTheRest()
+    {
+        var ids = new List<int> { 9, 8, 30, 2, 17, 1 };
+        dts.Sorter.QuickSort(ids, 1, 4);
+        Assert.Equal(new[] { 9, 2, 8, 17, 30, 1 }, ids);
+        var cards = new[] { 40, 12, 7, 3 }.Select(id =>
+        {
+            var card = new UnityEngine.GameObject("Card").AddComponent<Card>();
+            card.SetID(id, CardTypeInGame.Normal);
+            return card;
+        }).ToList();
+        dts.Sorter.SortCard(cards, 1, cards.Count - 1);
+        Assert.Equal(new[] { 40, 3, 7, 12 }, cards.Select(c => c.CardId));
+    }
 }
