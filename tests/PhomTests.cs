@@ -168,6 +168,24 @@ public class PhomTests
     }
 
     [Fact]
+    public void UWithEveryCardInAMeldEndsTheHandAtOnce()
+    {
+        Game.Run("Minh U", player =>
+        {
+            // The other player holds no meld and discards A♣; the player holds 5♥ 6♥ 7♥, 9♣ 9♦ 9♥, J♠ Q♠ K♠ and draws 10♠.
+            var deck = new[] { 1, 6, 13, 20, 29, 38, 43, 47, 50, 3, 19, 23, 27, 33, 34, 35, 40, 44, 48, 36 };
+            GameServer.Phom.StackNextDeck(deck.Concat(Enumerable.Range(0, 52).Except(deck)));
+            SitAndDeal(player);
+            Assert.True(player.RunUntil(() => Open(player, "_btnGetCard"), 10));
+            player.Tap("_btnGetCard");
+            Assert.True(player.RunUntil(() => Shows(player, "Seat0/_rank results_nhat") && Shows(player, "Seat2/_rank results_thua"), 5));
+            Assert.True(player.RunUntil(() => Shows(player, "Seat2/_resultPanel/_resultInfo \"67 điểm\""), 5));
+            Assert.Equal(9, Cards(player, "image " + Scene + "_seatMgr/Seat2/_cardResultShow/").Count);
+            Assert.Empty(Cards(player, "image " + Scene + "_seatMgr/Seat0/_cardResultShow/"));
+        });
+    }
+
+    [Fact]
     public void TheSorterSortsARangeOfIdsOrOfCardsAndLeavesTheRest()
     {
         var ids = new List<int> { 9, 8, 30, 2, 17, 1 };

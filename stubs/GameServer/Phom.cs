@@ -279,14 +279,13 @@ namespace GameServer
             Finish(p, melds);
         }
 
-        /// <summary>FINISH: each player's cards left out of the melds laid and their points; one who laid no meld is cháy, the others rank by their points, fewest first.</summary>
+        /// <summary>FINISH: each player's cards left out of the melds laid and their points. After Ù the others lose; else one who laid no meld is cháy, the others rank by their points, fewest first.</summary>
         void Finish(Player winner, List<List<int>> winnerMelds)
         {
             over = true;
-            var ranked = players.Where(p => p != winner && p.Laid != null && p.Laid.Count > 0).OrderBy(p => Points(p.Cards)).ToList();
-            if (winner != null) ranked.Insert(0, winner);
+            var ranked = winner != null ? new List<Player> { winner } : players.Where(p => p.Laid != null && p.Laid.Count > 0).OrderBy(p => Points(p.Cards)).ToList();
             var ranks = ranked.Select((p, i) => (p, i == 0 ? EnumUserRankWin.rank_1 : i == ranked.Count - 1 ? EnumUserRankWin.rank_chot : (EnumUserRankWin)(i + 1)))
-                .Concat(players.Except(ranked).Select(p => (p, EnumUserRankWin.rank_chay))).ToList();
+                .Concat(players.Except(ranked).Select(p => (p, winner != null ? EnumUserRankWin.rank_thua : EnumUserRankWin.rank_chay))).ToList();
             var finish = PhomFinishMessage.CreateBuilder();
             if (winnerMelds != null) finish.AddRangeCardIDs(Flat(winnerMelds));
             foreach (var (p, rank) in ranks)
