@@ -74,7 +74,24 @@ public class TienLenTests
         {
             SitAndDeal(player, "IconGame1", "Tiến lên miền Nam");
             Assert.Equal(13, Cards(player, MyHand).Count);
+            // A card dragged to the right end of the hand moves there.
+            var faces = player.Screen().Where(l => l.StartsWith(MyHand) && l.Contains("/_rank ")).Select(l => l.Split(' ')[2]).ToList();
+            var hand = UnityEngine.Object.FindObjectOfType<TLMNGameController>()._seatMgr.UserSeat._handMgr;
+            var drag = hand._listCards[0].GetComponent<CardPotentialDragHandler>();
+            var at = new UnityEngine.EventSystems.PointerEventData(null) { position = new UnityEngine.Vector2(1000, 0) };
+            drag.OnDrag(at);
+            drag.OnEndDrag(at);
+            Assert.Equal(faces.Skip(1).Append(faces[0]), player.Screen().Where(l => l.StartsWith(MyHand) && l.Contains("/_rank ")).Select(l => l.Split(' ')[2]));
             Assert.True(player.RunUntil(() => MyTurn(player), 10));
+            // A card tapped twice is lowered again; playing with no card raised sends nothing.
+            player.RunFor(0.6f);
+            var second = Cards(player, MyHand)[1];
+            player.Tap(second);
+            player.Tap(second);
+            player.Tap("_btnPlayCard");
+            player.RunFor(0.5f);
+            Assert.True(MyTurn(player));
+            Assert.Equal(13, Cards(player, MyHand).Count);
             if (Line(player, "_btnSkipTurn").EndsWith("(disabled)"))
             {
                 // The player leads: the lowest card leaves the hand, the others pass, the round clears and the player leads again.
@@ -99,18 +116,26 @@ public class TienLenTests
     }
 
     [Fact]
-    public void TheFourTwosDealtWinAtOnceAndTheOthersStillHoldTheirWholeHand()
+    public void TheFourTwosDealtWinAtOnceAndAChopShowsItsEffect()
     {
         Game.Run("Minh Toi", player =>
         {
             // The player sits third at the table; the four 2s are the third thirteen of the deck.
-            var rest = Enumerable.Range(0, 48).ToList();
-            GameServer.TienLen.StackNextDeck(rest.Take(26).Concat(Enumerable.Range(48, 4)).Concat(rest.Skip(26)));
+            var twos = Enumerable.Range(0, Card.NumberOfCards).Where(id => Card.RankOf(id, CardTypeInGame.TLMN) == "2").ToList();
+            var rest = Enumerable.Range(0, Card.NumberOfCards).Except(twos).ToList();
+            GameServer.TienLen.StackNextDeck(rest.Take(26).Concat(twos).Concat(rest.Skip(26)));
             SitAndDeal(player, "IconGame1", "Tiến lên miền Nam");
             Assert.True(player.RunUntil(() => Ranks(player).Count == 3, 5));
             Assert.Equal(new[] { "Seat0/_rank results_toitrang", "Seat1/_rank results_chetcong", "Seat3/_rank results_chetcong" },
                 Ranks(player).Select(l => l.Substring(("image " + Scene + "_seatMgr/").Length)));
             Assert.Equal(13, Cards(player, "image " + Scene + "_seatMgr/Seat1/_handMgr/_cardShow/").Count);
+
+            // A chop at the table shows what chopped, with its effect.
+            Broadcast(new InTLMNDataProcessStream(), Message(InGameCommand.PUNISH).SetTienLenMessage(TienLenMessage.CreateBuilder()
+                .SetTienLenPunish(TienLenPunish.CreateBuilder().SetCurrentUserId(7).SetPlayerMoveId(8).SetType((int)TLMNPunishType.Ba_thong))));
+            player.RunFor(0.2f);
+            Assert.Contains("image " + Scene + "_punishText tlmn_3doithong", player.Screen());
+            Assert.Contains("text " + Scene + "TLMNSpecialEffect(Clone)/Label \"chặt\"", player.Screen());
         });
     }
 
@@ -188,14 +213,17 @@ public class TienLenTests
         var table = new TableRecorder();
         var events = CoreFramework.Singleton.DefaultInstance<MessageEventMgr>.Default;
         events.Register(table);
-        try
-        {
-            var m = message.Build();
-            Assert.True(stream.Process(out var data, m));
-            Assert.True(new TLMNEventProcessor().OnBroadCastMessage(new MessageModel.GameMessageDispatchResult(0, (int)m.Command, (CoreFramework.CoreModel.IMessageBaseModel)data[0])));
-        }
+        try { Broadcast(stream, message); }
         finally { events.UnRegister(table); }
         return table.Calls;
+    }
+
+    /// <summary>A server message read by the game's stream and handed by its processor to whoever listens.</summary>
+    static void Broadcast(ISubStream stream, InGameMessage.Builder message)
+    {
+        var m = message.Build();
+        Assert.True(stream.Process(out var data, m));
+        Assert.True(new TLMNEventProcessor().OnBroadCastMessage(new MessageModel.GameMessageDispatchResult(0, (int)m.Command, (CoreFramework.CoreModel.IMessageBaseModel)data[0])));
     }
 
     static InGameMessage.Builder Message(InGameCommand command) { return InGameMessage.CreateBuilder().SetCommand(command); }
