@@ -172,11 +172,12 @@ public class PhomTests
     {
         Game.Run("Minh U", player =>
         {
-            // The other player holds no meld and discards A♣; the player holds 5♥ 6♥ 7♥, 9♣ 9♦ 9♥, J♠ Q♠ K♠ and draws 10♠.
+            // The other player holds no meld and discards A♣; the player is dealt the melds 5♥ 6♥ 7♥, 9♣ 9♦ 9♥, J♠ Q♠ K♠ and draws 10♠.
             var deck = new[] { 1, 6, 13, 20, 29, 38, 43, 47, 50, 3, 19, 23, 27, 33, 34, 35, 40, 44, 48, 36 };
             GameServer.Phom.StackNextDeck(deck.Concat(Enumerable.Range(0, 52).Except(deck)));
             SitAndDeal(player);
-            Assert.True(player.RunUntil(() => Open(player, "_btnGetCard"), 10));
+            // The melds dealt are shown framed.
+            Assert.True(player.RunUntil(() => Open(player, "_btnGetCard") && player.Screen().Count(l => l.Contains("_handMgr/PhomGroup(Clone)") && l.EndsWith("/Label \"phỏm\"")) == 3, 10));
             player.Tap("_btnGetCard");
             Assert.True(player.RunUntil(() => Shows(player, "Seat0/_rank results_nhat") && Shows(player, "Seat2/_rank results_thua"), 5));
             Assert.True(player.RunUntil(() => Shows(player, "Seat2/_resultPanel/_resultInfo \"67 điểm\""), 5));

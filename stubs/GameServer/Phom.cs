@@ -81,6 +81,8 @@ namespace GameServer
                 var start = PhomStartGameMessage.CreateBuilder().SetTimeLimit(room.Timer).SetCurrentUserId(Turn.Id).SetRemainCard(deck.Count)
                     .AddRangeListCardId(p.Cards.Where(id => !melds.Any(m => m.Contains(id)))).AddRangePhomCard(Flat(melds));
                 p.Seat.Connection?.Send(Message(InGameCommand.START_GAME, w => w.SetPhomStartGameMessage(start)));
+                // The melds dealt are formed at once: the player's client frames each as a checked meld.
+                if (p.Seat.Connection != null) foreach (var meld in melds) Formed(p, meld);
             }
             Actions();
             Play();
@@ -243,13 +245,20 @@ namespace GameServer
             cards.Sort();
             bool isPhom = p.Laid == null && cards.Distinct().Count() == cards.Count && cards.All(p.Cards.Contains) && IsMeld(cards)
                 && p.Melds.Where(x => x.Intersect(cards).Any()).SelectMany(x => x).Where(p.Eaten.Contains).All(cards.Contains);
-            if (isPhom)
+            if (isPhom) Formed(p, cards);
+            else
             {
-                p.Melds.RemoveAll(x => x.Intersect(cards).Any());
-                p.Melds.Add(cards);
+                p.Seat.Connection?.Send(Message(InGameCommand.CHECK_PHOM, w => w.SetPhomCheckPhomMessage(PhomCheckPhomMessage.CreateBuilder().AddRangeCardIDs(cards).SetIsPhom(false))));
+                Refuse(p.Seat, "Các lá bài này không tạo thành phỏm.");
             }
-            p.Seat.Connection?.Send(Message(InGameCommand.CHECK_PHOM, w => w.SetPhomCheckPhomMessage(PhomCheckPhomMessage.CreateBuilder().AddRangeCardIDs(cards).SetIsPhom(isPhom))));
-            if (!isPhom) Refuse(p.Seat, "Các lá bài này không tạo thành phỏm.");
+        }
+
+        /// <summary>A meld formed in hand, in place of any it overlaps; the player is told it is one.</summary>
+        void Formed(Player p, List<int> cards)
+        {
+            p.Melds.RemoveAll(x => x.Intersect(cards).Any());
+            p.Melds.Add(cards);
+            p.Seat.Connection?.Send(Message(InGameCommand.CHECK_PHOM, w => w.SetPhomCheckPhomMessage(PhomCheckPhomMessage.CreateBuilder().AddRangeCardIDs(cards).SetIsPhom(true))));
         }
 
         /// <summary>RESET_PHOM: undoes a meld formed in hand, unless it holds an eaten card.</summary>

@@ -23,11 +23,7 @@ namespace UnityPlayer
                 Button("_btnResetPhom", "Hủy phỏm", "PhomGameController.ResetPhom"),
             };
             foreach (var b in buttons) b.Inactive = true;
-            scene.Set = scene.Set.Concat(new[]
-            {
-                "GameSceneBaseController._seatMgr = _seatMgr",
-                "PhomGameController._listButton = " + string.Join(", ", buttons.Select(b => b.Name)),
-            }).ToArray();
+            scene.Set = scene.Set.Concat(new[] { "PhomGameController._listButton = " + string.Join(", ", buttons.Select(b => b.Name)) }).ToArray();
             scene.Children = scene.Children.Concat(buttons).Concat(new[]
             {
                 new Obj("_endGameText") { Children = new[] { new Obj("Label", "UnityEngine.UI.Text") { Text = "Hết ván" } }, Inactive = true },
