@@ -194,13 +194,14 @@ namespace GameServer
             }
             Accounts.Save();
             var stop = BaiCaoStopGameResponse.CreateBuilder();
+            var results = new List<(Seat, Achievements.Result, long)>();
             foreach (var p in players)
             {
                 int sign = p == banker ? Math.Sign(net[p]) : Math.Sign(points[p] - points[banker]);
                 var rank = sign > 0 ? EnumUserRankWin.rank_thang : sign < 0 ? EnumUserRankWin.rank_thua : EnumUserRankWin.rank_hoa;
                 stop.AddPlayer(BaiCaoStopGameResponse.Types.Player.CreateBuilder().SetUserId(p.Account.Id).SetStatus(sign).SetResultNum(points[p])
                     .SetResultString(points[p] + " điểm " + (net[p] > 0 ? "+" : "") + Lobby.Money(net[p])).SetExp(0).SetLevel(1).SetRankPlayer(rank));
-                Achievements.Record(p.Account, GameId.BAICAO, sign > 0 ? Achievements.Result.Win : sign < 0 ? Achievements.Result.Lose : Achievements.Result.Draw, net[p]);
+                results.Add((p, sign > 0 ? Achievements.Result.Win : sign < 0 ? Achievements.Result.Lose : Achievements.Result.Draw, net[p]));
             }
             room.SendAll(Message(InGameCommand.STOP_GAME, b => b.SetBaiCaoStopGameResponse(stop)).Build());
             // Each balance that changed goes to the table.
@@ -209,7 +210,7 @@ namespace GameServer
                 var update = Lobby.MoneyUpdate(p.Account, net[p], "");
                 foreach (var to in players) to.Connection?.Send(update);
             }
-            room.EndHand();
+            room.EndHand(results);
         }
 
         InGameMessage.Builder Message(InGameCommand command, Action<BaiCaoMessage.Builder> fill)

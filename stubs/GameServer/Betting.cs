@@ -186,14 +186,8 @@ namespace GameServer
                 p.Account.Money += Won[p];
             }
             SendResult(best);
-            foreach (var p in players)
-            {
-                Achievements.Record(p.Account, room.Game, best.Contains(p) ? Achievements.Result.Win : Achievements.Result.Lose, Net(p));
-                FreeCoins.HandPlayed(p.Account, room.Game);
-                Events.Played(p.Account.Id, room.Game);
-            }
             Accounts.Save();
-            room.EndHand();
+            room.EndHand(players.Select(p => (p, best.Contains(p) ? Achievements.Result.Win : Achievements.Result.Lose, Net(p))));
         }
 
         /// <summary>A comparable strength of the player's hand: higher wins.</summary>

@@ -86,12 +86,13 @@ namespace GameServer
             Hand = Dealers.TryGetValue(Game, out var deal) ? deal(this) : null;
         }
 
-        /// <summary>The hand is over: those who asked to leave go, and the players get ready again for the next one.</summary>
-        public void EndHand()
+        /// <summary>The hand is over: it counts for each seated account (today's quests, the event board, and its achievements with the result and money the game gives it), those who asked to leave go, and the players get ready again for the next one.</summary>
+        public void EndHand(IEnumerable<(Seat Seat, Achievements.Result Result, long Money)> results = null)
         {
             Hand = null;
             // A hand at a dealer table counts as one of its game.
             var game = IsDealerTable ? GameId.BAICAO : Game;
+            foreach (var (seat, result, money) in results ?? Enumerable.Empty<(Seat, Achievements.Result, long)>()) Achievements.Record(seat.Account, game, result, money);
             foreach (var s in Seats)
             {
                 FreeCoins.HandPlayed(s.Account, game);

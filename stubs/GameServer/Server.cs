@@ -61,6 +61,7 @@ namespace GameServer
             new BaCay(this);
             new Xito(this);
             new Lieng(this);
+            new Phom(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 

@@ -304,7 +304,7 @@ namespace UnityPlayer
             // The tables: the room view, the game's controller and the game's seats.
             ["GameTLMNScene"] = TienLenTable(),
             ["GameMaubinhScene"] = Table("GameMaubinhScene", SeatType.Four, new[] { "GameSceneViewController", "MaubinhGameController" }),
-            ["GamePhomScene"] = Table("GamePhomScene", SeatType.Four, new[] { "GameSceneViewController", "PhomGameController" }),
+            ["GamePhomScene"] = PhomTable(),
             ["GameXitoScene"] = XitoTable(),
             ["GameBaicaoScene"] = BaCayTable("GameBaicaoScene", false),
             ["GameBaicaoDealerScene"] = BaCayTable("GameBaicaoDealerScene", true),
