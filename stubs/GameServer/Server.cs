@@ -46,6 +46,8 @@ namespace GameServer
             Lobby = new Lobby(this);
             MailBox = new MailBox(this);
             MiniGames = new MiniGames(this);
+            new Table(this);
+            new TienLen(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 
