@@ -1,9 +1,10 @@
 using DG.Tweening;
+using ResourceSetting.Sounds;
 using UnityEngine;
 using UnityEngine.EventSystems;
 
 /// <summary>
-/// Drags a Mậu binh card onto another slot: dropped nearest to a slot holding a card, the two cards
+/// Drags a Mậu binh card onto another slot: dropped on a slot holding a card, the two cards
 /// swap; otherwise it goes back. The hand's type is checked again after each drop.
 /// </summary>
 public class MauBinhDragHandler : MonoBehaviour, IBeginDragHandler, IDragHandler, IEndDragHandler
@@ -31,22 +32,18 @@ public class MauBinhDragHandler : MonoBehaviour, IBeginDragHandler, IDragHandler
             return;
         }
 
+        // The slot under the drop point: rows 0 bot, 1 mid, 2 top, columns 0 to 4 (the top row
+        // answers only for 1 to 3).
         CardSlot target = null;
-        float nearest = float.MaxValue;
-        for (int row = 0; row < 3; row++)
+        for (int row = 0; row < 3 && target == null; row++)
         {
             for (int col = 0; col < 5; col++)
             {
                 var slot = hand.GetSlotByIndex(row, col);
-                if (slot == null)
+                if (slot != null && RectTransformUtility.RectangleContainsScreenPoint(slot.GetComponent<RectTransform>(), eventData.position, null))
                 {
-                    continue;
-                }
-                float distance = Vector3.Distance(slot.transform.position, transform.position);
-                if (distance < nearest)
-                {
-                    nearest = distance;
                     target = slot;
+                    break;
                 }
             }
         }
@@ -56,6 +53,7 @@ public class MauBinhDragHandler : MonoBehaviour, IBeginDragHandler, IDragHandler
             var other = target._cardItem;
             target.AddItemWithAnimation(GetComponent<Card>());
             source.AddItemWithAnimation(other);
+            SoundManager.PlayOneShot(CMauBinh.VXepBai);
         }
         else
         {

@@ -35,6 +35,8 @@ namespace GameServer
         public MailBox MailBox { get; }
         /// <summary>Tài xỉu and the jackpots.</summary>
         public MiniGames MiniGames { get; }
+        /// <summary>Mậu binh; a test sets the next deal.</summary>
+        public MauBinh MauBinh { get; }
 
         /// <summary>Listens on loopback at once; port 0 takes a free one (see Port).</summary>
         public Server(int port = 0)
@@ -48,6 +50,7 @@ namespace GameServer
             MiniGames = new MiniGames(this);
             new Table(this);
             new TienLen(this);
+            MauBinh = new MauBinh(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 

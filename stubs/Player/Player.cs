@@ -105,6 +105,9 @@ namespace UnityPlayer
         /// <summary>Taps the active object at that path, or with that name when only one has it; false if nothing took the tap.</summary>
         public bool Tap(string pathOrName) { return Engine.Tap(Find(pathOrName)); }
 
+        /// <summary>Drags the active object at that path or name onto where the other lies; false if nothing took the drag.</summary>
+        public bool Drag(string pathOrName, string onto) { return Engine.Drag(Find(pathOrName), Find(onto)); }
+
         /// <summary>Types into an input field: sets its text and ends the edit.</summary>
         public void Type(string pathOrName, string text)
         {
@@ -216,7 +219,7 @@ namespace UnityPlayer
 
         /// <summary>
         /// dotnet run --project stubs/Player -- [--server host:port] [--data dir] [--resources dir]
-        /// Commands: screen | tap &lt;path or name&gt; | type &lt;path or name&gt; &lt;text&gt; | wait &lt;seconds&gt; | quit
+        /// Commands: screen | tap &lt;path or name&gt; | type &lt;path or name&gt; &lt;text&gt; | drag &lt;path or name&gt; &lt;onto&gt; | wait &lt;seconds&gt; | quit
         /// </summary>
         public static int Main(string[] args)
         {
@@ -257,9 +260,10 @@ namespace UnityPlayer
                             case "screen": foreach (var s in player.Screen()) Console.WriteLine(s); break;
                             case "tap": Console.WriteLine(player.Tap(line.Trim().Substring(4).Trim()) ? "tapped" : "nothing took the tap"); break;
                             case "type": player.Type(w[1], w.Length > 2 ? w[2] : ""); break;
+                            case "drag": Console.WriteLine(player.Drag(w[1], w[2]) ? "dragged" : "nothing took the drag"); break;
                             case "wait": player.RunFor(float.Parse(w[1], CultureInfo.InvariantCulture)); break;
                             case "quit": player.Stop(); return 0;
-                            default: Console.WriteLine("commands: screen | tap <path or name> | type <path or name> <text> | wait <seconds> | quit"); break;
+                            default: Console.WriteLine("commands: screen | tap <path or name> | type <path or name> <text> | drag <path or name> <onto path or name> | wait <seconds> | quit"); break;
                         }
                     }
                     catch (Exception e)

@@ -288,7 +288,6 @@ namespace UnityPlayer
             },
             // The tables: the room view, the game's controller and the game's seats.
             ["GameTLMNScene"] = TienLenTable(),
-            ["GameMaubinhScene"] = Table("GameMaubinhScene", SeatType.Four, new[] { "GameSceneViewController", "MaubinhGameController" }),
             ["GamePhomScene"] = Table("GamePhomScene", SeatType.Four, new[] { "GameSceneViewController", "PhomGameController" }),
             ["GameXitoScene"] = Table("GameXitoScene", SeatType.Five, new[] { "GameSceneViewController", "XitoGameController" }),
             ["GameBaicaoScene"] = Table("GameBaicaoScene", SeatType.Six, new[] { "GameSceneViewController", "BaicaoGameController" }),
@@ -434,7 +433,7 @@ namespace UnityPlayer
                 }
         }
 
-        /// <summary>A field's value from its text: a path below g for a reference, "prefab PATH" for a prefab of the table, comma-separated paths for a list or array, "x y z" for a Vector3, else the plain value.</summary>
+        /// <summary>A field's value from its text: a path below g for a reference (".." steps up to the parent), "prefab PATH" for a prefab of the table, comma-separated paths for a list or array, "x y z" for a Vector3, else the plain value.</summary>
         static object Value(GameObject g, Type type, string text)
         {
             if (type.IsArray)
@@ -458,7 +457,9 @@ namespace UnityPlayer
                 return new Vector3(xyz[0], xyz[1], xyz[2]);
             }
             if (!typeof(UnityEngine.Object).IsAssignableFrom(type)) return Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
-            var t = g.transform.Find(text);
+            var t = g.transform;
+            for (; text.StartsWith(".."); text = text.Substring(Math.Min(3, text.Length))) t = t.parent;
+            t = text == "" ? t : t.Find(text);
             return t == null ? null : type == typeof(GameObject) ? t.gameObject : (object)t.gameObject.GetComponent(type);
         }
 

@@ -71,5 +71,14 @@ namespace UnityEngine
             localPoint = position - (Vector2)rect.position;
             return true;
         }
+
+        /// <summary>Whether the screen point lies inside the rect as placed and scaled in the world (the world position taken as the screen position).</summary>
+        public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint, Camera cam)
+        {
+            ScreenPointToLocalPointInRectangle(rect, screenPoint, cam, out var point);
+            var r = rect.rect;
+            var scale = rect.lossyScale;
+            return point.x >= r.x * scale.x && point.x <= (r.x + r.width) * scale.x && point.y >= r.y * scale.y && point.y <= (r.y + r.height) * scale.y;
+        }
     }
 }

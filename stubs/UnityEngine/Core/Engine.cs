@@ -117,6 +117,23 @@ namespace UnityEngine
             return false;
         }
 
+        /// <summary>A drag from go onto where onto lies: OnBeginDrag, OnDrag and OnEndDrag on the first object from go upwards that handles drags, if go is active; false if nothing took the drag.</summary>
+        public static bool Drag(GameObject go, GameObject onto)
+        {
+            if (!go || !go.activeInHierarchy) return false;
+            for (var t = go.transform; t != null; t = t.parent)
+            {
+                if (!t.GetComponents<Component>().Any(c => c is IDragHandler && (!(c is Behaviour b) || b.isActiveAndEnabled))) continue;
+                var data = new PointerEventData(EventSystem.current) { position = go.transform.position };
+                ExecuteEvents.Execute<IBeginDragHandler>(t.gameObject, data, (h, d) => h.OnBeginDrag((PointerEventData)d));
+                data.position = onto.transform.position;
+                ExecuteEvents.Execute<IDragHandler>(t.gameObject, data, (h, d) => h.OnDrag((PointerEventData)d));
+                ExecuteEvents.Execute<IEndDragHandler>(t.gameObject, data, (h, d) => h.OnEndDrag((PointerEventData)d));
+                return true;
+            }
+            return false;
+        }
+
         /// <summary>A prefab: a GameObject outside every scene whose behaviours never wake; Instantiate clones it.</summary>
         public static GameObject NewPrefab(string name)
         {

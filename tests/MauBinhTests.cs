@@ -1,0 +1,97 @@
+using System.Collections.Generic;
+using System.Linq;
+using UnityPlayer;
+using Xunit;
+
+public class MauBinhTests
+{
+    const string Seats = "GameMaubinhScene/_seatMgr/";
+    const string MyHand = Seats + "Seat0/_handMgr/";
+
+    /// <summary>A card's id: rank 2 to 14 (ace), suit spade, club, diamond, heart (0 to 3).</summary>
+    static int C(int rank, int suit) { return (rank - 2) * Card.NumberOfSuits + suit; }
+
+    const int S = 0, Cl = 1, D = 2, H = 3, J = 11, Q = 12, K = 13, A = 14;
+
+    static bool Shows(Player player, string text) { return player.Screen().Any(l => l.Contains(text)); }
+
+    /// <summary>The rank sprite of the card in a slot of the player's hand, e.g. "card_blackk".</summary>
+    static string Rank(Player player, string slot)
+    {
+        var line = player.Screen().FirstOrDefault(l => l.StartsWith("image " + MyHand + slot + "/Card(Clone)/_rank "));
+        return line?.Substring(line.LastIndexOf(' ') + 1);
+    }
+
+    /// <summary>The hand type shown on a row: "layer/_groupType sprite".</summary>
+    static string RowType(Player player, string layer)
+    {
+        var line = player.Screen().FirstOrDefault(l => l.StartsWith("image " + MyHand + layer + "/_groupType "));
+        return line?.Substring(line.LastIndexOf(' ') + 1);
+    }
+
+    static void Drag(Player player, string from, string onto)
+    {
+        Assert.True(player.Drag(MyHand + from + "/Card(Clone)", MyHand + onto));
+        player.RunFor(0.5f);
+    }
+
+    /// <summary>From the lobby to a Mậu binh table with two of the stand-in's players, who get the first two hands of the deal, then ready: the player gets the third.</summary>
+    static void SitAndDeal(Player player, params int[][] deal)
+    {
+        player.Server.MauBinh.Deal(deal);
+        Assert.True(player.RunUntil(() => Shows(player, "\"lobby_main_maubinh\""), 10));
+        player.Tap("IconGame7");
+        Assert.True(player.RunUntil(() => Shows(player, "TabNormal"), 10));
+        player.Tap("TabNormal");
+        Assert.True(player.RunUntil(() => Shows(player, "Chờ 2/4"), 10));
+        player.Tap(player.Screen().First(l => l.Contains("Chờ 2/4")).Split(' ')[1]);
+        Assert.True(player.RunUntil(() => Shows(player, "_uiViewMgr/_buttonReady"), 10));
+        player.Tap("_buttonReady");
+        Assert.True(player.RunUntil(() => Shows(player, "_btnFinishMove \"Xếp xong\""), 10));
+    }
+
+    /// <summary>Waits for the result panel of a seat to read these two lines.</summary>
+    static bool Result(Player player, string seat, string chi, string money)
+    {
+        return player.RunUntil(() => Shows(player, seat + "/_handMgr/_infoPanel/_topInfo \"" + chi + "\"")
+            && Shows(player, seat + "/_handMgr/_infoPanel/_botInfo \"" + money + "\""), 10);
+    }
+
+    static readonly int[] FirstOther = { C(2, S), C(2, Cl), C(2, H), C(7, S), C(8, S), C(9, S), C(9, Cl), C(3, Cl), C(4, D), C(5, D), C(K, D), C(7, D), C(4, H) };
+    static readonly int[] SecondOther = { C(J, S), C(J, Cl), C(5, S), C(6, S), C(7, Cl), C(K, H), C(10, H), C(6, Cl), C(3, H), C(8, Cl), C(Q, H), C(J, D), C(9, H) };
+    /// <summary>Pairs of kings, queens and aces: lủng with the aces on top.</summary>
+    static readonly int[] Mine = { C(K, S), C(K, Cl), C(9, D), C(6, H), C(3, S), C(Q, S), C(Q, Cl), C(8, D), C(5, H), C(4, Cl), C(A, S), C(A, H), C(2, D) };
+
+    [Fact]
+    public void AHandIsArrangedFinishedAndComparedRowByRow()
+    {
+        Game.Run("Ngoc Lan", player =>
+        {
+            SitAndDeal(player, FirstOther, SecondOther, Mine);
+            Assert.True(Shows(player, Seats + "Seat1/_stateImage maubinh_dangxep"));
+            Assert.Null(RowType(player, "_botLayer"));
+
+            // The 3 at the bottom goes to the middle for the queen: still lủng (aces on top), every row says so.
+            Drag(player, "_botLayer/Slot4", "_midLayer/Slot0");
+            Assert.True(player.RunUntil(() => RowType(player, "_topLayer") == "maubinh_chi_binhlung", 5));
+            Assert.Equal("maubinh_chi_binhlung", RowType(player, "_botLayer"));
+            Assert.Equal("card_blackq", Rank(player, "_botLayer/Slot4"));
+            Assert.True(Shows(player, Seats + "Seat1/_stateImage maubinh_xepxong") && Shows(player, Seats + "Seat3/_stateImage maubinh_xepxong"));
+
+            // An ace down to the middle, the 3 up: kings, ace high, ace high.
+            Drag(player, "_topLayer/Slot0", "_midLayer/Slot0");
+            Assert.True(player.RunUntil(() => RowType(player, "_topLayer") == "maubinh_chi_mauthau", 5));
+            Assert.Equal("maubinh_chi_doi", RowType(player, "_botLayer"));
+            Assert.Equal("maubinh_chi_mauthau", RowType(player, "_midLayer"));
+
+            // Against the first: bottom and middle lost, top won; against the second every row won, counted double.
+            player.Tap("_btnFinishMove");
+            Assert.True(Result(player, "Seat0", "Thắng 3 chi", "+300"));
+            Assert.True(Result(player, "Seat0", "Thắng 1 chi", "+100"));
+            Assert.True(Result(player, "Seat3", "Thua -4 chi", "-400") || Result(player, "Seat1", "Thua -4 chi", "-400"));
+            Assert.True(Result(player, "Seat0", "Thắng 5 chi", "+500"));
+            Assert.True(player.RunUntil(() => Shows(player, "Seat0/_rank results_thang"), 10));
+            Assert.True(player.RunUntil(() => Shows(player, Seats + "Seat0/_money \"100.500\""), 10));
+        });
+    }
+}
