@@ -29,9 +29,10 @@ public class MauBinhTests
         return line?.Substring(line.LastIndexOf(' ') + 1);
     }
 
+    /// <summary>Drags a card of the player's hand onto a slot of it, or onto a place of the seats ("Seat...").</summary>
     static void Drag(Player player, string from, string onto)
     {
-        Assert.True(player.Drag(MyHand + from + "/Card(Clone)", MyHand + onto));
+        Assert.True(player.Drag(MyHand + from + "/Card(Clone)", (onto.StartsWith("Seat") ? Seats : MyHand) + onto));
         player.RunFor(0.5f);
     }
 
@@ -41,7 +42,8 @@ public class MauBinhTests
         player.Server.MauBinh.Deal(deal);
         Assert.True(player.RunUntil(() => Shows(player, "\"lobby_main_maubinh\""), 10));
         player.Tap("IconGame7");
-        Assert.True(player.RunUntil(() => Shows(player, "TabNormal"), 10));
+        // The bets come first; the tab asks for its tables after them.
+        Assert.True(player.RunUntil(() => Shows(player, "_listViewBet/_scrollRect/Viewport/Content/"), 10));
         player.Tap("TabNormal");
         Assert.True(player.RunUntil(() => Shows(player, "Chờ 2/4"), 10));
         player.Tap(player.Screen().First(l => l.Contains("Chờ 2/4")).Split(' ')[1]);
@@ -54,7 +56,14 @@ public class MauBinhTests
     static bool Result(Player player, string seat, string chi, string money)
     {
         return player.RunUntil(() => Shows(player, seat + "/_handMgr/_infoPanel/_topInfo \"" + chi + "\"")
-            && Shows(player, seat + "/_handMgr/_infoPanel/_botInfo \"" + money + "\""), 10);
+            && Shows(player, seat + "/_handMgr/_infoPanel/_botInfo \"" + money + "\""), 15);
+    }
+
+    /// <summary>Waits for the hand to be over: the seats cleared and the next hand's countdown running.</summary>
+    static void HandOver(Player player)
+    {
+        Assert.True(player.RunUntil(() => Shows(player, "GameMaubinhScene/_autoStartTimer/"), 30));
+        Assert.False(Shows(player, MyHand));
     }
 
     static readonly int[] FirstOther = { C(2, S), C(2, Cl), C(2, H), C(7, S), C(8, S), C(9, S), C(9, Cl), C(3, Cl), C(4, D), C(5, D), C(K, D), C(7, D), C(4, H) };
@@ -65,7 +74,7 @@ public class MauBinhTests
     [Fact]
     public void AHandIsArrangedFinishedAndComparedRowByRow()
     {
-        Game.Run("Ngoc Lan", player =>
+        Game.Run("Thanh Binh", player =>
         {
             SitAndDeal(player, FirstOther, SecondOther, Mine);
             Assert.True(Shows(player, Seats + "Seat1/_stateImage maubinh_dangxep"));
@@ -92,6 +101,70 @@ public class MauBinhTests
             Assert.True(Result(player, "Seat0", "Thắng 5 chi", "+500"));
             Assert.True(player.RunUntil(() => Shows(player, "Seat0/_rank results_thang"), 10));
             Assert.True(player.RunUntil(() => Shows(player, Seats + "Seat0/_money \"100.500\""), 10));
+            HandOver(player);
+        });
+    }
+
+    [Fact]
+    public void DraggingSwapsBetweenRowsAndSlotsAndALungHandAsksBeforeItIsFinished()
+    {
+        Game.Run("Xuan Mai", player =>
+        {
+            SitAndDeal(player, FirstOther, SecondOther, Mine);
+
+            // A king of the bottom row onto the top row's ace: they swap rows; the bottom is only ace high now, under the queens.
+            Drag(player, "_botLayer/Slot0", "_topLayer/Slot1");
+            Assert.True(player.RunUntil(() => RowType(player, "_midLayer") == "maubinh_chi_binhlung", 5));
+            Assert.Equal("card_reda", Rank(player, "_botLayer/Slot0"));
+            Assert.Equal("card_blackk", Rank(player, "_topLayer/Slot1"));
+
+            // Within a row two slots swap; dropped on no slot, a card stays where it was.
+            Drag(player, "_botLayer/Slot1", "_botLayer/Slot3");
+            Assert.Equal("card_blackk", Rank(player, "_botLayer/Slot3"));
+            Assert.Equal("card_red6", Rank(player, "_botLayer/Slot1"));
+            Drag(player, "_midLayer/Slot0", "Seat0/Destination");
+            Assert.Equal("card_blackq", Rank(player, "_midLayer/Slot0"));
+
+            // Finishing a lủng hand asks first: refused, the hand stays open to arrange.
+            player.Tap("_btnFinishMove");
+            Assert.True(player.RunUntil(() => Shows(player, "Binh Lủng"), 5));
+            player.RunFor(0.5f);
+            player.Tap("_buttonLeft");
+            Assert.True(player.RunUntil(() => !Shows(player, "Binh Lủng"), 5));
+            Drag(player, "_topLayer/Slot0", "_topLayer/Slot2");
+            Assert.Equal("card_blacka", Rank(player, "_topLayer/Slot2"));
+
+            // Accepted, it is finished lủng: every row of it shows so in the result, and it loses every row to both.
+            player.Tap("_btnFinishMove");
+            Assert.True(player.RunUntil(() => Shows(player, "Binh Lủng"), 5));
+            player.RunFor(0.5f);
+            player.Tap("_buttonRight");
+            Assert.True(Result(player, "Seat0", "Thua -4 chi", "-400"));
+            Assert.Equal("maubinh_chi_binhlung", RowType(player, "_topLayer"));
+        });
+    }
+
+    [Fact]
+    public void ASpecialHandWinsEveryRowAndAcesWinChiAtATableThatCountsThem()
+    {
+        // Six pairs (lục phế bôn) with two aces; the first other is lủng, the second sound.
+        int[] sixPairs = { C(A, S), C(A, H), C(K, S), C(K, H), C(2, S), C(Q, Cl), C(Q, D), C(J, Cl), C(J, D), C(9, Cl), C(10, S), C(10, H), C(9, D) };
+        int[] lung = { C(3, Cl), C(5, D), C(7, H), C(8, Cl), C(J, H), C(4, S), C(4, D), C(6, Cl), C(7, S), C(8, D), C(2, H), C(3, D), C(5, S) };
+        int[] sound = { C(6, S), C(6, H), C(6, D), C(9, S), C(K, Cl), C(10, Cl), C(10, D), C(2, Cl), C(4, H), C(5, Cl), C(Q, S), C(J, S), C(3, H) };
+        Game.Run("Kim Cuc", player =>
+        {
+            SitAndDeal(player, lung, sound, sixPairs);
+            player.Server.MauBinh.CountAces(ProfileController.Default.Profile.UserId);
+            Assert.True(player.RunUntil(() => RoomController.Default.InRoomInforData.IsMaubinhWinChiAceType, 5));
+            player.Tap("_btnFinishMove");
+
+            // Every row shows the hand and wins 2 chi from each; the lủng hand shows lủng on its rows.
+            Assert.True(Result(player, "Seat0", "Thắng 4 chi", "+400"));
+            Assert.Equal("maubinh_hand_lucphebon", RowType(player, "_topLayer"));
+            Assert.True(Shows(player, Seats + "Seat1/_handMgr/_midLayer/_groupType maubinh_chi_binhlung"));
+            // Then the chi from the rows and the chi át apart (two aces against none, from each), then the total.
+            Assert.True(Result(player, "Seat0", "Thắng 12 chi", "Thắng 4 Chi Át"));
+            Assert.True(Result(player, "Seat0", "Thắng 16 chi", "+1.600"));
         });
     }
 }

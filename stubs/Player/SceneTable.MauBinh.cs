@@ -56,7 +56,8 @@ namespace UnityPlayer
                 "MaubinhHandMgr._jackpotGoldIcons = " + string.Join(", ", coins.Select(c => c.Name)),
             };
             // The others' state ("đang xếp", "xếp xong") shows on the seat while their hand is hidden.
-            var seatParts = new List<Obj> { new Obj("Destination", "SeatDistributeDestination") };
+            // The dealt cards fly to a place below the hand.
+            var seatParts = new List<Obj> { new Obj("Destination", "SeatDistributeDestination") { Set = new[] { "UnityEngine.Transform.localPosition = 0 -300 0" } } };
             if (isUser) set.Add("MaubinhHandMgr._isZoomIn = true");
             else
             {
