@@ -145,26 +145,27 @@ public class MauBinhTests
     }
 
     [Fact]
-    public void ASpecialHandWinsEveryRowAndAcesWinChiAtATableThatCountsThem()
+    public void ASpecialHandWinsEveryRowAndTheJackpotAndAcesWinChiAtATableThatCountsThem()
     {
-        // Six pairs (lục phế bôn) with two aces; the first other is lủng, the second sound.
-        int[] sixPairs = { C(A, S), C(A, H), C(K, S), C(K, H), C(2, S), C(Q, Cl), C(Q, D), C(J, Cl), C(J, D), C(9, Cl), C(10, S), C(10, H), C(9, D) };
-        int[] lung = { C(3, Cl), C(5, D), C(7, H), C(8, Cl), C(J, H), C(4, S), C(4, D), C(6, Cl), C(7, S), C(8, D), C(2, H), C(3, D), C(5, S) };
-        int[] sound = { C(6, S), C(6, H), C(6, D), C(9, S), C(K, Cl), C(10, Cl), C(10, D), C(2, Cl), C(4, H), C(5, Cl), C(Q, S), C(J, S), C(3, H) };
+        // A dragon (sảnh rồng) with one ace; the first other is lủng, the second sound.
+        int[] dragon = { C(A, S), C(K, H), C(Q, Cl), C(J, D), C(10, S), C(9, H), C(8, Cl), C(7, D), C(6, S), C(5, H), C(4, Cl), C(3, D), C(2, S) };
+        int[] lung = { C(3, Cl), C(5, D), C(7, H), C(8, H), C(J, H), C(4, S), C(4, D), C(6, Cl), C(7, S), C(8, D), C(2, H), C(3, H), C(5, S) };
+        int[] sound = { C(9, S), C(9, Cl), C(9, D), C(K, Cl), C(2, Cl), C(10, Cl), C(10, D), C(2, D), C(4, H), C(5, Cl), C(Q, S), C(J, S), C(3, S) };
         Game.Run("Kim Cuc", player =>
         {
-            SitAndDeal(player, lung, sound, sixPairs);
+            SitAndDeal(player, lung, sound, dragon);
             player.Server.MauBinh.CountAces(ProfileController.Default.Profile.UserId);
             Assert.True(player.RunUntil(() => RoomController.Default.InRoomInforData.IsMaubinhWinChiAceType, 5));
             player.Tap("_btnFinishMove");
 
             // Every row shows the hand and wins 2 chi from each; the lủng hand shows lủng on its rows.
             Assert.True(Result(player, "Seat0", "Thắng 4 chi", "+400"));
-            Assert.Equal("maubinh_hand_lucphebon", RowType(player, "_topLayer"));
+            Assert.Equal("maubinh_hand_sanhrong", RowType(player, "_topLayer"));
             Assert.True(Shows(player, Seats + "Seat1/_handMgr/_midLayer/_groupType maubinh_chi_binhlung"));
-            // Then the chi from the rows and the chi át apart (two aces against none, from each), then the total.
-            Assert.True(Result(player, "Seat0", "Thắng 12 chi", "Thắng 4 Chi Át"));
-            Assert.True(Result(player, "Seat0", "Thắng 16 chi", "+1.600"));
+            // The jackpot's coins fly to the winner; then the chi from the rows and the chi át apart (one ace against none, from each), then the total.
+            Assert.True(player.RunUntil(() => Shows(player, MyHand + "_jackpotIcon/Label \"Nổ hũ\""), 15));
+            Assert.True(Result(player, "Seat0", "Thắng 12 chi", "Thắng 2 Chi Át"));
+            Assert.True(Result(player, "Seat0", "Thắng 14 chi", "+1.400"));
         });
     }
 }

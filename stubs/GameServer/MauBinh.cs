@@ -19,7 +19,7 @@ namespace GameServer
         public MauBinh(Server server)
         {
             this.server = server;
-            Room.Dealers[GameId.MAU_BINH] = room => new MauBinhHand(room, TakeDeal());
+            Room.Dealers[GameId.MAU_BINH] = room => new MauBinhHand(room, TakeDeal(), server.MiniGames);
             server.Lobby.ToHand(server, InGameCommand.CHECK_CARD, InGameCommand.FINISH);
             server.On<InGameMessage>(InGameCommand.CHECK_MONEY, (c, m) => server.Lobby.Logged(c, s =>
             {
@@ -70,11 +70,13 @@ namespace GameServer
         /// <summary>Each player's rows as last arranged: bottom, middle, top.</summary>
         readonly Dictionary<Seat, List<int>[]> rows = new Dictionary<Seat, List<int>[]>();
         readonly HashSet<Seat> finished = new HashSet<Seat>();
+        readonly MiniGames jackpots;
         bool over;
 
-        public MauBinhHand(Room room, List<int>[] deal)
+        public MauBinhHand(Room room, List<int>[] deal, MiniGames jackpots)
         {
             this.room = room;
+            this.jackpots = jackpots;
             players = room.Seats.Take(4).ToList();
             var deck = Enumerable.Range(0, Card.NumberOfCards).OrderBy(_ => random.Next()).ToList();
             for (int i = 0; i < players.Count; i++)
@@ -142,7 +144,7 @@ namespace GameServer
                 .SetFinishMessage(FinishMessage.CreateBuilder().SetUserID(seat.Account.Id).SetIsFinish(isFinish))).Build());
         }
 
-        /// <summary>Every pair of players compares: a special hand wins every row from an ordinary one (the higher special from a lower), a lủng hand loses every row to a sound one, else row by row; a pair's rows all won count double (sập), and at a table with chi át every ace wins a chi from each other player.</summary>
+        /// <summary>Every pair of players compares: a special hand wins every row from an ordinary one (the higher special from a lower), a lủng hand loses every row to a sound one, else row by row; a pair's rows all won count double (sập), and at a table with chi át every ace wins a chi from each other player. A dragon or better wins the jackpot too.</summary>
         void End()
         {
             over = true;
@@ -175,6 +177,13 @@ namespace GameServer
                     .SetMoneyChi1(chi[2] * room.Bet).SetMoneyChi2(chi[1] * room.Bet).SetMoneyChi3(chi[0] * room.Bet)
                     .AddRangeCardIdHead(r[2]).SetHeadType((int)h.Types[2]).AddRangeCardIdBody(r[1]).SetBodyType((int)h.Types[1])
                     .AddRangeCardIdFooter(r[0]).SetFooterType((int)h.Types[0]).SetIsLoseAllChi(lostAll));
+            }
+            // A dragon (thirteen ranks) or better takes the game's jackpot at the table's bet.
+            foreach (var p in players.Where(x => hands[x].Special >= MaubinhHandType.Straight13))
+            {
+                long before = p.Account.Money;
+                jackpots.WinJackpot(GameId.MAU_BINH, p.Account, room.Bet);
+                result.AddJackpotResult(JackpotResult.CreateBuilder().SetUserid(p.Account.Id).SetWinGold(p.Account.Money - before));
             }
             Accounts.Save();
             room.SendAll(Message(InGameCommand.RESULT).SetMauBinhMessage(MauBinhMessage.CreateBuilder().SetResultMessage(result)).Build());

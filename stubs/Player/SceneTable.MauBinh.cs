@@ -35,6 +35,8 @@ namespace UnityPlayer
             var coins = Enumerable.Range(0, 3).Select(i => new Obj("Coin" + i) { Inactive = true }).ToArray();
             var loseAllChi = Badge("_loseAllChi", "Thua sập");
             loseAllChi.Inactive = true;
+            var jackpot = Badge("_jackpotIcon", "Nổ hũ");
+            jackpot.Inactive = true;
             var parts = new List<Obj>
             {
                 MauBinhRow("_botLayer", 5, -MauBinhRowGap), MauBinhRow("_midLayer", 5, 0), MauBinhRow("_topLayer", 3, MauBinhRowGap),
@@ -46,7 +48,7 @@ namespace UnityPlayer
                     Children = new[] { new Obj("_topInfo", "UnityEngine.UI.Text"), new Obj("_botInfo", "UnityEngine.UI.Text") },
                 },
                 new Obj("_resultInfo"),
-                new Obj("_jackpotIcon", "UnityEngine.UI.Image") { Inactive = true },
+                jackpot,
             };
             parts.AddRange(coins);
             var set = new List<string>
