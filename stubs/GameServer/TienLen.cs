@@ -27,17 +27,17 @@ namespace GameServer
     public sealed class TienLenHand : IHand
     {
         public const int CardsEach = 13;
-        const int Two = 12;
         static readonly Random random = new Random();
         internal static List<int> Stacked;
 
         readonly Room room;
         readonly List<Seat> players;
         /// <summary>Each player's cards, lowest first (the order the client shows them in).</summary>
-        readonly Dictionary<Seat, List<int>> Cards = new Dictionary<Seat, List<int>>();
+        readonly Dictionary<Seat, List<int>> hands = new Dictionary<Seat, List<int>>();
         /// <summary>The players who skipped in this round; they get the turn again in the next.</summary>
         readonly HashSet<Seat> skipped = new HashSet<Seat>();
         int turn;
+        DateTime turnStarted = DateTime.UtcNow;
         /// <summary>Who played the set on the table, or null at the start of a round.</summary>
         Seat lastMover;
         List<int> table = new List<int>();
@@ -49,20 +49,33 @@ namespace GameServer
             players = room.Seats.Take(4).ToList();
             var deck = Stacked ?? Enumerable.Range(0, Card.NumberOfCards).OrderBy(_ => random.Next()).ToList();
             Stacked = null;
-            for (int i = 0; i < players.Count; i++) Cards[players[i]] = deck.Skip(i * CardsEach).Take(CardsEach).OrderBy(id => id).ToList();
-            turn = players.IndexOf(players.OrderBy(p => Cards[p][0]).First());
+            for (int i = 0; i < players.Count; i++) hands[players[i]] = deck.Skip(i * CardsEach).Take(CardsEach).OrderBy(id => id).ToList();
+            turn = players.IndexOf(players.OrderBy(p => hands[p][0]).First());
             foreach (var p in players)
             {
                 var start = Message(InGameCommand.START_GAME);
-                StartGame(start, room.Timer, Turn.Account.Id, Cards[p]);
+                StartGame(start, room.Timer, Turn.Account.Id, hands[p]);
                 p.Connection?.Send(start.Build());
             }
-            var whiteWin = players.FirstOrDefault(p => Cards[p].Count(id => id / Card.NumberOfSuits == Two) == Card.NumberOfSuits);
+            var whiteWin = players.FirstOrDefault(p => hands[p].Count(IsTwo) == Card.NumberOfSuits);
             if (whiteWin != null) ForceFinish(whiteWin);
             else Play();
         }
 
         Seat Turn { get { return players[turn]; } }
+
+        /// <summary>GAME_PLAYING: the turn, the seconds of it gone, the set on the table and who played it; to a player of the hand, DRAW_CARD with its cards.</summary>
+        public void Joined(Seat seat)
+        {
+            if (over) return;
+            var m = Message(InGameCommand.GAME_PLAYING);
+            GamePlaying(m, (int)(DateTime.UtcNow - turnStarted).TotalSeconds, room.Timer, lastMover?.Account.Id ?? 0, table, Turn.Account.Id);
+            seat.Connection?.Send(m.Build());
+            if (!hands.ContainsKey(seat)) return;
+            var draw = Message(InGameCommand.DRAW_CARD);
+            StartGame(draw, room.Timer, Turn.Account.Id, hands[seat]);
+            seat.Connection?.Send(draw.Build());
+        }
 
         /// <summary>A MOVE or SKIP of a seated player; the stand-in's own players then take their turns.</summary>
         public void Handle(Seat seat, InGameMessage m)
@@ -81,13 +94,13 @@ namespace GameServer
             while (!over && Turn.Connection == null)
             {
                 if (lastMover != null) Skip(Turn);
-                else Move(Turn, new List<int> { Cards[Turn][0] });
+                else Move(Turn, new List<int> { hands[Turn][0] });
             }
         }
 
         void Move(Seat seat, List<int> cards)
         {
-            var hand = Cards[seat];
+            var hand = hands[seat];
             if (cards.Count == 0 || cards.Distinct().Count() != cards.Count || cards.Any(id => !hand.Contains(id)))
             {
                 Refuse(seat, "Bạn không có những lá bài này.");
@@ -98,6 +111,7 @@ namespace GameServer
             table = cards;
             lastMover = seat;
             if (hand.Count > 0) turn = Next(turn);
+            turnStarted = DateTime.UtcNow;
             var move = Message(InGameCommand.MOVE);
             MoveCard(move, seat.Account.Id, Turn.Account.Id, cards);
             room.SendAll(move.Build());
@@ -123,6 +137,7 @@ namespace GameServer
                 lastMover = null;
             }
             else turn = Next(turn);
+            turnStarted = DateTime.UtcNow;
             var m = Message(InGameCommand.SKIP);
             SkipTurn(m, seat.Account.Id, Turn.Account.Id, isEndTurn);
             room.SendAll(m.Build());
@@ -135,15 +150,17 @@ namespace GameServer
             return i;
         }
 
+        static bool IsTwo(int id) { return Card.RankOf(id, CardTypeInGame.TLMN) == "2"; }
+
         /// <summary>What a set chops when it lands on a 2 (heo): four of a kind, or three or four consecutive pairs; 0 for none.</summary>
         static int Punish(List<int> beaten, List<int> cards)
         {
-            if (!beaten.Any(id => id / Card.NumberOfSuits == Two)) return 0;
+            if (!beaten.Any(IsTwo)) return 0;
             var ranks = cards.Select(id => id / Card.NumberOfSuits).OrderBy(r => r).ToList();
             if (ranks.Count == 4 && ranks.Distinct().Count() == 1) return (int)TLMNPunishType.Tu_quy;
             var pairs = ranks.Distinct().ToList();
             bool consecutivePairs = ranks.Count == pairs.Count * 2 && pairs.All(r => ranks.Count(x => x == r) == 2)
-                && pairs.Last() - pairs.First() == pairs.Count - 1 && pairs.Last() < Two;
+                && pairs.Last() - pairs.First() == pairs.Count - 1 && !cards.Any(IsTwo);
             if (consecutivePairs && pairs.Count == 3) return (int)TLMNPunishType.Ba_thong;
             if (consecutivePairs && pairs.Count == 4) return (int)TLMNPunishType.Bon_thong;
             return 0;
@@ -152,13 +169,13 @@ namespace GameServer
         /// <summary>The winner is first; the others rank by the cards they hold, fewest first, the last one chót, and one still holding all thirteen cóng.</summary>
         void End(Seat winner)
         {
-            var order = players.OrderBy(p => p == winner ? -1 : Cards[p].Count).ToList();
-            var ranks = order.Select((p, i) => (p, Cards[p].Count == CardsEach ? EnumUserRankWin.rank_cong
+            var order = players.OrderBy(p => p == winner ? -1 : hands[p].Count).ToList();
+            var ranks = order.Select((p, i) => (p, hands[p].Count == CardsEach ? EnumUserRankWin.rank_cong
                 : i == 0 ? EnumUserRankWin.rank_1 : i == order.Count - 1 ? EnumUserRankWin.rank_chot : (EnumUserRankWin)(i + 1))).ToList();
             foreach (var m in Results(ranks)) room.SendAll(m.Build());
             var last = order.Last();
             var stop = Message(InGameCommand.STOP_GAME);
-            StopGame(stop, last.Account.Id, Cards[last]);
+            StopGame(stop, last.Account.Id, hands[last]);
             room.SendAll(stop.Build());
             over = true;
             room.EndHand();
@@ -171,7 +188,7 @@ namespace GameServer
             ForceFinished(m, winner.Account.Id);
             room.SendAll(m.Build());
             var stop = Message(InGameCommand.STOP_GAME);
-            StopGame(stop, winner.Account.Id, Cards[winner]);
+            StopGame(stop, winner.Account.Id, hands[winner]);
             room.SendAll(stop.Build());
             over = true;
             room.EndHand();
@@ -213,7 +230,20 @@ namespace GameServer
             else if (room.Game == GameId.TLMB)
                 m.SetTienLenMienBacMessage(TienLenMienBacMessage.CreateBuilder().SetTienLenMienBacStartGame(TienLenMienBacStartGame.CreateBuilder()
                     .SetTimeLimit(timeLimit).SetCurrentUserId(currentUserId).AddRangeListCardId(cards)));
-            else Wrap(m, start: TienLenStartGame.CreateBuilder().SetTimeLimit(timeLimit).SetCurrentUserId(currentUserId).AddRangeListCardId(cards).Build());
+            else Shared(m, start: TienLenStartGame.CreateBuilder().SetTimeLimit(timeLimit).SetCurrentUserId(currentUserId).AddRangeListCardId(cards).Build());
+        }
+
+        /// <summary>GAME_PLAYING: the seconds gone of the turn, the turn time in ms, the last set and its player, the turn.</summary>
+        void GamePlaying(InGameMessage.Builder m, int timeRemain, int timeLimit, int playerMoveId, List<int> cards, int currentUserId)
+        {
+            if (room.Game == GameId.TLMNNAT)
+                m.SetTienLenNhatAnTatMessage(TienLenNhatAnTatMessage.CreateBuilder().SetTienLenGamePlaying(TienLenNhatAnTatGamePlaying.CreateBuilder()
+                    .SetTimeRemain(timeRemain).SetTimeLimit(timeLimit).SetPlayerMoveId(playerMoveId).AddRangeListCardId(cards).SetCurrentUserId(currentUserId)));
+            else if (room.Game == GameId.TLMB)
+                m.SetTienLenMienBacMessage(TienLenMienBacMessage.CreateBuilder().SetTienLenMienBacGamePlaying(TienLenMienBacGamePlaying.CreateBuilder()
+                    .SetTimeRemain(timeRemain).SetTimeLimit(timeLimit).SetPlayerMoveId(playerMoveId).AddRangeListCardId(cards).SetCurrentUserId(currentUserId)));
+            else Shared(m, playing: TienLenGamePlaying.CreateBuilder()
+                .SetTimeRemain(timeRemain).SetTimeLimit(timeLimit).SetPlayerMoveId(playerMoveId).AddRangeListCardId(cards).SetCurrentUserId(currentUserId).Build());
         }
 
         /// <summary>MOVE: the cards played, who played them and who plays next.</summary>
@@ -225,7 +255,7 @@ namespace GameServer
             else if (room.Game == GameId.TLMB)
                 m.SetTienLenMienBacMessage(TienLenMienBacMessage.CreateBuilder().SetTienLenMienBacMoveCard(TienLenMienBacMoveCard.CreateBuilder()
                     .AddRangeListCardId(cards).SetPlayerMoveId(playerMoveId).SetCurrentUserId(currentUserId)));
-            else Wrap(m, move: TienLenMoveCard.CreateBuilder().AddRangeListCardId(cards).SetPlayerMoveId(playerMoveId).SetCurrentUserId(currentUserId).Build());
+            else Shared(m, move: TienLenMoveCard.CreateBuilder().AddRangeListCardId(cards).SetPlayerMoveId(playerMoveId).SetCurrentUserId(currentUserId).Build());
         }
 
         /// <summary>SKIP: who skipped, who plays next, and whether the round ended.</summary>
@@ -237,7 +267,7 @@ namespace GameServer
             else if (room.Game == GameId.TLMB)
                 m.SetTienLenMienBacMessage(TienLenMienBacMessage.CreateBuilder().SetTienLenMienBacSkipTurn(TienLenMienBacSkipTurn.CreateBuilder()
                     .SetCurrentUserId(currentUserId).SetNextUserId(nextUserId).SetIsEndTurn(isEndTurn)));
-            else Wrap(m, skip: TienLenSkipTurn.CreateBuilder().SetCurrentUserId(currentUserId).SetNextUserId(nextUserId).SetIsEndTurn(isEndTurn).Build());
+            else Shared(m, skip: TienLenSkipTurn.CreateBuilder().SetCurrentUserId(currentUserId).SetNextUserId(nextUserId).SetIsEndTurn(isEndTurn).Build());
         }
 
         /// <summary>PUNISH: the player who chopped and what with.</summary>
@@ -249,11 +279,12 @@ namespace GameServer
             else if (room.Game == GameId.TLMB)
                 m.SetTienLenMienBacMessage(TienLenMienBacMessage.CreateBuilder().SetTienLenMienBacPunish(TienLenMienBacPunish.CreateBuilder()
                     .SetCurrentUserId(playerMoveId).SetPlayerMoveId(playerMoveId).SetType(type)));
-            else Wrap(m, punish: TienLenPunish.CreateBuilder().SetCurrentUserId(playerMoveId).SetPlayerMoveId(playerMoveId).SetType(type).Build());
+            else Shared(m, punish: TienLenPunish.CreateBuilder().SetCurrentUserId(playerMoveId).SetPlayerMoveId(playerMoveId).SetType(type).Build());
         }
 
         /// <summary>The messages miền Nam, đếm lá and đếm lá nhất ăn tất share, in the wrapper of the table's game.</summary>
-        void Wrap(InGameMessage.Builder m, TienLenStartGame start = null, TienLenMoveCard move = null, TienLenSkipTurn skip = null, TienLenPunish punish = null)
+        void Shared(InGameMessage.Builder m, TienLenStartGame start = null, TienLenMoveCard move = null, TienLenSkipTurn skip = null, TienLenPunish punish = null,
+            TienLenGamePlaying playing = null)
         {
             if (room.Game == GameId.TLMN_DEMLA)
             {
@@ -262,6 +293,7 @@ namespace GameServer
                 if (move != null) w.SetTienLenMoveCard(move);
                 if (skip != null) w.SetTienLenSkipTurn(skip);
                 if (punish != null) w.SetTienLenPunish(punish);
+                if (playing != null) w.SetTienLenGamePlaying(playing);
                 m.SetTienLenDemLaMessage(w);
             }
             else if (room.Game == GameId.TLMNNAT_DEMLA)
@@ -271,6 +303,7 @@ namespace GameServer
                 if (move != null) w.SetTienLenMoveCard(move);
                 if (skip != null) w.SetTienLenSkipTurn(skip);
                 if (punish != null) w.SetTienLenPunish(punish);
+                if (playing != null) w.SetTienLenGamePlaying(playing);
                 m.SetTienLenNhatAnTatDemLaMessage(w);
             }
             else
@@ -280,6 +313,7 @@ namespace GameServer
                 if (move != null) w.SetTienLenMoveCard(move);
                 if (skip != null) w.SetTienLenSkipTurn(skip);
                 if (punish != null) w.SetTienLenPunish(punish);
+                if (playing != null) w.SetTienLenGamePlaying(playing);
                 m.SetTienLenMessage(w);
             }
         }
@@ -292,7 +326,7 @@ namespace GameServer
                 var r = TienLenNhatAnTatResult.CreateBuilder();
                 foreach (var (p, rank) in ranks)
                     r.AddPlayer(TienLenNhatAnTatResult.Types.Player.CreateBuilder().SetUserId(p.Account.Id).SetRankWin((int)rank).SetExp(0).SetLevel(1)
-                        .AddRangeListCardId(Cards[p]).SetRankPlayer(rank));
+                        .AddRangeListCardId(hands[p]).SetRankPlayer(rank));
                 yield return Message(InGameCommand.RESULT).SetTienLenNhatAnTatMessage(TienLenNhatAnTatMessage.CreateBuilder().SetTienLenResult(r));
                 yield break;
             }
@@ -301,7 +335,7 @@ namespace GameServer
                 var r = TienLenNhatAnTatDemLaResult.CreateBuilder();
                 foreach (var (p, rank) in ranks)
                     r.AddPlayer(TienLenNhatAnTatDemLaResult.Types.Player.CreateBuilder().SetUserId(p.Account.Id).SetRankPlayer(rank)
-                        .SetCountCard(Cards[p].Count).SetDesc(Count(Cards[p].Count)).AddRangeListCardId(Cards[p]));
+                        .SetCountCard(hands[p].Count).SetDesc(Count(hands[p].Count)).AddRangeListCardId(hands[p]));
                 yield return Message(InGameCommand.RESULT).SetTienLenNhatAnTatDemLaMessage(TienLenNhatAnTatDemLaMessage.CreateBuilder().SetTienLenNhatAnTatDemLaResult(r));
                 yield break;
             }
@@ -312,13 +346,13 @@ namespace GameServer
                 if (room.Game == GameId.TLMB)
                     m.SetTienLenMienBacMessage(TienLenMienBacMessage.CreateBuilder().SetTienLenMienBacResult(TienLenMienBacResult.CreateBuilder()
                         .SetUserId(id).SetRankWin((int)rank).SetExp(0).SetLevel(1).SetRankPlayer(rank)
-                        .AddListPlayer(TienLenMienBacPlayer.CreateBuilder().SetPlayerId(id).AddRangeListCardId(Cards[p]))));
+                        .AddListPlayer(TienLenMienBacPlayer.CreateBuilder().SetPlayerId(id).AddRangeListCardId(hands[p]))));
                 else if (room.Game == GameId.TLMN_DEMLA)
                     m.SetTienLenDemLaMessage(TienLenDemLaMessage.CreateBuilder().SetTienLenDemLaResult(TienLenDemLaResult.CreateBuilder().SetUserId(id).SetRankPlayer(rank)
-                        .AddListPlayer(TienLenDemLaPlayer.CreateBuilder().SetPlayerId(id).SetCountCard(Cards[p].Count).SetDesc(Count(Cards[p].Count)).AddRangeListCardId(Cards[p]))));
+                        .AddListPlayer(TienLenDemLaPlayer.CreateBuilder().SetPlayerId(id).SetCountCard(hands[p].Count).SetDesc(Count(hands[p].Count)).AddRangeListCardId(hands[p]))));
                 else
                     m.SetTienLenMessage(TienLenMessage.CreateBuilder().SetTienLenResult(TienLenResult.CreateBuilder().SetUserId(id).SetRankPlayer(rank)
-                        .AddListPlayer(TienLenPlayer.CreateBuilder().SetPlayerId(id).AddRangeListCardId(Cards[p]))));
+                        .AddListPlayer(TienLenPlayer.CreateBuilder().SetPlayerId(id).AddRangeListCardId(hands[p]))));
                 yield return m;
             }
         }
@@ -330,29 +364,29 @@ namespace GameServer
             {
                 case GameId.TLMNNAT:
                     var nat = TienLenNhatAnTatForceFinish.CreateBuilder().SetCurrentUserId(currentUserId);
-                    foreach (var p in players) nat.AddListPlayer(TienLenNhatAnTatPlayer.CreateBuilder().SetPlayerId(p.Account.Id).AddRangeListCardId(Cards[p]));
+                    foreach (var p in players) nat.AddListPlayer(TienLenNhatAnTatPlayer.CreateBuilder().SetPlayerId(p.Account.Id).AddRangeListCardId(hands[p]));
                     m.SetTienLenNhatAnTatMessage(TienLenNhatAnTatMessage.CreateBuilder().SetTienLenForceFinish(nat));
                     break;
                 case GameId.TLMB:
                     var north = TienLenMienBacForceFinish.CreateBuilder().SetCurrentUserId(currentUserId);
-                    foreach (var p in players) north.AddListPlayer(TienLenMienBacPlayer.CreateBuilder().SetPlayerId(p.Account.Id).AddRangeListCardId(Cards[p]));
+                    foreach (var p in players) north.AddListPlayer(TienLenMienBacPlayer.CreateBuilder().SetPlayerId(p.Account.Id).AddRangeListCardId(hands[p]));
                     m.SetTienLenMienBacMessage(TienLenMienBacMessage.CreateBuilder().SetTienLenMienBacForceFinish(north));
                     break;
                 case GameId.TLMN_DEMLA:
                     var counted = TienLenDemLaForceFinish.CreateBuilder().SetCurrentUserId(currentUserId);
                     foreach (var p in players)
-                        counted.AddListPlayer(TienLenDemLaPlayer.CreateBuilder().SetPlayerId(p.Account.Id).SetCountCard(Cards[p].Count).SetDesc(Count(Cards[p].Count)).AddRangeListCardId(Cards[p]));
+                        counted.AddListPlayer(TienLenDemLaPlayer.CreateBuilder().SetPlayerId(p.Account.Id).SetCountCard(hands[p].Count).SetDesc(Count(hands[p].Count)).AddRangeListCardId(hands[p]));
                     m.SetTienLenDemLaMessage(TienLenDemLaMessage.CreateBuilder().SetTienLenDemLaForceFinish(counted));
                     break;
                 case GameId.TLMNNAT_DEMLA:
                     var natCounted = TienLenNhatAnTatDemLaForceFinish.CreateBuilder().SetCurrentUserId(currentUserId);
                     foreach (var p in players)
-                        natCounted.AddListPlayer(TienLenNhatAnTatDemLaPlayer.CreateBuilder().SetPlayerId(p.Account.Id).SetCountCard(Cards[p].Count).SetDesc(Count(Cards[p].Count)).AddRangeListCardId(Cards[p]));
+                        natCounted.AddListPlayer(TienLenNhatAnTatDemLaPlayer.CreateBuilder().SetPlayerId(p.Account.Id).SetCountCard(hands[p].Count).SetDesc(Count(hands[p].Count)).AddRangeListCardId(hands[p]));
                     m.SetTienLenNhatAnTatDemLaMessage(TienLenNhatAnTatDemLaMessage.CreateBuilder().SetTienLenNhatAnTatDemLaForceFinish(natCounted));
                     break;
                 default:
                     var south = TienLenForceFinish.CreateBuilder().SetCurrentUserId(currentUserId);
-                    foreach (var p in players) south.AddListPlayer(TienLenPlayer.CreateBuilder().SetPlayerId(p.Account.Id).AddRangeListCardId(Cards[p]));
+                    foreach (var p in players) south.AddListPlayer(TienLenPlayer.CreateBuilder().SetPlayerId(p.Account.Id).AddRangeListCardId(hands[p]));
                     m.SetTienLenMessage(TienLenMessage.CreateBuilder().SetTienLenForceFinish(south));
                     break;
             }
