@@ -86,9 +86,9 @@ public class MaubinhEventProcessor : ISubMessageBroadCaster
             MsgGamePlaying res19 = res.Model as MsgGamePlaying;
             messageMgr.BroadcastEvent<IMaubinhGameUpdate> (x => x.OnUpdateGameData (res19.GameTimeRemained, 
                                                                res19.GameDuration, res19.CurrentDatas));
-            // Listeners are notified before the cache is written; if the room holds no Maubinh
-            // model, only the broadcast happens.
-            var dataModel = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as MaubinhInGameDataModel;
+            // Listeners are notified before the cache is written; if the room holds another
+            // game's model, only the broadcast happens.
+            var dataModel = InGameData();
             if (dataModel != null)
             {
                 dataModel.IsRoomPlaying = true;
@@ -103,9 +103,11 @@ public class MaubinhEventProcessor : ISubMessageBroadCaster
             // local hand.
             MsgStart startRes52 = res.Model as MsgStart;
             messageMgr.BroadcastEvent<IMaubinhGameUpdate>(x => x.OnRefreshHand(startRes52.HandInfo));
-            var dataModel10 = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as MaubinhInGameDataModel;
+            var dataModel10 = InGameData();
             if(dataModel10 != null)
             {
+                // The player's own hand of a hand in progress: the table opens on it again.
+                dataModel10.IsReconnect = true;
                 dataModel10.UserHandInfo = startRes52.HandInfo;
             }
             break;
@@ -114,5 +116,15 @@ public class MaubinhEventProcessor : ISubMessageBroadCaster
             break;
         }
         return isMessageProcessed;
+    }
+
+    /// <summary>
+    /// The room's Mậu binh data, made when the first news of a hand in progress comes.
+    /// </summary>
+    private static MaubinhInGameDataModel InGameData()
+    {
+        var room = CoreFramework.Singleton.DefaultInstance<RoomController>.Default;
+        room.InGameData = room.InGameData ?? new MaubinhInGameDataModel();
+        return room.InGameData as MaubinhInGameDataModel;
     }
 }

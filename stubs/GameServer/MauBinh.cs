@@ -71,6 +71,7 @@ namespace GameServer
         readonly Dictionary<Seat, List<int>[]> rows = new Dictionary<Seat, List<int>[]>();
         readonly HashSet<Seat> finished = new HashSet<Seat>();
         readonly MiniGames jackpots;
+        readonly DateTime started = DateTime.UtcNow;
         bool over;
 
         public MauBinhHand(Room room, List<int>[] deal, MiniGames jackpots)
@@ -86,15 +87,30 @@ namespace GameServer
                     .GroupBy(id => id / Card.NumberOfSuits).OrderByDescending(g => g.Count()).ThenByDescending(g => g.Key).SelectMany(g => g).ToList();
                 rows[players[i]] = new[] { cards.Take(5).ToList(), cards.Skip(5).Take(5).ToList(), cards.Skip(10).ToList() };
             }
+            foreach (var p in players) p.Connection?.Send(Deal(InGameCommand.START_GAME, p));
+        }
+
+        /// <summary>GAME_PLAYING: the arranging time and the seconds of it left, who plays and who has finished; to a player of the hand, DRAW_CARD with its rows.</summary>
+        public void Joined(Seat seat)
+        {
+            if (over) return;
+            int left = Math.Max(0, MauBinh.ArrangeTime / 1000 - (int)(DateTime.UtcNow - started).TotalSeconds);
+            var playing = GamePlayingMessage.CreateBuilder().SetLimitTime(MauBinh.ArrangeTime).SetRemainTime(left);
             foreach (var p in players)
-            {
-                var r = rows[p];
-                var hand = MauBinhRows.Of(r);
-                var start = StartGameMessage.CreateBuilder().SetLimitTime(MauBinh.ArrangeTime)
-                    .AddRangeCardIdFooter(r[0]).SetFooterType((int)hand.Types[0]).AddRangeCardIdBody(r[1]).SetBodyType((int)hand.Types[1])
-                    .AddRangeCardIdHead(r[2]).SetHeadType((int)hand.Types[2]).SetMaubinhType((int)hand.Special);
-                p.Connection?.Send(Message(InGameCommand.START_GAME).SetMauBinhMessage(MauBinhMessage.CreateBuilder().SetStartGameMessage(start)).Build());
-            }
+                playing.AddMauBinhPlayerInfor(MauBinhPlayerInfor.CreateBuilder().SetUserID(p.Account.Id).SetIsPlaying(true).SetIsFinish(finished.Contains(p)));
+            seat.Connection?.Send(Message(InGameCommand.GAME_PLAYING).SetMauBinhMessage(MauBinhMessage.CreateBuilder().SetGamePlayingMessage(playing)).Build());
+            if (rows.ContainsKey(seat)) seat.Connection?.Send(Deal(InGameCommand.DRAW_CARD, seat));
+        }
+
+        /// <summary>START_GAME or DRAW_CARD: the arranging time, the player's rows with their hand types and its special hand.</summary>
+        InGameMessage Deal(InGameCommand command, Seat seat)
+        {
+            var r = rows[seat];
+            var hand = MauBinhRows.Of(r);
+            var start = StartGameMessage.CreateBuilder().SetLimitTime(MauBinh.ArrangeTime)
+                .AddRangeCardIdFooter(r[0]).SetFooterType((int)hand.Types[0]).AddRangeCardIdBody(r[1]).SetBodyType((int)hand.Types[1])
+                .AddRangeCardIdHead(r[2]).SetHeadType((int)hand.Types[2]).SetMaubinhType((int)hand.Special);
+            return Message(command).SetMauBinhMessage(MauBinhMessage.CreateBuilder().SetStartGameMessage(start)).Build();
         }
 
         /// <summary>CHECK_CARD: the rows' hand types, lủng and the special hand, to the player; FINISH: the player is done (or arranges again), told to every player. The stand-in's own players then finish.</summary>
