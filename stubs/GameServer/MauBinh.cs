@@ -11,8 +11,8 @@ namespace GameServer
         /// <summary>The time to arrange a hand, in ms as the wire carries it.</summary>
         public const int ArrangeTime = 60000;
 
-        /// <summary>Cards a test set for the next hand, per seat in seat order, bottom, middle then top; null deals shuffled cards.</summary>
-        internal List<int>[] NextDeal;
+        /// <summary>Cards a test set for the next hand (see Deal); null deals shuffled cards.</summary>
+        List<int>[] nextDeal;
 
         readonly Server server;
 
@@ -48,13 +48,13 @@ namespace GameServer
         /// <summary>Deals the next hand these cards: one array of thirteen ids per player in the order they sat down, bottom five, middle five, top three.</summary>
         public void Deal(params int[][] hands)
         {
-            lock (Accounts.Lock) NextDeal = hands.Select(h => h.ToList()).ToArray();
+            lock (Accounts.Lock) nextDeal = hands.Select(h => h.ToList()).ToArray();
         }
 
         List<int>[] TakeDeal()
         {
-            var deal = NextDeal;
-            NextDeal = null;
+            var deal = nextDeal;
+            nextDeal = null;
             return deal;
         }
     }
@@ -113,10 +113,10 @@ namespace GameServer
             return Message(command).SetMauBinhMessage(MauBinhMessage.CreateBuilder().SetStartGameMessage(start)).Build();
         }
 
-        /// <summary>CHECK_CARD: the rows' hand types, lủng and the special hand, to the player; FINISH: the player is done (or arranges again), told to every player. The stand-in's own players then finish.</summary>
+        /// <summary>From a player of the hand, CHECK_CARD: the rows' hand types, lủng and the special hand, to the player; FINISH: the player is done (or arranges again), told to every player. The stand-in's own players then finish.</summary>
         public void Handle(Seat seat, InGameMessage m)
         {
-            if (over) return;
+            if (over || !rows.ContainsKey(seat)) return;
             if (m.Command == InGameCommand.CHECK_CARD)
             {
                 var c = m.MauBinhMessage.CheckCardMessage;
@@ -236,8 +236,9 @@ namespace GameServer
         {
             var h = new MauBinhRows { Types = new MaubinhGroupType[3], keys = new List<int>[3] };
             for (int i = 0; i < 3; i++) (h.Types[i], h.keys[i]) = Row(rows[i]);
-            h.IsLung = h.Compare(0, h, 1) < 0 || h.Compare(1, h, 2) < 0;
             h.Special = SpecialOf(rows, h.Types);
+            // A special hand wins whatever order its rows are in.
+            h.IsLung = h.Special == MaubinhHandType.NotMaubinh && (h.Compare(0, h, 1) < 0 || h.Compare(1, h, 2) < 0);
             h.Aces = rows.SelectMany(r => r).Count(id => Rank(id) == Ace);
             return h;
         }
@@ -255,7 +256,7 @@ namespace GameServer
             bool five = cards.Count == 5;
             bool flush = five && cards.All(id => Suit(id) == Suit(cards[0]));
             bool straight = five && groups.Count == 5 && (ranks[0] - ranks[4] == 4 || ranks.SequenceEqual(new[] { Ace, 3, 2, 1, 0 }));
-            // A five-high straight (A 2 3 4 5) ranks below 6 2 3 4 5... as its five.
+            // A five-high straight (A 2 3 4 5) ranks as its five, below the six-high one.
             if (straight && ranks[0] == Ace && ranks[1] == 3) key = new List<int> { 3 };
             if (straight && flush) return (MaubinhGroupType.StraightFlush, key);
             int top = groups[0].Count(), second = groups.Count > 1 ? groups[1].Count() : 0;
