@@ -122,7 +122,7 @@ public class MauBinhTests
             Drag(player, "_botLayer/Slot1", "_botLayer/Slot3");
             Assert.Equal("card_blackk", Rank(player, "_botLayer/Slot3"));
             Assert.Equal("card_red6", Rank(player, "_botLayer/Slot1"));
-            Drag(player, "_midLayer/Slot0", "Seat0/Destination");
+            Drag(player, "_midLayer/Slot0", "Seat0/_distributionDestination");
             Assert.Equal("card_blackq", Rank(player, "_midLayer/Slot0"));
 
             // Finishing a lủng hand asks first: refused, the hand stays open to arrange.

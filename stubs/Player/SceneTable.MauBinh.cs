@@ -19,7 +19,6 @@ namespace UnityPlayer
             var scene = roots.First(r => r.Name == "GameMaubinhScene");
             var seats = scene.Children.First(c => c.Name == "_seatMgr").Children;
             for (int i = 0; i < seats.Length; i++) seats[i] = MauBinhSeat(seats[i], i == 0);
-            scene.Set = scene.Set.Concat(new[] { "GameSceneBaseController._seatMgr = _seatMgr" }).ToArray();
             scene.Children = scene.Children.Concat(new[]
             {
                 new Obj("_btnFinishMove", "UnityEngine.UI.Button") { Text = "Xếp xong", Calls = new[] { "onClick -> MaubinhGameController.OnFinish" }, Inactive = true },
@@ -57,18 +56,18 @@ namespace UnityPlayer
                 "MaubinhHandMgr._infoPanel = _infoPanel", "MaubinhHandMgr._seat = ..",
                 "MaubinhHandMgr._jackpotGoldIcons = " + string.Join(", ", coins.Select(c => c.Name)),
             };
-            // The others' state ("đang xếp", "xếp xong") shows on the seat while their hand is hidden.
             // The dealt cards fly to a place below the hand.
-            var seatParts = new List<Obj> { new Obj("Destination", "SeatDistributeDestination") { Set = new[] { "UnityEngine.Transform.localPosition = 0 -300 0" } } };
+            var seatParts = new List<Obj> { new Obj("_distributionDestination") { Set = new[] { "UnityEngine.Transform.localPosition = 0 -300 0" } } };
             if (isUser) set.Add("MaubinhHandMgr._isZoomIn = true");
             else
             {
+                // The others' state ("đang xếp", "xếp xong") shows on the seat while their hand is hidden.
                 set.Add("MaubinhSubHandMgr._stateImage = ../_stateImage");
                 seatParts.Add(new Obj("_stateImage", "UnityEngine.UI.Image") { Inactive = true });
             }
             var hand = new Obj("_handMgr", isUser ? "MaubinhHandMgr" : "MaubinhSubHandMgr") { Set = set.ToArray(), Children = parts.ToArray() };
             seat.Children = seat.Children.Concat(seatParts).Concat(new[] { hand }).ToArray();
-            seat.Set = seat.Set.Concat(new[] { "Seat._handMgr = _handMgr", "Seat._distributionDestination = Destination" }).ToArray();
+            seat.Set = seat.Set.Concat(new[] { "Seat._handMgr = _handMgr" }).ToArray();
             return seat;
         }
 
