@@ -35,6 +35,8 @@ namespace GameServer
         public MailBox MailBox { get; }
         /// <summary>Tài xỉu and the jackpots.</summary>
         public MiniGames MiniGames { get; }
+        /// <summary>Mậu binh; a test sets the next deal.</summary>
+        public MauBinh MauBinh { get; }
 
         /// <summary>What the server tells a connected player unasked (pushes, money, errors, a new address, a reload) and dropped connections; a test makes them happen.</summary>
         public Notices Notices { get; }
@@ -62,6 +64,7 @@ namespace GameServer
             new Xito(this);
             new Lieng(this);
             new Phom(this);
+            MauBinh = new MauBinh(this);
             new Thread(Accept) { IsBackground = true, Name = "GameServer" }.Start();
         }
 

@@ -303,7 +303,6 @@ namespace UnityPlayer
             },
             // The tables: the room view, the game's controller and the game's seats.
             ["GameTLMNScene"] = TienLenTable(),
-            ["GameMaubinhScene"] = Table("GameMaubinhScene", SeatType.Four, new[] { "GameSceneViewController", "MaubinhGameController" }),
             ["GamePhomScene"] = PhomTable(),
             ["GameXitoScene"] = XitoTable(),
             ["GameBaicaoScene"] = BaCayTable("GameBaicaoScene", false),
