@@ -106,7 +106,7 @@ public class FreeNcoinTests
     {
         Game.Run("Bảo Anh", player =>
         {
-            FreeCoins.PushShow(player.Server, ProfileController.Default.Profile.UserId);
+            player.Server.Notices.Push(ProfileController.Default.Profile.UserId, com.velretor.nplay.proto.PushType.PUSH_SHOW_FREE_NCOIN, "");
             Assert.True(player.RunUntil(() => TabLabels(player).Count == 5, 10));
 
             OpenTab(player, "Tân thủ");

@@ -206,7 +206,7 @@ namespace GameServer
 
         static void Error(Connection c, string text)
         {
-            c.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.ERROR_COMMAND).SetMsgError(com.velretor.nplay.proto.Error.CreateBuilder().SetError_(text)).Build());
+            c.Send(Notices.Error(text));
         }
 
         static void Pay(Connection c, Account a, long money, string text)

@@ -86,14 +86,6 @@ namespace GameServer
             }
         }
 
-        /// <summary>The PUSH_SHOW_FREE_NCOIN push to a logged-in player: the client opens the free-coin screen.</summary>
-        public static void PushShow(Server server, int userId)
-        {
-            var push = SystemMessage.CreateBuilder().SetCommand(SystemCommand.PUSH_MESSAGE)
-                .SetMsgPush(PushMessage.CreateBuilder().SetType(PushType.PUSH_SHOW_FREE_NCOIN).SetContent("").SetLink("")).Build();
-            foreach (var c in server.Lobby.ConnectionsOf(userId)) c.Send(push);
-        }
-
         /// <summary>The free-coin part of ALL_NOTIFICATION: a tab is on while it has something to receive.</summary>
         static IEnumerable<NotificationStatus> Notices(Account a)
         {
@@ -318,7 +310,7 @@ namespace GameServer
 
         static void Refuse(Connection c, string content)
         {
-            c.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.ERROR_COMMAND).SetMsgError(Error.CreateBuilder().SetError_(content)).Build());
+            c.Send(GameServer.Notices.Error(content));
         }
     }
 }

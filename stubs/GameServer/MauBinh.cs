@@ -213,7 +213,7 @@ namespace GameServer
 
         static void Refuse(Seat seat, string error)
         {
-            seat.Connection?.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.ERROR_COMMAND).SetMsgError(Error.CreateBuilder().SetError_(error)).Build());
+            seat.Connection?.Send(Notices.Error(error));
         }
     }
 

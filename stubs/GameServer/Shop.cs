@@ -33,7 +33,7 @@ namespace GameServer
         {
             server.On<ShopMessage>(ShopCommand.GET_LIST_PACKAGE_INFO, (c, m) => server.Lobby.Logged(c, s => c.Send(ShopMessage.CreateBuilder()
                 .SetCommand(ShopCommand.GET_LIST_PACKAGE_INFO).SetGetListPackageResp(Packages(s.Account)).Build())));
-            server.On<ShopMessage>(ShopCommand.VERIFY_PURCHASE_REQUEST, (c, m) => server.Lobby.Logged(c, s => c.Send(Error(Refusal(m.VerifyPurchaseReq)))));
+            server.On<ShopMessage>(ShopCommand.VERIFY_PURCHASE_REQUEST, (c, m) => server.Lobby.Logged(c, s => c.Send(Notices.Error(Refusal(m.VerifyPurchaseReq)))));
             foreach (var command in new[] { ShopCommand.INAPP_PURCHASE, ShopCommand.INAPP_ANDROID_PURCHASE })
                 server.On<ShopMessage>(command, (c, m) => server.Lobby.Logged(c, s => c.Send(ShopMessage.CreateBuilder().SetCommand(ShopCommand.PURCHASE_RESPONSE)
                     .SetMsgInAppPurchaseResponse(InAppPurchaseResponse.CreateBuilder().SetStatus(false).SetTransactionId(m.MsgInAppPurchaseRequest.TransactionId)).Build())));
@@ -71,11 +71,6 @@ namespace GameServer
             if (r.Type != WifeType.wife2) return "Không xác thực được giao dịch với cửa hàng, không có xu nào được cộng.";
             var carrier = CardCarriers.FirstOrDefault(x => x.Code == r.BestFriend.Code).Name ?? r.BestFriend.Code;
             return "Không xác thực được thẻ " + carrier + " số seri " + r.Serial + " với nhà mạng, không có xu nào được cộng.";
-        }
-
-        static SystemMessage Error(string text)
-        {
-            return SystemMessage.CreateBuilder().SetCommand(SystemCommand.ERROR_COMMAND).SetMsgError(com.velretor.nplay.proto.Error.CreateBuilder().SetError_(text)).Build();
         }
 
         /// <summary>A test's push: a special deal for that account on the largest card, that percent more coins, for that many seconds.</summary>

@@ -116,8 +116,7 @@ namespace GameServer
         /// <summary>A notice the client shows as an error (ERROR_COMMAND).</summary>
         static void Error(Session s, string content)
         {
-            s.Room.SeatOf(s.Account.Id).Connection?.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.ERROR_COMMAND)
-                .SetMsgError(com.velretor.nplay.proto.Error.CreateBuilder().SetError_(content)).Build());
+            s.Room.SeatOf(s.Account.Id).Connection?.Send(Notices.Error(content));
         }
 
         /// <summary>READY: the table sees it; when every seated player is ready, the hand starts.</summary>
