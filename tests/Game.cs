@@ -15,13 +15,11 @@ static class Game
 
     public static bool In(string scene) { return SceneManager.GetActiveScene().name == scene; }
 
-    /// <summary>Starts the program (its own server stand-in, or the one at port), logs in as a new guest with that name and waits for the lobby and its games.</summary>
-    public static Player InLobby(string name, int? port = null)
+    /// <summary>Starts the program on a device (a new one when none is given), logs in as a new guest with that name and waits for the lobby and its games.</summary>
+    public static Player InLobby(string name, Options device = null)
     {
         var player = new Player();
-        var o = NewDevice();
-        o.Port = port;
-        player.Start(o);
+        player.Start(device ?? NewDevice());
         Assert.True(player.RunUntil(() => player.Screen().Any(l => l.Contains("ButtonGuest")), 10));
         player.Tap("ButtonGuest");
         Assert.True(player.RunUntil(() => player.Screen().Any(l => l.Contains("mInputFieldName")), 10));

@@ -39,16 +39,9 @@ public class SettingsTests
     public void SwitchesStayAcrossStartsAndTheSupportTabOpensItsPagesAndTheCodeTabItsCode()
     {
         var o = Game.NewDevice();
-        var player = new Player();
-        player.Start(o);
+        var player = Game.InLobby("Kim Chi", o);
         try
         {
-            Assert.True(player.RunUntil(() => Shows(player, "ButtonGuest"), 10));
-            player.Tap("ButtonGuest");
-            Assert.True(player.RunUntil(() => Shows(player, "mInputFieldName"), 10));
-            player.Type("mInputFieldName", "Kim Chi");
-            player.Tap("ButtonSubmit");
-            Assert.True(player.RunUntil(() => Game.In("GameEntryScene") && Shows(player, "ButtonSetting"), 10));
 
             OpenSettings(player, "TabSystem");
             Assert.Contains("slider SettingScene/_systemPanel/SwitchSound \"Âm thanh\" 1", player.Screen());
@@ -196,16 +189,9 @@ public class SettingsTests
     public void LoggingOutAsksFirstAndTheNextStartStaysAtTheLoginScreen()
     {
         var o = Game.NewDevice();
-        var player = new Player();
-        player.Start(o);
+        var player = Game.InLobby("Van Long", o);
         try
         {
-            Assert.True(player.RunUntil(() => Shows(player, "ButtonGuest"), 10));
-            player.Tap("ButtonGuest");
-            Assert.True(player.RunUntil(() => Shows(player, "mInputFieldName"), 10));
-            player.Type("mInputFieldName", "Van Long");
-            player.Tap("ButtonSubmit");
-            Assert.True(player.RunUntil(() => Game.In("GameEntryScene") && Shows(player, "ButtonSetting"), 10));
 
             OpenSettings(player, "TabSupport");
             player.Tap("ButtonLogout");
