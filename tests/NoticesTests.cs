@@ -151,33 +151,30 @@ public class NoticesTests
         });
     }
 
-    /// <summary>A hand that waits: the table's game is not what these tests are about.</summary>
-    sealed class Waiting : GameServer.IHand
-    {
-        public GameServer.Seat Back;
-        public void Handle(GameServer.Seat seat, InGameMessage m) { }
-        public void Joined(GameServer.Seat seat) { Back = seat; }
-    }
+    /// <summary>The player's cards in hand, by the sprite of their rank.</summary>
+    static int CardsInHand(Player player) { return player.Screen().Count(l => l.StartsWith("image GameTLMNScene/_seatMgr/Seat0/_handMgr/Card") && l.Contains("/_rank ")); }
 
     [Fact]
-    public void APlayerDroppedDuringAHandIsBackAtItsSeat()
+    public void APlayerDroppedDuringAHandIsBackAtItsSeatAndPlaysOn()
     {
         Game.Run("Duc Tri", player =>
         {
             int me = ProfileController.Default.Profile.UserId;
             SitDown(player);
+            player.Tap("_buttonReady");
+            Assert.True(player.RunUntil(() => CardsInHand(player) == 13, 10));
             var before = player.Server.Lobby.ConnectionsOf(me).Single();
-            var room = player.Server.Lobby.SessionOf(before).Room;
-            var hand = new Waiting();
-            lock (GameServer.Accounts.Lock) room.Hand = hand;
-            ProfileController.Default.StartGame();
+            var seat = player.Server.Lobby.SessionOf(before).Room.SeatOf(me);
 
             player.Server.Notices.Drop(me);
-            Assert.True(player.RunUntil(() => hand.Back != null, 15));
-            Assert.NotSame(before, hand.Back.Connection);
-            Assert.Same(room.SeatOf(me), hand.Back);
-            Assert.False(hand.Back.Leaving);
-            player.RunFor(1);
+            Assert.True(player.RunUntil(() => seat.Connection != before && player.Server.Lobby.ConnectionsOf(me).Contains(seat.Connection), 15));
+            Assert.False(seat.Leaving);
+            // The hand and the turn are sent again (GAME_PLAYING, DRAW_CARD): on the player's turn a card played leaves the hand.
+            Assert.True(player.RunUntil(() => player.Screen().Any(l => l.StartsWith("button GameTLMNScene/_btnPlayCard ") && !l.EndsWith("(disabled)")), 10));
+            player.RunFor(0.6f);
+            player.Tap(player.Screen().First(l => l.StartsWith("image GameTLMNScene/_seatMgr/Seat0/_handMgr/Card") && l.Contains("/_rank ")).Split(' ')[1].Replace("/_rank", ""));
+            player.Tap("_btnPlayCard");
+            Assert.True(player.RunUntil(() => CardsInHand(player) == 12, 5));
             Assert.True(Game.In("GameTLMNScene"));
             Assert.False(Shows(player, "THÔNG BÁO"));
         });
