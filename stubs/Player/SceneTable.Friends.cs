@@ -20,7 +20,7 @@ namespace UnityPlayer
                         Button("ButtonBack", "Quay lại", "FriendZoneSceneController.OnBackButtonPressed"),
                         new Obj("_friendZoneTabController", "FriendZoneTabController")
                         {
-                            Children = new[] { FriendTab("_friendZoneFriendTabItem"), FriendTab("_friendZoneFollowTabItem"), FriendTab("_friendZoneFriendReuqestTabItem") },
+                            Children = new[] { FriendTab("_friendZoneFriendTabItem"), FriendTab("_friendZoneFollowTabItem"), FriendTab("_friendZoneFriendReuqestTabItem"), new Obj("_tabHighLight", "TabHighLightController") },
                         },
                         new Obj("_findPlayer", "UnityEngine.UI.InputField") { Children = new[] { new Obj("Placeholder") { Text = "Tên người chơi" } } },
                         new Obj("_btnFindPlayer", "UnityEngine.UI.Button", "UnityEngine.CanvasGroup") { Text = "Tìm", Calls = new[] { "onClick -> FriendZoneSceneController.FindPlayer" }, Children = new[] { new Obj("Text", "UnityEngine.UI.Text") } },
