@@ -39,14 +39,15 @@ public class Event1PathController : DefaultInstance<Event1PathController>
     }
 
     /// <summary>
-    /// Shows a cell's quest; the dice can roll while rolls are left and no quest is under way.
+    /// Shows a cell's quest; the dice can roll while rolls are left and the player's own cell has no quest under way.
     /// </summary>
     public void BroastCastGetCellInfoAt(int index)
     {
         var cell = ListCell[index];
         var status = cell.QuestCurrentStatus;
-        bool canRoll = NumRoll > 0 && status != CurrentQuestStatus.DOING && status != CurrentQuestStatus.ON_DO
-            && status != CurrentQuestStatus.COMPLETE_RECEIVE_REWARD;
+        var own = GetCurrentCell().QuestCurrentStatus;
+        bool canRoll = NumRoll > 0 && own != CurrentQuestStatus.DOING && own != CurrentQuestStatus.ON_DO
+            && own != CurrentQuestStatus.COMPLETE_RECEIVE_REWARD;
         string progress = cell.QuestNumCompleted + "/" + cell.QuestNumTotal;
 
         MessageEventMgr.Default.BroadcastEvent<IEvent1Path>(x => x.OnQuestDetail(cell.GiftType, cell.EventId, cell.ImagePath,

@@ -77,6 +77,12 @@ public class EventTests
             Assert.True(Shows(player, "_body/Progress \"0/2\""));
             Assert.True(Shows(player, "_btnRoll \"Đổ (2 lượt)\" (disabled)"));
             Assert.True(Shows(player, "_buttonAcceptQuest \"Nhận nhiệm vụ\""));
+            // Another cell looked at leaves "Đổ" off while the player's own quest waits.
+            player.Tap("Step: 9");
+            Assert.True(player.RunUntil(() => Shows(player, "_body/Quest \"Chơi 1 ván Phỏm\""), 5));
+            Assert.True(Shows(player, "_btnRoll \"Đổ (2 lượt)\" (disabled)"));
+            player.Tap("Step: 4");
+            Assert.True(player.RunUntil(() => Shows(player, "_buttonDeclineQuest"), 5));
 
             player.Tap("_buttonDeclineQuest");
             Assert.True(player.RunUntil(() => Shows(player, "Ncoin để bỏ qua ô này không?"), 5));
