@@ -117,10 +117,11 @@ namespace GameServer
         static Cell NewCell(int i)
         {
             if (i == 0) return new Cell { Gift = EnumItemSquare.E_START, Quest = "Đổ xúc xắc để bắt đầu hành trình.", Status = CurrentQuestStatus.DONE };
+            if (i % 6 == 5) return new Cell { Gift = EnumItemSquare.E_LOSE, Quest = "Mất lượt: ô này không có nhiệm vụ.", Status = CurrentQuestStatus.DONE };
             var g = QuestGames[i % QuestGames.Length];
             var cell = new Cell { Game = g.Game, Action = g.Action, Total = 1 + i % 3, Status = CurrentQuestStatus.NOT_DOING };
-            cell.Gift = i == Cells - 1 ? EnumItemSquare.E_GIFT_5 : i % 6 == 5 ? EnumItemSquare.E_LOSE : EnumItemSquare.E_GIFT_1 + i % 4;
-            cell.GiftMoney = cell.Gift == EnumItemSquare.E_LOSE ? 0 : cell.Gift == EnumItemSquare.E_GIFT_5 ? 100000 : 1000 * (1 + i % 4) * (1 + i / 8);
+            cell.Gift = i == Cells - 1 ? EnumItemSquare.E_GIFT_5 : EnumItemSquare.E_GIFT_1 + i % 4;
+            cell.GiftMoney = cell.Gift == EnumItemSquare.E_GIFT_5 ? 100000 : 1000 * (1 + i % 4) * (1 + i / 8);
             cell.SkipPay = 500 * cell.Total;
             cell.Quest = "Chơi " + cell.Total + " ván " + g.Name;
             return cell;
@@ -170,7 +171,7 @@ namespace GameServer
                     if (b.Position + dice < Cells)
                     {
                         b.Position += dice;
-                        b.Cells[b.Position].Status = CurrentQuestStatus.ON_DO;
+                        if (b.Cells[b.Position].Gift != EnumItemSquare.E_LOSE) b.Cells[b.Position].Status = CurrentQuestStatus.ON_DO;
                     }
                     answer.SetDiceNum(dice).SetNumRoll(b.Rolls).SetTimeRegenRoll(SecondsToRoll(b));
                     break;
@@ -202,6 +203,10 @@ namespace GameServer
                     return;
             }
             c.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.EVENT_INGAME).SetMsgEventOperationMessage(answer).Build());
+            // The client marks the cell it lands on as a quest to take; a lost turn's cell is sent again as it is, with none.
+            if ((EventCommand)m.Command == EventCommand.EVENT_TET_PRO_DICE && b.Cells[b.Position] != here && b.Cells[b.Position].Gift == EnumItemSquare.E_LOSE)
+                c.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.EVENT_INGAME).SetMsgEventOperationMessage(EventOperationMessage.CreateBuilder()
+                    .SetCommand((int)EventCommand.EVENT_TET_PRO_SKIP_JOB).SetCellInfo(CellMessage(b, b.Position))).Build());
         }
 
         static void Error(Connection c, string text)
