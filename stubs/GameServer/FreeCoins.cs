@@ -21,6 +21,8 @@ namespace GameServer
         /// <summary>Days of the new-player track received so far, and the day of the last one.</summary>
         public int NewPlayerDays { get; set; }
         public string NewPlayerDay { get; set; } = "";
+        /// <summary>The gift codes this account used; a code is used once, by whichever account.</summary>
+        public List<string> GiftCodes { get; set; } = new List<string>();
     }
 
     public sealed class FreeCoins
@@ -53,7 +55,6 @@ namespace GameServer
             (FreeNcoinType.GIFT_CODE, "Gift code"),
         };
 
-        readonly HashSet<string> usedCodes = new HashSet<string>();
         /// <summary>Video tokens handed out and not used yet, with the account they were given to.</summary>
         readonly Dictionary<string, int> videoTokens = new Dictionary<string, int>();
 
@@ -251,9 +252,10 @@ namespace GameServer
         {
             var gift = GiftCodes.FirstOrDefault(g => string.Equals(g.Code, code, StringComparison.OrdinalIgnoreCase));
             if (gift.Code == null) Refuse(c, "Gift code không đúng, xin kiểm tra lại.");
-            else if (!usedCodes.Add(gift.Code)) Refuse(c, "Gift code này đã được sử dụng.");
+            else if (Accounts.All().Any(x => x.FreeCoins.GiftCodes.Contains(gift.Code))) Refuse(c, "Gift code này đã được sử dụng.");
             else
             {
+                a.FreeCoins.GiftCodes.Add(gift.Code);
                 Credit(c, a, gift.Value, "Bạn nhận được " + Lobby.Money(gift.Value) + " xu từ gift code.");
                 c.Send(SystemMessage.CreateBuilder().SetCommand(SystemCommand.PUSH_MESSAGE).SetMsgPush(PushMessage.CreateBuilder()
                     .SetType(PushType.PUSH_CENTER).SetContent("Nhập gift code thành công, bạn nhận được " + Lobby.Money(gift.Value) + " xu.").SetLink("")).Build());
