@@ -73,6 +73,8 @@ public class UserAchievementController : MonoBehaviour
 
     public void OnNextClick()
     {
+        // With no achievements there is no list to scroll.
+        if (ListAchievement == null) return;
         // Step is twice the content width shared by the item count, e.g. width 600 with 4 items
         // gives a 300-unit step.
         int scrollViewHalfWith = (int)_listGameContent.rect.width;
@@ -83,6 +85,7 @@ public class UserAchievementController : MonoBehaviour
 
     public void OnPrevClick()
     {
+        if (ListAchievement == null) return;
         int scrollViewHalfWith = (int)_listGameContent.rect.width;
         int itemNumber = ListAchievement.Count;
         int scrollStep = scrollViewHalfWith * 2 / itemNumber;
