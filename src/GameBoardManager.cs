@@ -380,8 +380,8 @@ public class GameBoardManager : MonoBehaviour
 
     public void UpdateReadyButton(bool isReady)
     {
-        // Looks up the label on every call and skips the update if the button has no Text child.
-        var uiText = _buttonReady.GetComponentInChildren<Text>(); 
+        // Looks up the label on every call, the button hidden or not, and skips the update if it has no Text child.
+        var uiText = _buttonReady.GetComponentInChildren<Text>(true); 
         if (uiText != null)
         {
             uiText.text = isReady ? "Bỏ sẵn sàng" : "Sẵn sàng";
