@@ -75,8 +75,9 @@ namespace GameServer
                 var seat = s.Room.SeatOf(m.CheckFriendMessage.FriendId);
                 if (seat == null) return;
                 var a = seat.Account;
+                bool friend = s.Account.Friends.Contains(a.Id);
                 Answer(s, InGameMessage.CreateBuilder().SetCommand(InGameCommand.CHECK_FRIEND).SetCheckFriendMessage(CheckFriend.CreateBuilder()
-                    .SetFriendId(a.Id).SetUserDisplayName(a.Name).SetAvatarPath(a.Avatar).SetMoney(a.Money).SetLevel(1).SetIsFriend(false)));
+                    .SetFriendId(a.Id).SetUserDisplayName(a.Name).SetAvatarPath(a.Avatar).SetMoney(a.Money).SetLevel(1).SetIsFriend(friend).SetIsDelete(friend)));
             });
             On(InGameCommand.BAD_NOTIFY, Report);
             On(InGameCommand.AUTO_START_NEW_GAME, (s, m) => Answer(s, InGameMessage.CreateBuilder().SetCommand(InGameCommand.AUTO_START_NEW_GAME)
