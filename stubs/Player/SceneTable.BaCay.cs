@@ -15,7 +15,7 @@ namespace UnityPlayer
             if (isDealerTable)
             {
                 var plain = Seat("SeatDealer");
-                var dealer = new Obj("SeatDealer", "SeatDealer", "UnityEngine.UI.Button", "SeatEventMgr") { Calls = plain.Calls, Children = plain.Children };
+                var dealer = new Obj("SeatDealer", "SeatDealer", "UnityEngine.UI.Button", "SeatEventMgr") { Calls = plain.Calls, Set = plain.Set, Children = plain.Children };
                 seats = seats.Concat(new[] { BaCaySeat(dealer, false) });
                 seatMgr.Set = seatMgr.Set.Concat(new[]
                 {
