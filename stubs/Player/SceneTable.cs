@@ -315,7 +315,16 @@ namespace UnityPlayer
         static readonly Dictionary<string, Obj> Prefabs = new Dictionary<string, Obj>
         {
             ["Prefabs/DialogLayer/DialogLayer"] = new Obj("DialogLayer", "UnityEngine.UI.Image", "UnityEngine.UI.Button") { Tag = "DialogLayer" },
-            ["Prefabs/DialogText/DialogText"] = new Obj("DialogText", "DialogTextV2") { Set = AutoDismiss },
+            ["Prefabs/DialogText/DialogText"] = new Obj("DialogText", "DialogTextV2")
+            {
+                Set = AutoDismiss,
+                Children = new[]
+                {
+                    new Obj("_buttonLeft", "UnityEngine.UI.Button") { Text = "Hủy" },
+                    new Obj("_buttonMiddle", "UnityEngine.UI.Button") { Text = "Đồng ý" },
+                    new Obj("_buttonRight", "UnityEngine.UI.Button") { Text = "Đồng ý" },
+                },
+            },
             ["Prefabs/BoardList/BetItem"] = RoomItem("BetItem", new Obj("_roomNumber") { Text = "Mức cược" }, Badge("_iconJackpot", "hũ")),
             ["Prefabs/BoardList/RoomItem"] = RoomItem("RoomItem", Badge("_sliderMaxPlayer", "đầy"), Badge("_iconLock", "khóa")),
             ["Prefabs/DialogInput/DialogInput"] = new Obj("DialogInput", "DialogInputV2") { Set = AutoDismiss },
