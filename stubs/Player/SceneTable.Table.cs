@@ -28,14 +28,28 @@ namespace UnityPlayer
         {
             var toggle = LabelToggle("Timer" + seconds, seconds + " giây", "DialogGameSettingV2.OnToggleTimer" + seconds);
             toggle.Tag = "Toggle Timer " + seconds;
+            return InGroup(toggle);
+        }
+
+        /// <summary>A toggle of its parent's ToggleGroup: turned on, it turns the others off.</summary>
+        static Obj InGroup(Obj toggle)
+        {
+            toggle.Set = new[] { "UnityEngine.UI.Toggle._group = .." };
             return toggle;
+        }
+
+        /// <summary>The object of a field of the prefab's top, made there when the field was filled, moved into the group the prefab holds it in.</summary>
+        static Obj In(string group, Obj o)
+        {
+            o.Set = new[] { "UnityEngine.Transform.parent = ../" + group };
+            return o;
         }
 
         /// <summary>The settings dialog's player counts for a game of that many seats: toggles User2 up to it.</summary>
         static Obj NumPlayers(string name, int seats)
         {
             var toggles = new List<Obj>();
-            for (int n = 2; n <= seats; n++) toggles.Add(LabelToggle("User" + n, n + " người", "DialogGameSettingV2.OnToggleNumPlayer" + n));
+            for (int n = 2; n <= seats; n++) toggles.Add(InGroup(LabelToggle("User" + n, n + " người", "DialogGameSettingV2.OnToggleNumPlayer" + n)));
             return new Obj(name, "UnityEngine.UI.ToggleGroup") { Children = toggles.ToArray() };
         }
 
@@ -60,31 +74,26 @@ namespace UnityPlayer
                     new Obj("_buttonRight", "UnityEngine.UI.Button") { Text = "Đồng ý" },
                     new Obj("_toggleMoneyBet", "UnityEngine.UI.ToggleGroup")
                     {
-                        Children = BetHandlers.Select((h, i) => new Obj("Bet" + i, "UnityEngine.UI.Toggle", "DialogGameSettingBetMoneyItem")
+                        Children = BetHandlers.Select((h, i) => InGroup(new Obj("Bet" + i, "UnityEngine.UI.Toggle", "DialogGameSettingBetMoneyItem")
                         {
                             Calls = new[] { "onValueChanged -> DialogGameSettingV2." + h },
-                        }).ToArray(),
+                        })).ToArray(),
                     },
                     new Obj("_moneyBetInputFieldPanel") { Inactive = true },
-                    new Obj("_inputBetMoney", "UnityEngine.UI.InputField") { Calls = new[] { "onEndEdit -> DialogGameSettingV2.OnEndEditBetMoney" } },
+                    In("_moneyBetInputFieldPanel", new Obj("_inputBetMoney", "UnityEngine.UI.InputField") { Calls = new[] { "onEndEdit -> DialogGameSettingV2.OnEndEditBetMoney" } }),
+                    In("_moneyBetInputFieldPanel", new Obj("_realMoneyText", "UnityEngine.UI.Text")),
                     new Obj("_inputPassword", "UnityEngine.UI.InputField") { Calls = new[] { "onEndEdit -> DialogGameSettingV2.OnEndEditPassword" } },
                     NumPlayers("_toggleNumPlayer4", 4),
                     NumPlayers("_toggleNumPlayer5", 5),
                     NumPlayers("_toggleNumPlayer6", 6),
-                    new Obj("_timerGroup")
+                    In("_timerGroup", new Obj("_toggleTimer", "UnityEngine.UI.ToggleGroup")
                     {
                         Children = new[]
                         {
-                            new Obj("_toggleTimer", "UnityEngine.UI.ToggleGroup")
-                            {
-                                Children = new[]
-                                {
-                                    TimerToggle(10), TimerToggle(15), TimerToggle(30),
-                                },
-                            },
+                            TimerToggle(10), TimerToggle(15), TimerToggle(30),
                         },
-                    },
-                    new Obj("_chiatGroup") { Children = new[] { LabelToggle("_chiatToggle", "Tính chi át", "DialogGameSettingV2.OnToogleChiAt") } },
+                    }),
+                    In("_chiatGroup", LabelToggle("_chiatToggle", "Tính chi át", "DialogGameSettingV2.OnToogleChiAt")),
                 },
             },
             ["Prefabs/LayerChat/LayerChat"] = new Obj("LayerChat", "LayerChatViewController")
