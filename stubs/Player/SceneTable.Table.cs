@@ -123,12 +123,12 @@ namespace UnityPlayer
                     new Obj("_ImageIconLoading") { Text = "Đang tải…", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
                 },
             },
-            ["Prefabs/LayerInviteListFriend/LayerInviteListFriend"] = new Obj("LayerInviteListFriend", "LayerInviteListFriendManager", "UnityEngine.Animator", "UnityEngine.RectTransform")
+            ["Prefabs/LayerInviteListFriend/LayerInviteListFriend"] = new Obj("LayerInviteListFriend", "LayerInviteListFriendManager", "UnityEngine.Animator", "UnityEngine.RectTransform", "UnityEngine.UI.ToggleGroup")
             {
                 Children = new[]
                 {
-                    LabelToggle("_ToggleTabLobby", "Sảnh chờ", "LayerInviteListFriendManager.OnValueChanged_TabLobby"),
-                    LabelToggle("_ToggleTabFriend", "Bạn bè", "LayerInviteListFriendManager.OnValueChanged_TabFriend"),
+                    InGroup(LabelToggle("_ToggleTabLobby", "Sảnh chờ", "LayerInviteListFriendManager.OnValueChanged_TabLobby")),
+                    InGroup(LabelToggle("_ToggleTabFriend", "Bạn bè", "LayerInviteListFriendManager.OnValueChanged_TabFriend")),
                     new Obj("_ListViewFriend", "ReuseableListView") { Set = new[] { "ReuseableListView._itemPrefab = prefab Prefabs/LayerInviteListFriend/FriendItem" } },
                     new Obj("_ButtonInvite", "UnityEngine.UI.Button") { Text = "Mời nhanh", Calls = new[] { "onClick -> LayerInviteListFriendManager.OnBtnInviteClick", "onClick -> LayerInviteListFriendManager.DeactiveUserInfoPanel" } },
                     LayerAction("ButtonClose", "Đóng", "LayerInviteListFriendManager.Hide"),

@@ -153,8 +153,10 @@ namespace UnityPlayer
                 Set = Array.ConvertAll(parts, p => "Seat." + p.Item1 + " = " + p.Item1),
                 Children = new[]
                 {
-                    new Obj("_iconEmpty", "UnityEngine.UI.Toggle") { Text = "Mời", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
-                    new Obj("_iconLock", "UnityEngine.UI.Toggle") { Text = "Khóa", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
+                    // The empty and lock icons share a group: one on turns the other off; a taken seat has both off.
+                    new Obj("IconGroup", "UnityEngine.UI.ToggleGroup") { Set = new[] { "UnityEngine.UI.ToggleGroup.allowSwitchOff = true" } },
+                    new Obj("_iconEmpty", "UnityEngine.UI.Toggle") { Text = "Mời", Set = new[] { "UnityEngine.UI.Toggle._group = ../IconGroup" }, Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
+                    new Obj("_iconLock", "UnityEngine.UI.Toggle") { Text = "Khóa", Set = new[] { "UnityEngine.UI.Toggle._group = ../IconGroup" }, Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
                     new Obj("_iconCrown") { Text = "Chủ bàn", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
                     new Obj("_ready") { Text = "Sẵn sàng", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
                     new Obj("_avatar", "AvatarView"),

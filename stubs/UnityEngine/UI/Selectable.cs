@@ -82,7 +82,8 @@ namespace UnityEngine.UI
             set
             {
                 if (_isOn == value) return;
-                if (!value && _group != null && !_group.allowSwitchOff && _group.toggles.Contains(this) && !_group.Others(this)) return;
+                // The last one on in a group that allows none stays on, and says so as Unity's does.
+                if (!value && _group != null && !_group.allowSwitchOff && _group.toggles.Contains(this) && !_group.Others(this)) { onValueChanged.Invoke(true); return; }
                 _isOn = value;
                 if (value) _group?.NotifyToggleOn(this);
                 onValueChanged.Invoke(value);
