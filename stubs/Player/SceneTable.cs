@@ -153,8 +153,10 @@ namespace UnityPlayer
                 Set = Array.ConvertAll(parts, p => "Seat." + p.Item1 + " = " + p.Item1),
                 Children = new[]
                 {
-                    new Obj("_iconEmpty", "UnityEngine.UI.Toggle") { Text = "Mời", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
-                    new Obj("_iconLock", "UnityEngine.UI.Toggle") { Text = "Khóa", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
+                    // The empty and lock icons share a group: one on turns the other off; a taken seat has both off.
+                    new Obj("IconGroup", "UnityEngine.UI.ToggleGroup") { Set = new[] { "UnityEngine.UI.ToggleGroup.allowSwitchOff = true" } },
+                    new Obj("_iconEmpty", "UnityEngine.UI.Toggle") { Text = "Mời", Set = new[] { "UnityEngine.UI.Toggle._group = ../IconGroup" }, Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
+                    new Obj("_iconLock", "UnityEngine.UI.Toggle") { Text = "Khóa", Set = new[] { "UnityEngine.UI.Toggle._group = ../IconGroup" }, Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
                     new Obj("_iconCrown") { Text = "Chủ bàn", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
                     new Obj("_ready") { Text = "Sẵn sàng", Children = new[] { new Obj("Label", "UnityEngine.UI.Text") } },
                     new Obj("_avatar", "AvatarView"),
@@ -315,7 +317,16 @@ namespace UnityPlayer
         static readonly Dictionary<string, Obj> Prefabs = new Dictionary<string, Obj>
         {
             ["Prefabs/DialogLayer/DialogLayer"] = new Obj("DialogLayer", "UnityEngine.UI.Image", "UnityEngine.UI.Button") { Tag = "DialogLayer" },
-            ["Prefabs/DialogText/DialogText"] = new Obj("DialogText", "DialogTextV2") { Set = AutoDismiss },
+            ["Prefabs/DialogText/DialogText"] = new Obj("DialogText", "DialogTextV2")
+            {
+                Set = AutoDismiss,
+                Children = new[]
+                {
+                    new Obj("_buttonLeft", "UnityEngine.UI.Button") { Text = "Hủy" },
+                    new Obj("_buttonMiddle", "UnityEngine.UI.Button") { Text = "Đồng ý" },
+                    new Obj("_buttonRight", "UnityEngine.UI.Button") { Text = "Đồng ý" },
+                },
+            },
             ["Prefabs/BoardList/BetItem"] = RoomItem("BetItem", new Obj("_roomNumber") { Text = "Mức cược" }, Badge("_iconJackpot", "hũ")),
             ["Prefabs/BoardList/RoomItem"] = RoomItem("RoomItem", Badge("_sliderMaxPlayer", "đầy"), Badge("_iconLock", "khóa")),
             ["Prefabs/DialogInput/DialogInput"] = new Obj("DialogInput", "DialogInputV2") { Set = AutoDismiss },
