@@ -360,6 +360,8 @@ namespace GameServer
                 Refuse(c, error);
                 return;
             }
+            // Its seat held since its connection dropped during the hand goes back to the player, with the session, as on SYSTEM_RECONNECT.
+            if (s.Room != room && room.SeatOf(a.Id) != null && Resume(c, a.Id) != null) s = SessionOf(c);
             if (s.Room != room)
             {
                 Leave(s);
