@@ -156,7 +156,7 @@ public class TableTests
     }
 
     [Fact]
-    public void AtTheEndOfAHandTheCountdownRunsAtATableOfPlayersAndClosesTheSettingsWhenAlone()
+    public void AtTheEndOfAHandTheCountdownRunsAtATableOfPlayersAndStartsTheHandAndClosesTheSettingsWhenAlone()
     {
         Game.Run("Em", player =>
         {
@@ -174,6 +174,9 @@ public class TableTests
             Assert.False(countdown.activeSelf);
             NetworkService.IngameService.EndOneGamePhase();
             Assert.True(player.RunUntil(() => countdown.activeSelf, 5));
+            // When the countdown has run out, the hand is dealt.
+            player.Server.Lobby.Tick(DateTime.UtcNow.AddSeconds(GameServer.Table.AutoStartSeconds));
+            Assert.True(player.RunUntil(() => Shows(player, Seats + "Seat0/_handMgr/Card"), 10));
         });
     }
 

@@ -139,6 +139,22 @@ public class TienLenTests
         });
     }
 
+    [Fact]
+    public void WhenTheTurnsTimeRunsOutTheStandInMovesForThePlayer()
+    {
+        Game.Run("Minh Cham", player =>
+        {
+            // The player sits third and holds the thirteen lowest cards: it leads.
+            var deck = Enumerable.Range(0, Card.NumberOfCards).ToList();
+            GameServer.TienLen.StackNextDeck(deck.Skip(13).Take(26).Concat(deck.Take(13)).Concat(deck.Skip(39)));
+            SitAndDeal(player, "IconGame1", "Tiến lên miền Nam");
+            Assert.True(player.RunUntil(() => MyTurn(player), 10));
+            player.Server.Lobby.Tick(System.DateTime.UtcNow.AddMinutes(1));
+            // Its lowest card is led for it, the others pass and it leads again.
+            Assert.True(player.RunUntil(() => Cards(player, MyHand).Count == 12 && MyTurn(player), 10));
+        });
+    }
+
     /// <summary>Miền Bắc has its own messages both ways; đếm lá adds the count of the cards left to the result.</summary>
     [Theory]
     [InlineData("IconGame5", "Tiến lên miền Bắc", false)]

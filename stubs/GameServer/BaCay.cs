@@ -111,6 +111,7 @@ namespace GameServer
         readonly Dictionary<Seat, List<int>> cards = new Dictionary<Seat, List<int>>();
         readonly Dictionary<Seat, bool[]> shown = new Dictionary<Seat, bool[]>();
         readonly Dictionary<Seat, int> stakes = new Dictionary<Seat, int>();
+        readonly DateTime started = DateTime.UtcNow;
         bool over;
 
         public BaCayHand(Room room, Dictionary<int, int> bets)
@@ -143,6 +144,14 @@ namespace GameServer
             if (index < -1 || index >= CardsEach) return;
             Reveal(seat, index);
             if (players.All(AllShown)) End();
+        }
+
+        /// <summary>The time to reveal ran out: the stand-in shows the cards still down, as it does its own players', and the hand ends.</summary>
+        public void TimeUp(DateTime now)
+        {
+            if (over || now - started < TimeSpan.FromMilliseconds(room.Timer)) return;
+            foreach (var p in players.Where(x => !AllShown(x))) Reveal(p, -1);
+            End();
         }
 
         /// <summary>What a player stakes: its bet, else the table's; the owner (the dealer) none.</summary>

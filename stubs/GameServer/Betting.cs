@@ -25,6 +25,8 @@ namespace GameServer
         /// <summary>The players who acted since the last raise.</summary>
         readonly HashSet<Seat> acted = new HashSet<Seat>();
         int turn = -1;
+        /// <summary>When the turn (or the hand, before its first turn) started.</summary>
+        protected DateTime TurnStarted = DateTime.UtcNow;
         /// <summary>Who acted last, or null at the start of a round.</summary>
         Seat lastActor;
 
@@ -147,8 +149,18 @@ namespace GameServer
         void SendTurn()
         {
             var allowed = Allowed(Turn);
+            TurnStarted = DateTime.UtcNow;
             SendTurn(lastActor, Turn, allowed);
-            if (Turn.Connection == null) Act(Turn, allowed.Contains(Move.Check) ? Move.Check : allowed.Contains(Move.Call) ? Move.Call : Move.AllIn);
+            if (Turn.Connection == null) Act(Turn, Simplest(allowed));
+        }
+
+        /// <summary>The stand-in's move: check when it may, else call, else all in.</summary>
+        static Move Simplest(List<Move> allowed) { return allowed.Contains(Move.Check) ? Move.Check : allowed.Contains(Move.Call) ? Move.Call : Move.AllIn; }
+
+        /// <summary>The turn's time ran out: the stand-in moves for the player as for its own.</summary>
+        public virtual void TimeUp(DateTime now)
+        {
+            if (!over && Turn != null && now - TurnStarted >= TimeSpan.FromMilliseconds(room.Timer)) Act(Turn, Simplest(Allowed(Turn)));
         }
 
         void EndRound()

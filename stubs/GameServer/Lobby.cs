@@ -173,6 +173,12 @@ namespace GameServer
             c.Send(InGameMessage.CreateBuilder().SetCommand(InGameCommand.LEAVE_GAME).SetLeaveRoomResponse(LeaveRoomResponse.CreateBuilder().SetContent("")).Build());
         }
 
+        /// <summary>The tables' clock (Server.StartClock ticks it each second; a test calls it with a later time): each table's auto-start countdown and its hand's turn time.</summary>
+        public void Tick(DateTime now)
+        {
+            lock (Accounts.Lock) foreach (var room in rooms.ToList()) room.Tick(now);
+        }
+
         /// <summary>Hands these requests of a player seated at a table to the hand in progress there; each game's file names the commands its hand takes.</summary>
         public void ToHand(Server server, params InGameCommand[] commands)
         {
@@ -399,6 +405,7 @@ namespace GameServer
             var room = s.Room;
             if (room == null) return;
             room.Seats.RemoveAll(x => x.Account == s.Account);
+            room.CancelStart();
             Left?.Invoke(s.Account, room);
             if (s.Dropped) foreach (var x in sessions.Where(x => x.Value == s).ToList()) sessions.Remove(x.Key);
             s.Room = null;

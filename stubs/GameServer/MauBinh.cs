@@ -139,6 +139,14 @@ namespace GameServer
             if (finished.Count == players.Count) End();
         }
 
+        /// <summary>The arranging time ran out: each player yet to finish finishes with its rows as last arranged, as the stand-in's own do, and the hand ends.</summary>
+        public void TimeUp(DateTime now)
+        {
+            if (over || now - started < TimeSpan.FromMilliseconds(MauBinh.ArrangeTime)) return;
+            foreach (var p in players.Where(x => !finished.Contains(x)).ToList()) Finish(p, true);
+            End();
+        }
+
         /// <summary>Takes a player's new rows if they are the player's own thirteen cards, five, five and three.</summary>
         bool Arrange(Seat seat, IList<int> bottom, IList<int> middle, IList<int> top)
         {

@@ -59,6 +59,7 @@ namespace GameServer
         readonly List<Player> players;
         readonly List<int> deck;
         int turn;
+        DateTime turnStarted = DateTime.UtcNow;
         /// <summary>The player whose discard is the last one, or null.</summary>
         Player lastMover;
         bool over;
@@ -126,19 +127,26 @@ namespace GameServer
             Play();
         }
 
-        /// <summary>The stand-in's own players: draw, lay down what they can when it is time, discard their lowest card left out of a meld.</summary>
-        void Play()
+        /// <summary>The turn's time ran out: the stand-in takes the player's next step as it plays its own (one a tick, so the player's table shows each).</summary>
+        public void TimeUp(DateTime now)
         {
-            while (!over && Turn.Seat.Connection == null)
+            if (!over && now - turnStarted >= TimeSpan.FromMilliseconds(room.Timer)) Play(Turn);
+        }
+
+        /// <summary>The stand-in's own players, and once a player whose turn's time ran out (late): draw, lay down what they can when it is time, discard their lowest card left out of a meld (and not eaten).</summary>
+        void Play(Player late = null)
+        {
+            while (!over && (Turn.Seat.Connection == null || Turn == late))
             {
                 var p = Turn;
+                late = null;
                 if (!MayDiscard(p)) Draw(p);
                 else if (LayingDown(p)) LayDown(p, Best(p.Cards).Melds);
                 else
                 {
                     var melds = Best(p.Cards).Melds;
-                    var loose = p.Cards.Where(id => !melds.Any(x => x.Contains(id))).ToList();
-                    Discard(p, (loose.Count > 0 ? loose : p.Cards).Min());
+                    var loose = p.Cards.Where(id => !p.Eaten.Contains(id) && !melds.Any(x => x.Contains(id))).ToList();
+                    Discard(p, (loose.Count > 0 ? loose : p.Cards.Except(p.Eaten)).Min());
                 }
             }
             if (!over) Actions();
@@ -200,6 +208,7 @@ namespace GameServer
             p.Took = false;
             lastMover = p;
             turn = (turn + 1) % players.Count;
+            turnStarted = DateTime.UtcNow;
             var next = Turn;
             foreach (var q in players)
             {

@@ -23,6 +23,9 @@ namespace GameServer
 
         /// <summary>A player came to the table while the hand goes on (or came back to its seat): it is shown the hand as it stands.</summary>
         void Joined(Seat seat) { }
+
+        /// <summary>The clock, under Accounts.Lock: when the turn's (or the phase's) time has run out by now, the stand-in moves for the seats it waits for as it moves for its own.</summary>
+        void TimeUp(System.DateTime now) { }
     }
 
     public sealed class Room
@@ -32,6 +35,8 @@ namespace GameServer
 
         /// <summary>The hand in progress, or null between hands.</summary>
         public IHand Hand;
+        /// <summary>When the auto-start countdown announced after a hand runs out, or null when none runs.</summary>
+        public System.DateTime? StartAt;
 
         public GameId Game;
         public int Id, Level, Bet, MaxPlayer;
@@ -83,7 +88,34 @@ namespace GameServer
         /// <summary>Deals a hand of the table's game.</summary>
         public void StartHand()
         {
+            CancelStart();
             Hand = Dealers.TryGetValue(Game, out var deal) ? deal(this) : null;
+        }
+
+        /// <summary>AUTO_START_NEW_GAME: the countdown's seconds; 0 resets it.</summary>
+        public static InGameMessage.Builder AutoStart(int seconds)
+        {
+            return InGameMessage.CreateBuilder().SetCommand(InGameCommand.AUTO_START_NEW_GAME)
+                .SetMsgAutoStartNewGameMessage(AutoStartNewGameMessage.CreateBuilder().SetTimeStartGame(seconds));
+        }
+
+        /// <summary>A start or a player leaving stops the auto-start countdown; the players are told.</summary>
+        public void CancelStart()
+        {
+            if (StartAt == null) return;
+            StartAt = null;
+            SendAll(AutoStart(0).Build());
+        }
+
+        /// <summary>The clock, under Accounts.Lock: when the countdown has run out by now, the hand starts if two players or more are still seated; else the hand's time is checked.</summary>
+        public void Tick(System.DateTime now)
+        {
+            if (StartAt <= now)
+            {
+                StartAt = null;
+                if (Hand == null && Seats.Count >= 2) StartHand();
+            }
+            else Hand?.TimeUp(now);
         }
 
         /// <summary>The hand is over: it counts for each seated account (today's quests, the event board, and its achievements with the result and money the game gives it), those who asked to leave go, and the players get ready again for the next one.</summary>

@@ -19,6 +19,7 @@ namespace GameServer
         readonly TcpListener listener;
         readonly Dictionary<(MessageCommand, int), Handler> handlers = new Dictionary<(MessageCommand, int), Handler>();
         readonly List<Connection> connections = new List<Connection>();
+        Timer clock;
 
         /// <summary>Told of each request no handler answers; null keeps quiet.</summary>
         public Action<string> Log;
@@ -81,8 +82,15 @@ namespace GameServer
             return h;
         }
 
+        /// <summary>Runs the tables' clock (Lobby.Tick) once a second, as a program serving players does; a test ticks it itself.</summary>
+        public void StartClock()
+        {
+            clock = new Timer(_ => Lobby.Tick(DateTime.UtcNow), null, 1000, 1000);
+        }
+
         public void Dispose()
         {
+            clock?.Dispose();
             listener.Stop();
             lock (connections) foreach (var c in connections.ToArray()) c.Close();
         }
@@ -121,6 +129,7 @@ namespace GameServer
         {
             using (var s = new Server(args.Length > 0 ? int.Parse(args[0]) : 0) { Log = Console.WriteLine })
             {
+                s.StartClock();
                 Console.WriteLine("listening on 127.0.0.1:" + s.Port);
                 Thread.Sleep(Timeout.Infinite);
             }

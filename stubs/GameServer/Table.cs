@@ -79,8 +79,13 @@ namespace GameServer
                     .SetFriendId(a.Id).SetUserDisplayName(a.Name).SetAvatarPath(a.Avatar).SetMoney(a.Money).SetLevel(1).SetIsFriend(false)));
             });
             On(InGameCommand.BAD_NOTIFY, Report);
-            On(InGameCommand.AUTO_START_NEW_GAME, (s, m) => Answer(s, InGameMessage.CreateBuilder().SetCommand(InGameCommand.AUTO_START_NEW_GAME)
-                .SetMsgAutoStartNewGameMessage(AutoStartNewGameMessage.CreateBuilder().SetTimeStartGame(s.Room.Seats.Count >= 2 ? AutoStartSeconds : 0))));
+            // Sent by each player once a hand's end is shown: the first starts the countdown (Room.Tick starts the hand when it runs out), the others are told what is left of it.
+            On(InGameCommand.AUTO_START_NEW_GAME, (s, m) =>
+            {
+                var room = s.Room;
+                if (room.Hand == null && room.Seats.Count >= 2) room.StartAt = room.StartAt ?? DateTime.UtcNow.AddSeconds(AutoStartSeconds);
+                Answer(s, Room.AutoStart(room.StartAt == null ? 0 : (int)Math.Ceiling((room.StartAt.Value - DateTime.UtcNow).TotalSeconds)));
+            });
             // During a hand leaving is a registration, asked again to cancel, carried out when the hand ends (Room.EndHand).
             On(InGameCommand.LEAVE_GAME, (s, m) =>
             {

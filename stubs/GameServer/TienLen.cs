@@ -88,11 +88,18 @@ namespace GameServer
             Play();
         }
 
-        /// <summary>The stand-in's own players: skip when they may, else lead with their lowest card.</summary>
-        void Play()
+        /// <summary>The turn's time ran out: the stand-in moves for the player as for its own.</summary>
+        public void TimeUp(DateTime now)
         {
-            while (!over && Turn.Connection == null)
+            if (!over && now - turnStarted >= TimeSpan.FromMilliseconds(room.Timer)) Play(Turn);
+        }
+
+        /// <summary>The stand-in's own players, and once a player whose turn's time ran out (late): skip when they may, else lead with their lowest card.</summary>
+        void Play(Seat late = null)
+        {
+            while (!over && (Turn.Connection == null || Turn == late))
             {
+                late = null;
                 if (lastMover != null) Skip(Turn);
                 else Move(Turn, new List<int> { hands[Turn][0] });
             }

@@ -96,6 +96,14 @@ namespace GameServer
             else if (chosen.Count == players.Count && Commands.ContainsValue(x.Command)) Act(seat, Commands.First(c => c.Value == x.Command).Key);
         }
 
+        /// <summary>The time to choose ran out: the stand-in shows the first card of each player yet to choose, as it does for its own; later, a turn's time.</summary>
+        public override void TimeUp(System.DateTime now)
+        {
+            if (chosen.Count < players.Count && now - TurnStarted >= System.TimeSpan.FromMilliseconds(room.Timer))
+                foreach (var p in players.Where(x => !chosen.Contains(x)).ToList()) Choose(p, Cards[p][0]);
+            else base.TimeUp(now);
+        }
+
         /// <summary>The player shows one of its two cards and keeps the other hidden; when all have chosen, the betting starts.</summary>
         void Choose(Seat seat, int shown)
         {

@@ -244,6 +244,7 @@ namespace UnityPlayer
 
             var player = new Player();
             player.Start(o);
+            player.Server?.StartClock();
             Console.WriteLine(player.Server != null ? "server stand-in on 127.0.0.1:" + player.Server.Port : "server " + o.Host + ":" + o.Port);
             while (!Engine.QuitRequested)
             {
