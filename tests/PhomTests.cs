@@ -109,6 +109,9 @@ public class PhomTests
             Assert.Contains("text " + Scene + "_seatMgr/Seat2/_resultPanel/_resultInfo \"36 điểm\"", player.Screen());
             Assert.Equal(3, Cards(player, "image " + Scene + "_seatMgr/Seat2/_cardResultShow/").Count);
             Assert.True(player.RunUntil(() => Shows(player, "Seat0/_rank results_nhat") && Shows(player, "Seat2/_rank results_chot"), 3));
+            // The first took the table's bet (100) from the other: on the seats and in the player's money.
+            Assert.True(player.RunUntil(() => Line(player, "_uiViewMgr/_textMyMoney")?.EndsWith("\"100.100\"") == true
+                && Line(player, "_seatMgr/Seat0/_money")?.EndsWith("\"100.100\"") == true && Line(player, "_seatMgr/Seat2/_money")?.EndsWith("\"4.900\"") == true, 5));
         });
     }
 

@@ -67,6 +67,13 @@ public class TienLenTests
         }
     }
 
+    /// <summary>Each of the two others paid the winning player the table's bet (100): on the seats and in the player's money.</summary>
+    static bool PaidTheWinner(Player player)
+    {
+        return player.RunUntil(() => Line(player, "_uiViewMgr/_textMyMoney")?.EndsWith("\"100.200\"") == true
+            && Line(player, "_seatMgr/Seat0/_money")?.EndsWith("\"100.200\"") == true && Line(player, "_seatMgr/Seat1/_money")?.EndsWith("\"4.900\"") == true, 5);
+    }
+
     [Fact]
     public void AHandOfMienNamIsDealtPlayedAndRanked()
     {
@@ -112,6 +119,7 @@ public class TienLenTests
             PlayToTheEnd(player);
             Assert.True(player.RunUntil(() => Ranks(player).Count == 3, 3));
             Assert.Contains(Ranks(player), l => l.Contains("Seat0/_rank results_nhat"));
+            Assert.True(PaidTheWinner(player));
         });
     }
 
@@ -151,6 +159,7 @@ public class TienLenTests
             PlayToTheEnd(player);
             Assert.True(player.RunUntil(() => Ranks(player).Contains("image " + Scene + "_seatMgr/Seat0/_rank results_nhat"), 3));
             Assert.Equal(isCounted, player.RunUntil(() => player.Screen().Any(l => l.Contains("/_infoPanel/_text \"Còn ")), 1));
+            Assert.True(PaidTheWinner(player));
         });
     }
 

@@ -1,4 +1,4 @@
-// Stand-in for the game server's Phỏm tables: it deals, keeps each hand, takes a draw, an eaten card, a discard or a lay-down only from the player whose turn and step it is and only cards that player may move, checks the melds a player forms, lays off cards onto laid melds, detects Ù and counts the points at the end; not a rebuilt server.
+// Stand-in for the game server's Phỏm tables: it deals, keeps each hand, takes a draw, an eaten card, a discard or a lay-down only from the player whose turn and step it is and only cards that player may move, checks the melds a player forms, lays off cards onto laid melds, detects Ù and counts the points at the end, where each other player pays the first the table's bet (what it has, if less); not a rebuilt server.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -288,23 +288,32 @@ namespace GameServer
             Finish(p, melds);
         }
 
-        /// <summary>FINISH: each player's cards left out of the melds laid and their points. After Ù the others lose; else one who laid no meld is cháy, the others rank by their points, fewest first.</summary>
+        /// <summary>FINISH: each player's cards left out of the melds laid, their points and money (moved as the file's head says). After Ù the others lose; else one who laid no meld is cháy, the others rank by their points, fewest first.</summary>
         void Finish(Player winner, List<List<int>> winnerMelds)
         {
             over = true;
             var ranked = winner != null ? new List<Player> { winner } : players.Where(p => p.Laid != null && p.Laid.Count > 0).OrderBy(p => Points(p.Cards)).ToList();
             var ranks = ranked.Select((p, i) => (p, i == 0 ? EnumUserRankWin.rank_1 : i == ranked.Count - 1 ? EnumUserRankWin.rank_chot : (EnumUserRankWin)(i + 1)))
                 .Concat(players.Except(ranked).Select(p => (p, winner != null ? EnumUserRankWin.rank_thua : EnumUserRankWin.rank_chay))).ToList();
+            var net = players.ToDictionary(p => p, p => ranked.Count == 0 || p == ranked[0] ? 0L : -Math.Min(room.Bet, p.Seat.Account.Money));
+            if (ranked.Count > 0) net[ranked[0]] = -net.Values.Sum();
+            foreach (var p in players) p.Seat.Account.Money += net[p];
+            Accounts.Save();
             var finish = PhomFinishMessage.CreateBuilder();
             if (winnerMelds != null) finish.AddRangeCardIDs(Flat(winnerMelds));
             foreach (var (p, rank) in ranks)
             {
                 var left = p == winner ? new List<int>() : p.Cards;
-                finish.AddPlayerInfor(PlayerInfor.CreateBuilder().SetUserID(p.Id).SetUserScore(Points(left)).SetUserRankWin((int)rank).SetUserBonusMoney(0)
+                finish.AddPlayerInfor(PlayerInfor.CreateBuilder().SetUserID(p.Id).SetUserScore(Points(left)).SetUserRankWin((int)rank).SetUserBonusMoney(net[p])
                     .AddRangeUserCardID(left).SetRankPlayer(rank));
             }
             room.SendAll(Message(InGameCommand.FINISH, w => w.SetPhomFinishMessage(finish)));
-            room.EndHand(ranks.Select(x => (x.p.Seat, x.Item2 == EnumUserRankWin.rank_1 ? Achievements.Result.Win : Achievements.Result.Lose, 0L)));
+            foreach (var p in players.Where(x => net[x] != 0))
+            {
+                var update = Lobby.MoneyUpdate(p.Seat.Account, net[p], "");
+                foreach (var to in players) to.Seat.Connection?.Send(update);
+            }
+            room.EndHand(ranks.Select(x => (x.p.Seat, x.Item2 == EnumUserRankWin.rank_1 ? Achievements.Result.Win : Achievements.Result.Lose, net[x.p])));
         }
 
         /// <summary>A card counts its rank: ace 1 to king 13.</summary>

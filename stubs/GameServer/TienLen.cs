@@ -1,4 +1,4 @@
-// Stand-in for the game server's Tiến lên tables (miền Nam, nhất ăn tất, đếm lá, đếm lá nhất ăn tất, miền Bắc): it deals, keeps each hand, takes a move only from the player whose turn it is and only cards that player holds, relays moves and skips, ends the round and the hand; it does not judge whether a combination beats the one on the table.
+// Stand-in for the game server's Tiến lên tables (miền Nam, nhất ăn tất, đếm lá, đếm lá nhất ăn tất, miền Bắc): it deals, keeps each hand, takes a move only from the player whose turn it is and only cards that player holds, relays moves and skips, ends the round and the hand, where each other player pays the winner the table's bet (what it has, if less); it does not judge whether a combination beats the one on the table.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -113,7 +113,8 @@ namespace GameServer
             if (hand.Count > 0) turn = Next(turn);
             turnStarted = DateTime.UtcNow;
             var move = Message(InGameCommand.MOVE);
-            MoveCard(move, seat.Account.Id, Turn.Account.Id, cards);
+            // The last card hands the turn to no one (0).
+            MoveCard(move, seat.Account.Id, hand.Count > 0 ? Turn.Account.Id : 0, cards);
             room.SendAll(move.Build());
             var punish = Punish(beaten, cards);
             if (punish != 0)
@@ -178,7 +179,7 @@ namespace GameServer
             StopGame(stop, last.Account.Id, hands[last]);
             room.SendAll(stop.Build());
             over = true;
-            room.EndHand();
+            Settle(winner);
         }
 
         /// <summary>Tới trắng: a player dealt the four 2s wins at once; the hand ends with every hand shown.</summary>
@@ -191,7 +192,22 @@ namespace GameServer
             StopGame(stop, winner.Account.Id, hands[winner]);
             room.SendAll(stop.Build());
             over = true;
-            room.EndHand();
+            Settle(winner);
+        }
+
+        /// <summary>The money moves as the file's head says, each balance that changed goes to the table, and the hand counts for each player.</summary>
+        void Settle(Seat winner)
+        {
+            var net = players.ToDictionary(p => p, p => p == winner ? 0L : -Math.Min(room.Bet, p.Account.Money));
+            net[winner] = -net.Values.Sum();
+            foreach (var p in players) p.Account.Money += net[p];
+            Accounts.Save();
+            foreach (var p in players.Where(x => net[x] != 0))
+            {
+                var update = Lobby.MoneyUpdate(p.Account, net[p], "");
+                foreach (var to in players) to.Connection?.Send(update);
+            }
+            room.EndHand(players.Select(p => (p, p == winner ? Achievements.Result.Win : Achievements.Result.Lose, net[p])));
         }
 
         static string Count(int cards) { return "Còn " + cards + " lá"; }
