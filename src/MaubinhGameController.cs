@@ -95,6 +95,8 @@ public class MaubinhGameController : GameSceneBaseController, IMaubinhGameUpdate
                 }
             }
 
+            // The dealt rows show the hand types the server sent with them.
+            OnUpdateHandType(handInfo);
             _btnFinishMove.gameObject.SetActive(true);
             _btnFinishMove.interactable = true;
             UpdateFinishButtonText("Xếp xong");

@@ -78,7 +78,8 @@ public class MauBinhTests
         {
             SitAndDeal(player, FirstOther, SecondOther, Mine);
             Assert.True(Shows(player, Seats + "Seat1/_stateImage maubinh_dangxep"));
-            Assert.Null(RowType(player, "_botLayer"));
+            // The dealt rows show their hand types at once.
+            Assert.True(player.RunUntil(() => RowType(player, "_botLayer") == "maubinh_chi_doi", 2));
 
             // The 3 at the bottom goes to the middle for the queen: still lủng (aces on top), every row says so.
             Drag(player, "_botLayer/Slot4", "_midLayer/Slot0");
