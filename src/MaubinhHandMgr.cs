@@ -619,8 +619,8 @@ public class MaubinhHandMgr : BaseHandMgr
             // Splits the total into ordinary chi and ace chi; the total includes the ace part.
             int winChi = result.TotalWinChi - result.NumWinChi_Ace;
             int winChiAce = result.NumWinChi_Ace;
-            var topInfo = winChi >= 0 ? string.Format("Thắng {0} chi", winChi) : string.Format("Thua {0} chi", winChi);
-            var botInfo = winChiAce >= 0 ? string.Format("Thắng {0} Chi Át", winChiAce) : string.Format("Thua {0} Chi Át", winChiAce);
+            var topInfo = winChi >= 0 ? string.Format("Thắng {0} chi", winChi) : string.Format("Thua {0} chi", -winChi);
+            var botInfo = winChiAce >= 0 ? string.Format("Thắng {0} Chi Át", winChiAce) : string.Format("Thua {0} Chi Át", -winChiAce);
             _infoPanel.UpdateInfo(topInfo, botInfo);
             _infoPanel.UpdateBotInfoTextColor(Color.white);
             _infoPanel.gameObject.SetActive(true);
@@ -629,7 +629,7 @@ public class MaubinhHandMgr : BaseHandMgr
 
     protected void ShowResultInfo(int winChi, long winMoney)
     {
-        var topInfo = winChi >= 0 ? string.Format("Thắng {0} chi", winChi) : string.Format("Thua {0} chi", winChi);
+        var topInfo = winChi >= 0 ? string.Format("Thắng {0} chi", winChi) : string.Format("Thua {0} chi", -winChi);
         // Positive amounts get an explicit plus sign; negative ones show the formatted value as
         // is.
         var botInfo = winMoney >= 0 ? string.Format("+{0}", Converter.ConverMoneyToString(winMoney)) : string.Format("{0}", Converter.ConverMoneyToString(winMoney));

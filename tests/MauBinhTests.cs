@@ -98,7 +98,7 @@ public class MauBinhTests
             player.Tap("_btnFinishMove");
             Assert.True(Result(player, "Seat0", "Thắng 3 chi", "+300"));
             Assert.True(Result(player, "Seat0", "Thắng 1 chi", "+100"));
-            Assert.True(Result(player, "Seat3", "Thua -4 chi", "-400") || Result(player, "Seat1", "Thua -4 chi", "-400"));
+            Assert.True(Result(player, "Seat3", "Thua 4 chi", "-400") || Result(player, "Seat1", "Thua 4 chi", "-400"));
             Assert.True(Result(player, "Seat0", "Thắng 5 chi", "+500"));
             Assert.True(player.RunUntil(() => Shows(player, "Seat0/_rank results_thang"), 10));
             Assert.True(player.RunUntil(() => Shows(player, Seats + "Seat0/_money \"100.500\""), 10));
@@ -140,7 +140,7 @@ public class MauBinhTests
             Assert.True(player.RunUntil(() => Shows(player, "Binh Lủng"), 5));
             player.RunFor(0.5f);
             player.Tap("_buttonRight");
-            Assert.True(Result(player, "Seat0", "Thua -4 chi", "-400"));
+            Assert.True(Result(player, "Seat0", "Thua 4 chi", "-400"));
             Assert.Equal("maubinh_chi_binhlung", RowType(player, "_topLayer"));
         });
     }
