@@ -213,12 +213,7 @@ namespace GameServer
                 results.Add((p, sign > 0 ? Achievements.Result.Win : sign < 0 ? Achievements.Result.Lose : Achievements.Result.Draw, net[p]));
             }
             room.SendAll(Message(InGameCommand.STOP_GAME, b => b.SetBaiCaoStopGameResponse(stop)).Build());
-            // Each balance that changed goes to the table.
-            foreach (var p in players.Where(x => net[x] != 0))
-            {
-                var update = Lobby.MoneyUpdate(p.Account, net[p], "");
-                foreach (var to in players) to.Connection?.Send(update);
-            }
+            room.SendMoney(players.Select(p => (p.Account, net[p])));
             room.EndHand(results);
         }
 

@@ -317,11 +317,7 @@ namespace GameServer
                     .AddRangeUserCardID(left).SetRankPlayer(rank));
             }
             room.SendAll(Message(InGameCommand.FINISH, w => w.SetPhomFinishMessage(finish)));
-            foreach (var p in players.Where(x => net[x] != 0))
-            {
-                var update = Lobby.MoneyUpdate(p.Seat.Account, net[p], "");
-                foreach (var to in players) to.Seat.Connection?.Send(update);
-            }
+            room.SendMoney(players.Select(p => (p.Seat.Account, net[p])));
             room.EndHand(ranks.Select(x => (x.p.Seat, x.Item2 == EnumUserRankWin.rank_1 ? Achievements.Result.Win : Achievements.Result.Lose, net[x.p])));
         }
 

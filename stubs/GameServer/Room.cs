@@ -141,6 +141,16 @@ namespace GameServer
             SendAll(InGameMessage.CreateBuilder().SetCommand(InGameCommand.RESET_READY).SetResetReady(reset).Build());
         }
 
+        /// <summary>UPDATE_MONEY to every seated player for each balance that a hand's end changed.</summary>
+        public void SendMoney(IEnumerable<(Account Account, long Change)> changes)
+        {
+            foreach (var (account, change) in changes.Where(x => x.Change != 0))
+            {
+                var update = Lobby.MoneyUpdate(account, change, "");
+                foreach (var s in Seats) s.Connection?.Send(update);
+            }
+        }
+
         /// <summary>Sends to every seated player's connection.</summary>
         public void SendAll(InGameMessage message)
         {

@@ -209,11 +209,7 @@ namespace GameServer
             net[winner] = -net.Values.Sum();
             foreach (var p in players) p.Account.Money += net[p];
             Accounts.Save();
-            foreach (var p in players.Where(x => net[x] != 0))
-            {
-                var update = Lobby.MoneyUpdate(p.Account, net[p], "");
-                foreach (var to in players) to.Connection?.Send(update);
-            }
+            room.SendMoney(players.Select(p => (p.Account, net[p])));
             room.EndHand(players.Select(p => (p, p == winner ? Achievements.Result.Win : Achievements.Result.Lose, net[p])));
         }
 
