@@ -174,6 +174,7 @@ namespace GameServer
             over = true;
             var hands = players.ToDictionary(p => p, p => MauBinhRows.Of(rows[p]));
             var result = ResultMessage.CreateBuilder();
+            var results = new List<(Seat, Achievements.Result, long)>();
             foreach (var p in players)
             {
                 var chi = new int[3];
@@ -192,6 +193,7 @@ namespace GameServer
                 int total = chi.Sum() + ace;
                 long money = (long)total * room.Bet;
                 p.Account.Money += money;
+                results.Add((p, total > 0 ? Achievements.Result.Win : total < 0 ? Achievements.Result.Lose : Achievements.Result.Draw, money));
                 var h = hands[p];
                 var r = rows[p];
                 // Chi are numbered from the top row: chi 1 top, chi 2 middle, chi 3 bottom.
@@ -211,7 +213,7 @@ namespace GameServer
             }
             Accounts.Save();
             room.SendAll(Message(InGameCommand.RESULT).SetMauBinhMessage(MauBinhMessage.CreateBuilder().SetResultMessage(result)).Build());
-            room.EndHand();
+            room.EndHand(results);
         }
 
         InGameMessage.Builder Message(InGameCommand command)

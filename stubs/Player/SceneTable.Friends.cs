@@ -22,7 +22,7 @@ namespace UnityPlayer
                         {
                             Children = new[] { FriendTab("_friendZoneFriendTabItem"), FriendTab("_friendZoneFollowTabItem"), FriendTab("_friendZoneFriendReuqestTabItem"), new Obj("_tabHighLight", "TabHighLightController") },
                         },
-                        new Obj("_findPlayer", "UnityEngine.UI.InputField") { Children = new[] { new Obj("Placeholder") { Text = "Tên người chơi" } } },
+                        In("_btnFindPlayer", new Obj("_findPlayer", "UnityEngine.UI.InputField") { Children = new[] { new Obj("Placeholder") { Text = "Tên người chơi" } } }),
                         new Obj("_btnFindPlayer", "UnityEngine.UI.Button", "UnityEngine.CanvasGroup") { Text = "Tìm", Calls = new[] { "onClick -> FriendZoneSceneController.FindPlayer" }, Children = new[] { new Obj("Text", "UnityEngine.UI.Text") } },
                         Button("ButtonInvite", "Mời bạn", "FriendZoneSceneController.OnInviteFacebookClick"),
                         new Obj("_updatingCanvasGroup", "UnityEngine.CanvasGroup") { Children = new[] { new Obj("Text", "UnityEngine.UI.Text") } },

@@ -38,7 +38,7 @@ namespace UnityPlayer
             return toggle;
         }
 
-        /// <summary>The object of a field of the prefab's top, made there when the field was filled, moved into the group the prefab holds it in.</summary>
+        /// <summary>The object of a field of the top object, made there when the field was filled, moved into the group the prefab or scene holds it in.</summary>
         static Obj In(string group, Obj o)
         {
             o.Set = new[] { "UnityEngine.Transform.parent = ../" + group };
