@@ -179,4 +179,35 @@ public class NoticesTests
             Assert.False(Shows(player, "THÔNG BÁO"));
         });
     }
+
+    [Fact]
+    public void StartedAgainDuringAHandThePlayerSeesItsCardsAtTheTableOpenedAnew()
+    {
+        using (var server = new GameServer.Server())
+        {
+            var device = Game.NewDevice();
+            device.Port = server.Port;
+            var player = Game.InLobby("Bao Chau", device);
+            try
+            {
+                SitDown(player);
+                player.Tap("_buttonReady");
+                Assert.True(player.RunUntil(() => CardsInHand(player) == 13, 10));
+            }
+            finally { player.Stop(); }
+
+            player = new Player();
+            player.Start(device);
+            try
+            {
+                Assert.True(player.RunUntil(() => Game.In("GameEntryScene") && Shows(player, "\"lobby_main_tlmn | Hũ\""), 10));
+                // The table list's tutorial was seen the first time: the same bet's table is the one held.
+                player.Tap("IconGame1");
+                Assert.True(player.RunUntil(() => Shows(player, "/BetItem0 "), 10));
+                player.Tap("BetItem0");
+                Assert.True(player.RunUntil(() => CardsInHand(player) == 13, 10));
+            }
+            finally { player.Stop(); }
+        }
+    }
 }

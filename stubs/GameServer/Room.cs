@@ -13,6 +13,8 @@ namespace GameServer
         public bool Ready;
         /// <summary>Asked to leave while a hand was being played: leaves when it ends.</summary>
         public bool Leaving;
+        /// <summary>Seated when the last hand was dealt: a player of the hand while it goes on.</summary>
+        public bool Playing;
     }
 
     /// <summary>A hand being played at a table: each game's file makes one when the hand starts, and it takes the seated players' requests until it ends.</summary>
@@ -71,7 +73,7 @@ namespace GameServer
                 .SetIsLock(Password != "").SetIsPlaying(IsFull).SetIsQuickPlay(Timer);
         }
 
-        /// <summary>UPDATE_USER_IN_ROOM: the table and its seats; userId is the player who came in or left.</summary>
+        /// <summary>UPDATE_USER_IN_ROOM: the table and its seats, those of the hand in progress playing; userId is the player who came in or left.</summary>
         public InGameMessage Update(int userId)
         {
             var u = UpdateUserInRoom.CreateBuilder().SetGameChannelId(Level).SetGameChannelLevel(Level).SetRoomId(Id).SetUserId(userId)
@@ -80,7 +82,7 @@ namespace GameServer
             {
                 var a = Seats[i].Account;
                 u.AddListUserInRoom(UserInRoom.CreateBuilder().SetSeatNumber(i).SetUserId(a.Id).SetUserName(a.Name).SetMoney(a.Money)
-                    .SetIsReady(Seats[i].Ready).SetLevel(1).SetUserAvatarPath(a.Avatar));
+                    .SetIsReady(Seats[i].Ready).SetIsPlaying(Hand != null && Seats[i].Playing).SetLevel(1).SetUserAvatarPath(a.Avatar));
             }
             return InGameMessage.CreateBuilder().SetCommand(InGameCommand.UPDATE_USER_IN_ROOM).SetUpdateUserInRoom(u).Build();
         }
@@ -89,6 +91,7 @@ namespace GameServer
         public void StartHand()
         {
             CancelStart();
+            foreach (var s in Seats) s.Playing = true;
             Hand = Dealers.TryGetValue(Game, out var deal) ? deal(this) : null;
         }
 
