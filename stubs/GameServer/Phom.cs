@@ -79,9 +79,7 @@ namespace GameServer
             foreach (var p in players)
             {
                 var melds = Best(p.Cards).Melds;
-                var start = PhomStartGameMessage.CreateBuilder().SetTimeLimit(room.Timer).SetCurrentUserId(Turn.Id).SetRemainCard(deck.Count)
-                    .AddRangeListCardId(p.Cards.Where(id => !melds.Any(m => m.Contains(id)))).AddRangePhomCard(Flat(melds));
-                p.Seat.Connection?.Send(Message(InGameCommand.START_GAME, w => w.SetPhomStartGameMessage(start)));
+                p.Seat.Connection?.Send(Message(InGameCommand.START_GAME, w => w.SetPhomStartGameMessage(Hand(p, melds))));
                 // The melds dealt are formed at once: the player's client frames each as a checked meld.
                 if (p.Seat.Connection != null) foreach (var meld in melds) Formed(p, meld);
             }
@@ -90,6 +88,19 @@ namespace GameServer
         }
 
         Player Turn { get { return players[turn]; } }
+
+        /// <summary>To a player of the hand, DRAW_CARD: its cards and the melds formed in them (first, as the client's refresh of a hand clears that seat's table);
+        /// then GAME_PLAYING: the turn, the seconds of it gone, each player's discards and eaten cards; HA_PHOM of each who laid down; and its moves open now.</summary>
+        public void Joined(Seat seat)
+        {
+            var p = players.FirstOrDefault(x => x.Seat == seat);
+            if (p != null) seat.Connection?.Send(Message(InGameCommand.DRAW_CARD, w => w.SetPhomStartGameMessage(Hand(p, p.Melds))));
+            seat.Connection?.Send(Message(InGameCommand.GAME_PLAYING, w => w.SetPhomGamePlayingMessage(PhomGamePlayingMessage.CreateBuilder()
+                .SetTimeRemain((int)(DateTime.UtcNow - turnStarted).TotalSeconds).SetTimeLimit(room.Timer).SetCurrentUserId(Turn.Id).SetFirstHaID(players[0].Id)
+                .SetRemainCard(deck.Count).AddRangePhomPlayerInfor(Infors()))));
+            foreach (var q in players.Where(x => x.Laid != null)) seat.Connection?.Send(Laid(q));
+            if (p != null) Actions(p);
+        }
 
         /// <summary>The first player's first turn is a discard only; every other turn starts by drawing or eating.</summary>
         bool MayDiscard(Player p) { return p.Took || (p == players[0] && p.Discards == 0); }
@@ -228,7 +239,7 @@ namespace GameServer
             p.Laid = melds;
             p.Melds.Clear();
             p.Cards.RemoveAll(id => melds.Any(x => x.Contains(id)));
-            room.SendAll(Message(InGameCommand.HA_PHOM, w => w.SetPhomHaPhomMessage(PhomHaPhomMessage.CreateBuilder().SetUserID(p.Id).AddRangeCardIDs(Flat(melds)))));
+            room.SendAll(Laid(p));
             bool sent = true;
             while (sent && p.Cards.Count > 1)
             {
@@ -291,8 +302,7 @@ namespace GameServer
             var melds = Best(p.Cards).Melds;
             var u = PhomUMessage.CreateBuilder().SetCurrentUserID(p.Id).SetUID((int)result).SetUserMoveId(victim?.Id ?? -1);
             foreach (var meld in melds) u.AddPhomCard(PhomCard.CreateBuilder().AddRangeCardPhomID(meld));
-            foreach (var q in players)
-                u.AddPhomPlayerInfor(PhomPlayerInfor.CreateBuilder().SetUserID(q.Id).AddRangeCardMoveID(q.Pile).AddRangeCardEatID(q.Eaten).SetIsPlaying(true));
+            u.AddRangePhomPlayerInfor(Infors());
             room.SendAll(Message(InGameCommand.U2, w => w.SetPhomUMessage(u)));
             Finish(p, melds);
         }
@@ -393,10 +403,10 @@ namespace GameServer
 
         #region Messages
 
-        /// <summary>PHOM_UPDATE_LIST_ACTION to each player: the moves open to it now.</summary>
-        void Actions()
+        /// <summary>PHOM_UPDATE_LIST_ACTION to each player (or to that one): the moves open to it now.</summary>
+        void Actions(Player only = null)
         {
-            foreach (var p in players.Where(x => x.Seat.Connection != null))
+            foreach (var p in players.Where(x => x.Seat.Connection != null && (only == null || x == only)))
             {
                 var actions = new List<PhomListAction>();
                 if (p.Laid == null) actions.Add(PhomListAction.ACTION_CREATE_PHOM);
@@ -409,6 +419,25 @@ namespace GameServer
                 p.Seat.Connection.Send(Message(InGameCommand.PHOM_UPDATE_LIST_ACTION, w => w.SetPhomListActionMessage(ListActionMessage.CreateBuilder()
                     .SetUserId(p.Id).AddRangeActions(actions).Build())));
             }
+        }
+
+        /// <summary>A player's cards, the melds formed in them first, as START_GAME and DRAW_CARD carry them.</summary>
+        PhomStartGameMessage.Builder Hand(Player p, List<List<int>> melds)
+        {
+            return PhomStartGameMessage.CreateBuilder().SetTimeLimit(room.Timer).SetCurrentUserId(Turn.Id).SetRemainCard(deck.Count)
+                .AddRangeListCardId(p.Cards.Where(id => !melds.Any(m => m.Contains(id)))).AddRangePhomCard(Flat(melds));
+        }
+
+        /// <summary>Each player's discards lying in front of it and its eaten cards.</summary>
+        IEnumerable<PhomPlayerInfor> Infors()
+        {
+            return players.Select(q => PhomPlayerInfor.CreateBuilder().SetUserID(q.Id).AddRangeCardMoveID(q.Pile).AddRangeCardEatID(q.Eaten).SetIsPlaying(true).Build());
+        }
+
+        /// <summary>HA_PHOM: the melds a player laid down, with the cards laid off onto them since.</summary>
+        InGameMessage Laid(Player p)
+        {
+            return Message(InGameCommand.HA_PHOM, w => w.SetPhomHaPhomMessage(PhomHaPhomMessage.CreateBuilder().SetUserID(p.Id).AddRangeCardIDs(Flat(p.Laid))));
         }
 
         InGameMessage Message(InGameCommand command, Action<PhomMessage.Builder> body)
