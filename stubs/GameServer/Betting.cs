@@ -163,6 +163,12 @@ namespace GameServer
             if (!over && Turn != null && now - TurnStarted >= TimeSpan.FromMilliseconds(room.Timer)) Act(Turn, Simplest(Allowed(Turn)));
         }
 
+        /// <summary>A player came to the table during the hand (or came back to its seat): it is shown the hand as it stands, with the seconds of the turn gone and, at its turn, what it may do.</summary>
+        public void Joined(Seat seat)
+        {
+            if (!over && seat.Connection != null) SendHand(seat, (int)(DateTime.UtcNow - TurnStarted).TotalSeconds, seat == Turn ? Allowed(seat) : new List<Move>());
+        }
+
         void EndRound()
         {
             SendResetCall();
@@ -212,6 +218,8 @@ namespace GameServer
         protected abstract void SendPot();
         protected abstract void SendResetCall();
         protected abstract void SendResult(List<Seat> winners);
+        /// <summary>To one player: GAME_PLAYING with the turn and each player's cards as it sees them, its bet and whether it folded; to a player of the hand, DRAW_CARD with the same and the moves allowed; the pot and the hand types it sees.</summary>
+        protected abstract void SendHand(Seat to, int gone, List<Move> allowed);
         public abstract void Handle(Seat seat, com.velretor.nplay.proto.InGameMessage m);
     }
 }

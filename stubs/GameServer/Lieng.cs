@@ -62,12 +62,15 @@ namespace GameServer
                     .SetLiengMessage(LiengMessage.CreateBuilder().SetLiengStartGame(start)).Build());
             }
             Ante();
-            foreach (var p in players.Where(x => x.Connection != null))
-            {
-                var (type, point, desc) = Evaluate(Cards[p]);
-                Send(p, LiengCommand.LIENG_HAND_EVAL, m => m.SetLiengHand(LiengHand.CreateBuilder().SetUserId(p.Account.Id).SetTypeLieng(type).SetDesc(desc).SetPoint(point)));
-            }
+            foreach (var p in players.Where(x => x.Connection != null)) SendEvaluation(p);
             StartRound();
+        }
+
+        /// <summary>LIENG_HAND_EVAL: the player's own hand, to the player.</summary>
+        void SendEvaluation(Seat p)
+        {
+            var (type, point, desc) = Evaluate(Cards[p]);
+            Send(p, LiengCommand.LIENG_HAND_EVAL, m => m.SetLiengHand(LiengHand.CreateBuilder().SetUserId(p.Account.Id).SetTypeLieng(type).SetDesc(desc).SetPoint(point)));
         }
 
         public override void Handle(Seat seat, InGameMessage m)
@@ -101,10 +104,30 @@ namespace GameServer
 
         protected override void SendTurn(Seat previous, Seat next, List<Move> allowed)
         {
+            SendAll(LiengCommand.LIENG_NEXT_TURN, m => m.SetLiengNextTurn(LiengNextTurn.CreateBuilder().SetCurrentUserId(previous?.Account.Id ?? 0)
+                .SetNextUserId(next.Account.Id).SetTimeLimit(room.Timer / 1000).AddRangeAction(ActionsOf(allowed))));
+        }
+
+        /// <summary>The actions the client shows for the moves allowed.</summary>
+        static IEnumerable<int> ActionsOf(List<Move> allowed)
+        {
             var actions = allowed.Select(move => Actions[move]).ToList();
             if (allowed.Any(move => move >= Move.Raise)) actions.Add(LiengGameAction.ShowRaise);
-            SendAll(LiengCommand.LIENG_NEXT_TURN, m => m.SetLiengNextTurn(LiengNextTurn.CreateBuilder().SetCurrentUserId(previous?.Account.Id ?? 0)
-                .SetNextUserId(next.Account.Id).SetTimeLimit(room.Timer / 1000).AddRangeAction(actions.Select(a => (int)a))));
+            return actions.Select(a => (int)a);
+        }
+
+        protected override void SendHand(Seat to, int gone, List<Move> allowed)
+        {
+            var list = players.Select(p => LiengPlayer.CreateBuilder().SetUserId(p.Account.Id).SetUserName(p.Account.Name).SetPosition(room.Seats.IndexOf(p)).SetBetmoney((int)Bets[p])
+                .SetStatus(Folded.Contains(p) ? (int)LiengGameAction.Fold : 0).AddRangeListCardId(to == p ? Cards[p] : Cards[p].Select(_ => -1)).Build()).ToList();
+            to.Connection.Send(InGameMessage.CreateBuilder().SetCommand(InGameCommand.GAME_PLAYING).SetRoomInfor(room.Infor()).SetLiengMessage(LiengMessage.CreateBuilder()
+                .SetLiengPlaying(LiengGamePlaying.CreateBuilder().SetTimeLimit(room.Timer / 1000).SetTimeRemain(gone).SetCurrentUserId(Turn?.Account.Id ?? 0).AddRangeListPlayer(list))).Build());
+            Send(to, LiengCommand.LIENG_POT_INFO, m => m.SetLiengPotInfo(LiengPotInfo.CreateBuilder().SetMoney(Pot).SetLastRaise(LastRaise)));
+            if (!players.Contains(to)) return;
+            to.Connection.Send(InGameMessage.CreateBuilder().SetCommand(InGameCommand.DRAW_CARD).SetRoomInfor(room.Infor()).SetLiengMessage(LiengMessage.CreateBuilder()
+                .SetLiengReconnect(LiengGameReconnect.CreateBuilder().SetTimeLimit(room.Timer / 1000).SetTimeRemain(gone).SetCurrentUserId(Turn?.Account.Id ?? 0).AddRangeListPlayer(list)
+                .AddRangeAction(ActionsOf(allowed)))).Build());
+            SendEvaluation(to);
         }
 
         protected override void SendAction(Seat seat, Move move, long paid)

@@ -146,10 +146,10 @@ namespace GameServer
                     .SetDesc(DealerThanks[random.Next(DealerThanks.Length)])));
         }
 
-        /// <summary>The hand type of each player still in, from the cards the receiver sees.</summary>
-        void SendEvaluations()
+        /// <summary>The hand type of each player still in, from the cards the receiver sees: to each player of the hand, or to one.</summary>
+        void SendEvaluations(Seat only = null)
         {
-            foreach (var to in players.Where(x => x.Connection != null))
+            foreach (var to in only != null ? new List<Seat> { only } : players.Where(x => x.Connection != null))
                 foreach (var p in InHand)
                 {
                     var (type, _, best) = Evaluate(Seen(to, p).Where(id => id >= 0).ToList());
@@ -209,10 +209,16 @@ namespace GameServer
 
         protected override void SendTurn(Seat previous, Seat next, List<Move> allowed)
         {
+            SendAll(XiToCommand.NEXT_TURN_XITO, m => m.SetXiToNextTurn(XiToNextTurn.CreateBuilder().SetCurrentUserId(previous?.Account.Id ?? 0)
+                .SetNextUserId(next.Account.Id).SetTimeLimit(room.Timer).AddRangeAction(ActionsOf(allowed))));
+        }
+
+        /// <summary>The actions the client shows for the moves allowed.</summary>
+        static List<int> ActionsOf(List<Move> allowed)
+        {
             var actions = allowed.Select(XitoAction).Distinct().ToList();
             if (allowed.Any(move => move >= Move.Raise && move < Move.AllIn)) actions.Add((int)XitoGameAction.Bet);
-            SendAll(XiToCommand.NEXT_TURN_XITO, m => m.SetXiToNextTurn(XiToNextTurn.CreateBuilder().SetCurrentUserId(previous?.Account.Id ?? 0)
-                .SetNextUserId(next.Account.Id).SetTimeLimit(room.Timer).AddRangeAction(actions)));
+            return actions;
         }
 
         /// <summary>The action the client shows for a move: the raises open the raise layer behind one Raise button.</summary>
@@ -261,6 +267,19 @@ namespace GameServer
                     .SetRankPlayer(winners.Contains(p) ? EnumUserRankWin.rank_thang : EnumUserRankWin.rank_thua));
             }
             SendAll(XiToCommand.RESULT_XITO, m => m.SetXiToResult(result));
+        }
+
+        protected override void SendHand(Seat to, int gone, List<Move> allowed)
+        {
+            var list = players.Select(p => XiToPlayer.CreateBuilder().SetUserId(p.Account.Id).SetUserName(p.Account.Name).SetPosition(room.Seats.IndexOf(p)).SetStack((int)p.Account.Money)
+                .SetBetmoney((int)Bets[p]).SetStatus(Folded.Contains(p) ? (int)XitoGameAction.Fold : 0).AddRangeListCardId(Seen(to, p)).Build()).ToList();
+            to.Connection.Send(InGameMessage.CreateBuilder().SetCommand(InGameCommand.GAME_PLAYING).SetRoomInfor(room.Infor()).SetXiToMessage(XiToMessage.CreateBuilder()
+                .SetXiToPlaying(XiToGamePlaying.CreateBuilder().SetTimeLimit(room.Timer).SetTimeRemain(gone).SetCurrentUserId(Turn?.Account.Id ?? 0).AddRangeListPlayer(list))).Build());
+            Send(to, XiToCommand.POT_INFO, m => m.SetXiToPotInfo(XiToPotInfo.CreateBuilder().SetMoney(Pot).SetLastRaise(LastRaise)));
+            if (players.Contains(to)) to.Connection.Send(InGameMessage.CreateBuilder().SetCommand(InGameCommand.DRAW_CARD).SetRoomInfor(room.Infor()).SetXiToMessage(XiToMessage.CreateBuilder()
+                .SetXiToReconnect(XiToGameReconnect.CreateBuilder().SetTimeLimit(room.Timer).SetTimeRemain(gone).SetCurrentUserId(Turn?.Account.Id ?? 0).AddRangeListPlayer(list)
+                .AddRangeAction(ActionsOf(allowed)))).Build());
+            if (chosen.Count == players.Count) SendEvaluations(to);
         }
 
         void SendAll(XiToCommand command, System.Action<XiToMessage.Builder> fill)
