@@ -35,15 +35,20 @@ namespace GameServer
 
         static bool IsBaCay(Room room) { return room.Game == GameId.BAICAO || room.Game == GameId.BAICAO_DEALER; }
 
-        /// <summary>JOIN_GAME_SUCCESS to a player seated at a Ba cây table: each player's stake, none for the owner (the dealer).</summary>
+        /// <summary>To a player seated at a Ba cây table between hands, the stakes (during a hand, the hand sends them).</summary>
         void Joined(Connection c, Room room)
         {
-            if (!IsBaCay(room)) return;
+            if (IsBaCay(room) && room.Hand == null) c.Send(Stakes(room, BetsOf(room)));
+        }
+
+        /// <summary>JOIN_GAME_SUCCESS: each player's stake, none for the owner (the dealer).</summary>
+        internal static InGameMessage Stakes(Room room, Dictionary<int, int> bets)
+        {
             var joined = BaiCaoJoinRoomSuccess.CreateBuilder();
             foreach (var p in room.Seats)
-                joined.AddPlayer(BaiCaoJoinRoomSuccess.Types.Player.CreateBuilder().SetUserId(p.Account.Id).SetMoney(BaCayHand.StakeOf(room, p, BetsOf(room))));
-            c.Send(InGameMessage.CreateBuilder().SetCommand(InGameCommand.JOIN_GAME_SUCCESS).SetRoomInfor(room.Infor())
-                .SetBaiCaoMessage(BaiCaoMessage.CreateBuilder().SetBaiCaoJoinRoomSuccess(joined)).Build());
+                joined.AddPlayer(BaiCaoJoinRoomSuccess.Types.Player.CreateBuilder().SetUserId(p.Account.Id).SetMoney(BaCayHand.StakeOf(room, p, bets)));
+            return InGameMessage.CreateBuilder().SetCommand(InGameCommand.JOIN_GAME_SUCCESS).SetRoomInfor(room.Infor())
+                .SetBaiCaoMessage(BaiCaoMessage.CreateBuilder().SetBaiCaoJoinRoomSuccess(joined)).Build();
         }
 
         Dictionary<int, int> BetsOf(Room room)
@@ -105,6 +110,7 @@ namespace GameServer
         internal static List<int> Stacked;
 
         readonly Room room;
+        readonly Dictionary<int, int> bets;
         readonly List<Seat> players;
         /// <summary>The owner at a plain table, the dealer at a dealer table: every other player plays against it.</summary>
         readonly Seat banker;
@@ -117,6 +123,7 @@ namespace GameServer
         public BaCayHand(Room room, Dictionary<int, int> bets)
         {
             this.room = room;
+            this.bets = bets;
             players = room.Seats.ToList();
             banker = room.SeatOf(room.OwnerId) ?? players[0];
             var deck = Stacked ?? Enumerable.Range(0, Card.NumberOfCards).OrderBy(_ => random.Next()).ToList();
@@ -134,6 +141,17 @@ namespace GameServer
             // The stand-in's own players show their cards at once.
             foreach (var p in players.Where(x => x.Connection == null)) Reveal(p, -1);
             if (players.All(AllShown)) End();
+        }
+
+        /// <summary>The stakes, which start the client's table data, then into it GAME_PLAYING: the time to reveal and the seconds of it gone, each player's cards as the table sees them.</summary>
+        public void Joined(Seat seat)
+        {
+            if (over) return;
+            seat.Connection?.Send(BaCay.Stakes(room, bets));
+            var playing = BaiCaoGamePlayingMessage.CreateBuilder().SetTimeLimit(room.Timer).SetTimeRemain((int)(DateTime.UtcNow - started).TotalSeconds);
+            foreach (var p in players)
+                playing.AddPlayer(BaiCaoGamePlayingMessage.Types.Player.CreateBuilder().SetUserId(p.Account.Id).SetIsPlaying(true).AddRangeListCardId(Shown(p)));
+            seat.Connection?.Send(Message(InGameCommand.GAME_PLAYING, b => b.SetBaiCaoGamePlayingMessage(playing)).Build());
         }
 
         /// <summary>MOVE: the player turns the card at that index, or all its cards (-1); when every card is up the hand ends.</summary>
@@ -162,12 +180,14 @@ namespace GameServer
 
         bool AllShown(Seat p) { return shown[p].All(x => x); }
 
-        /// <summary>Turns the cards and shows the player's hand to the table, -1 for a card still down.</summary>
+        /// <summary>The player's cards as the table sees them, -1 for a card still down.</summary>
+        IEnumerable<int> Shown(Seat p) { return cards[p].Select((id, i) => shown[p][i] ? id : -1); }
+
+        /// <summary>Turns the cards and shows the player's hand to the table.</summary>
         void Reveal(Seat p, int index)
         {
             for (int i = 0; i < CardsEach; i++) if (index == -1 || i == index) shown[p][i] = true;
-            var ids = cards[p].Select((id, i) => shown[p][i] ? id : -1);
-            room.SendAll(Message(InGameCommand.MOVE, b => b.SetBaiCaoMoveMessage(BaiCaoMoveMessage.CreateBuilder().SetUserId(p.Account.Id).AddRangeListCardId(ids))).Build());
+            room.SendAll(Message(InGameCommand.MOVE, b => b.SetBaiCaoMoveMessage(BaiCaoMoveMessage.CreateBuilder().SetUserId(p.Account.Id).AddRangeListCardId(Shown(p)))).Build());
         }
 
         /// <summary>A card's points: the ace one, two to nine their number, ten and the court cards none.</summary>
