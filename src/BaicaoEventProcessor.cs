@@ -162,6 +162,8 @@ public class BaicaoEventProcessor : ISubMessageBroadCaster
                     // Receiving the current game state marks the room as playing; this case never
                     // sets it back.
                     data2.IsRoomPlaying = true;
+                    // The player itself among those playing comes back to its hand, not to watch it.
+                    data2.IsReconnect = res5.CurrentDatas.Exists(x => x.IsPlaying && x.UserId == CoreFramework.Singleton.DefaultInstance<ProfileController>.Default.Profile.UserId);
                     // CurrentDuration takes the time still remaining, while GameDuration keeps the
                     // full length.
                     data2.CurrentDuration = res5.GameTimeRemained;
