@@ -67,9 +67,9 @@ public class XitoEventProcessor : ISubMessageBroadCaster
                 {
                     var gamePlaying = msg.Model as MessageModel.XitoModel.MsgGamePlaying;
 
-                    // The cast gives null when the room's in-game data is not Xito data. In that
+                    // InGameData() gives null when the room's in-game data is not Xito data. In that
                     // case the model is left unchanged, but the UI is still updated below.
-                    var xitoDataModel = DefaultInstance<RoomController>.Default.InGameData as XitoInGameDataModel;
+                    var xitoDataModel = InGameData();
 
                     if (xitoDataModel != null)
                     {
@@ -107,10 +107,12 @@ public class XitoEventProcessor : ISubMessageBroadCaster
                         x.OnReconnected(rec.Actions, XitoHandType.NONE);
                     });
 
-                    var xitoDataModel = DefaultInstance<RoomController>.Default.InGameData as XitoInGameDataModel;
+                    var xitoDataModel = InGameData();
 
                     if (xitoDataModel != null)
                     {
+                        // The player's own hand of a hand in progress: the table opens on it again.
+                        xitoDataModel.IsReconnect = true;
                         xitoDataModel.Users = new List<XitoUserInRoomInfo>(rec.UserInfos);
                         xitoDataModel.CurrentDuration = rec.GameTimeRemained;
                         xitoDataModel.GameDuration = rec.GameDuration;
@@ -336,5 +338,16 @@ public class XitoEventProcessor : ISubMessageBroadCaster
                 }
                 break;
         }
+    }
+
+    /// <summary>
+    /// The room's Xito data, made when the first news of a hand in progress comes; null when the
+    /// room holds another game's.
+    /// </summary>
+    private static XitoInGameDataModel InGameData()
+    {
+        var room = DefaultInstance<RoomController>.Default;
+        room.InGameData = room.InGameData ?? new XitoInGameDataModel();
+        return room.InGameData as XitoInGameDataModel;
     }
 }
