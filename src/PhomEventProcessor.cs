@@ -131,9 +131,11 @@ public class PhomEventProcessor : ISubMessageBroadCaster
         case 52:
             MsgStart startRes52 = res.Model as MsgStart;
             messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnRefreshHand(startRes52.ListCards, startRes52.ListPhom));
-            var dataModel52 = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as PhomInGameDataModel;
+            var dataModel52 = InGameData();
             if(dataModel52 != null)
             {
+                // The player's own hand of a hand in progress: the table opens on it again.
+                dataModel52.IsReconnect = true;
                 // The hand is copied, but the meld list is stored as the message's own object.
                 dataModel52.ListHandCards = new List<int>(startRes52.ListCards);
                 dataModel52.ListPhom = startRes52.ListPhom;
@@ -144,7 +146,7 @@ public class PhomEventProcessor : ISubMessageBroadCaster
             // FirstHaId is passed through as-is.
             messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnUpdateGameData(res19.RemainDuration, res19.GameDuration,
                 res19.RemainCard, res19.FirstHaId, res19.CurrentUserMoveId, res19.ListUserInfo));
-            var dataModel = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as PhomInGameDataModel;
+            var dataModel = InGameData();
             if(dataModel != null)
             {
                 dataModel.IsRoomPlaying = true;
@@ -177,5 +179,16 @@ public class PhomEventProcessor : ISubMessageBroadCaster
             break;
         }
         return isMessageProcessed;
+    }
+
+    /// <summary>
+    /// The room's Phỏm data, made when the first news of a hand in progress comes; null when the
+    /// room holds another game's.
+    /// </summary>
+    private static PhomInGameDataModel InGameData()
+    {
+        var room = CoreFramework.Singleton.DefaultInstance<RoomController>.Default;
+        room.InGameData = room.InGameData ?? new PhomInGameDataModel();
+        return room.InGameData as PhomInGameDataModel;
     }
 }

@@ -174,11 +174,11 @@ namespace GameServer
             // The drawer is shown its card and the melds it can form now, those with the new card first.
             var free = p.Cards.Where(id => !p.Melds.Any(x => x.Contains(id))).ToList();
             var suggested = Best(free).Melds.OrderBy(x => x.Contains(card) ? 0 : 1);
-            foreach (var q in players)
+            foreach (var q in room.Seats)
             {
-                var got = PhomGetCardMessage.CreateBuilder().SetCardID(q == p ? card : -1).SetUsserID(p.Id).SetRemainCard(deck.Count);
-                if (q == p) foreach (var meld in suggested) got.AddPhomCard(PhomCard.CreateBuilder().AddRangeCardPhomID(meld));
-                q.Seat.Connection?.Send(Message(InGameCommand.GET_CARD, w => w.SetPhomGetCardMessage(got)));
+                var got = PhomGetCardMessage.CreateBuilder().SetCardID(q == p.Seat ? card : -1).SetUsserID(p.Id).SetRemainCard(deck.Count);
+                if (q == p.Seat) foreach (var meld in suggested) got.AddPhomCard(PhomCard.CreateBuilder().AddRangeCardPhomID(meld));
+                q.Connection?.Send(Message(InGameCommand.GET_CARD, w => w.SetPhomGetCardMessage(got)));
             }
             if (Best(p.Cards).Loose == 0) Win(p, PhomUResult.U, null);
         }
@@ -221,13 +221,13 @@ namespace GameServer
             turn = (turn + 1) % players.Count;
             turnStarted = DateTime.UtcNow;
             var next = Turn;
-            foreach (var q in players)
+            foreach (var q in room.Seats)
             {
                 var move = PhomMoveMessage.CreateBuilder().SetCardID(card).SetCurrentUserID(p.Id).SetNextUserID(next.Id).SetCardNumMoved(p.Discards)
                     .SetNextCountTurn(next.Discards + 1).SetIsTaiLuot(false).AddRangeCardMoveId(p.Pile);
                 // The next player is offered the melds the card completes in its hand.
-                if (q == next) foreach (var meld in EatOptions(next, card)) move.AddPhomCard(PhomCard.CreateBuilder().AddRangeCardPhomID(meld));
-                q.Seat.Connection?.Send(Message(InGameCommand.MOVE, w => w.SetPhomMoveMessage(move)));
+                if (q == next.Seat) foreach (var meld in EatOptions(next, card)) move.AddPhomCard(PhomCard.CreateBuilder().AddRangeCardPhomID(meld));
+                q.Connection?.Send(Message(InGameCommand.MOVE, w => w.SetPhomMoveMessage(move)));
             }
             if (players.All(x => x.Discards == Rounds)) Finish(null, null);
             return null;
