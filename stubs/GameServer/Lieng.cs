@@ -167,7 +167,7 @@ namespace GameServer
 
         void SendAll(LiengCommand command, System.Action<LiengMessage.Builder> fill)
         {
-            foreach (var to in players.Where(x => x.Connection != null)) Send(to, command, fill);
+            foreach (var to in room.Seats.Where(x => x.Connection != null)) Send(to, command, fill);
         }
 
         void Send(Seat to, LiengCommand command, System.Action<LiengMessage.Builder> fill)

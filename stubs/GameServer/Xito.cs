@@ -120,7 +120,7 @@ namespace GameServer
         /// <summary>XITO_MOVE: the card shown, to its owner with the hidden one, to the others with the cards they see.</summary>
         void SendMove(Seat seat, int shown, int hidden)
         {
-            foreach (var to in players.Where(x => x.Connection != null))
+            foreach (var to in room.Seats.Where(x => x.Connection != null))
                 Send(to, XiToCommand.XITO_MOVE, m => m.SetXiToMoveMessage(XiToMoveMessage.CreateBuilder().SetUserId(seat.Account.Id).SetCardId(shown)
                     .SetHideCardId(to == seat ? hidden : -1).AddRangeListCardId(Seen(to, seat))));
         }
@@ -141,15 +141,15 @@ namespace GameServer
             long tip = System.Math.Min(room.Bet, seat.Account.Money);
             if (tip <= 0) return;
             seat.Account.Money -= tip;
-            foreach (var to in players.Where(x => x.Connection != null))
+            foreach (var to in room.Seats.Where(x => x.Connection != null))
                 Send(to, XiToCommand.TIP_DEALER, m => m.SetXiToTipDealerResponse(TipDealerResponse.CreateBuilder().SetUserId(seat.Account.Id).SetMoney(tip)
                     .SetDesc(DealerThanks[random.Next(DealerThanks.Length)])));
         }
 
-        /// <summary>The hand type of each player still in, from the cards the receiver sees: to each player of the hand, or to one.</summary>
+        /// <summary>The hand type of each player still in, from the cards the receiver sees: to every seat at the table, or to one.</summary>
         void SendEvaluations(Seat only = null)
         {
-            foreach (var to in only != null ? new List<Seat> { only } : players.Where(x => x.Connection != null))
+            foreach (var to in only != null ? new List<Seat> { only } : room.Seats.Where(x => x.Connection != null))
                 foreach (var p in InHand)
                 {
                     var (type, _, best) = Evaluate(Seen(to, p).Where(id => id >= 0).ToList());
@@ -163,7 +163,7 @@ namespace GameServer
         {
             if (Cards[InHand.First()].Count == CardsEach) { Finish(); return; }
             foreach (var p in InHand) Cards[p].AddRange(Deal(1));
-            foreach (var to in players.Where(x => x.Connection != null))
+            foreach (var to in room.Seats.Where(x => x.Connection != null))
             {
                 var flop = XiToFlop.CreateBuilder();
                 foreach (var p in InHand)
@@ -284,7 +284,7 @@ namespace GameServer
 
         void SendAll(XiToCommand command, System.Action<XiToMessage.Builder> fill)
         {
-            foreach (var to in players.Where(x => x.Connection != null)) Send(to, command, fill);
+            foreach (var to in room.Seats.Where(x => x.Connection != null)) Send(to, command, fill);
         }
 
         void Send(Seat to, XiToCommand command, System.Action<XiToMessage.Builder> fill)
