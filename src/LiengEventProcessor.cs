@@ -71,7 +71,7 @@ public class LiengEventProcessor : ISubMessageBroadCaster
                 );
                 // Users is replaced outright, not merged as in Baicao, so players missing from the
                 // message disappear from the model.
-                LiengInGameDataModel data2 = InGameData();
+                LiengInGameDataModel data2 = RoomController.Default.InGameDataOf<LiengInGameDataModel>();
                 if (data2 != null)
                 {
                     data2.IsRoomPlaying = true;
@@ -95,7 +95,7 @@ public class LiengEventProcessor : ISubMessageBroadCaster
                     x.OnReconnected(rec.Actions, EnumLiengTypeEx.NONE);
                 }
                 );
-                LiengInGameDataModel data3 = InGameData();
+                LiengInGameDataModel data3 = RoomController.Default.InGameDataOf<LiengInGameDataModel>();
                 if (data3 != null)
                 {
                     // The player's own hand of a hand in progress: the table opens on it again.
@@ -250,16 +250,5 @@ public class LiengEventProcessor : ISubMessageBroadCaster
                 });
                 break;
         }
-    }
-
-    /// <summary>
-    /// The room's Lieng data, made when the first news of a hand in progress comes; null when the
-    /// room holds another game's.
-    /// </summary>
-    static LiengInGameDataModel InGameData()
-    {
-        RoomController room = CoreFramework.Singleton.DefaultInstance<RoomController>.Default;
-        room.InGameData = room.InGameData ?? new LiengInGameDataModel();
-        return room.InGameData as LiengInGameDataModel;
     }
 }

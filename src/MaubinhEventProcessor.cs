@@ -88,7 +88,7 @@ public class MaubinhEventProcessor : ISubMessageBroadCaster
                                                                res19.GameDuration, res19.CurrentDatas));
             // Listeners are notified before the cache is written; if the room holds another
             // game's model, only the broadcast happens.
-            var dataModel = InGameData();
+            var dataModel = RoomController.Default.InGameDataOf<MaubinhInGameDataModel>();
             if (dataModel != null)
             {
                 dataModel.IsRoomPlaying = true;
@@ -103,7 +103,7 @@ public class MaubinhEventProcessor : ISubMessageBroadCaster
             // local hand.
             MsgStart startRes52 = res.Model as MsgStart;
             messageMgr.BroadcastEvent<IMaubinhGameUpdate>(x => x.OnRefreshHand(startRes52.HandInfo));
-            var dataModel10 = InGameData();
+            var dataModel10 = RoomController.Default.InGameDataOf<MaubinhInGameDataModel>();
             if(dataModel10 != null)
             {
                 // The player's own hand of a hand in progress: the table opens on it again.
@@ -116,15 +116,5 @@ public class MaubinhEventProcessor : ISubMessageBroadCaster
             break;
         }
         return isMessageProcessed;
-    }
-
-    /// <summary>
-    /// The room's Mậu binh data, made when the first news of a hand in progress comes.
-    /// </summary>
-    private static MaubinhInGameDataModel InGameData()
-    {
-        var room = CoreFramework.Singleton.DefaultInstance<RoomController>.Default;
-        room.InGameData = room.InGameData ?? new MaubinhInGameDataModel();
-        return room.InGameData as MaubinhInGameDataModel;
     }
 }

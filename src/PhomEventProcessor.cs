@@ -131,7 +131,7 @@ public class PhomEventProcessor : ISubMessageBroadCaster
         case 52:
             MsgStart startRes52 = res.Model as MsgStart;
             messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnRefreshHand(startRes52.ListCards, startRes52.ListPhom));
-            var dataModel52 = InGameData();
+            var dataModel52 = RoomController.Default.InGameDataOf<PhomInGameDataModel>();
             if(dataModel52 != null)
             {
                 // The player's own hand of a hand in progress: the table opens on it again.
@@ -146,7 +146,7 @@ public class PhomEventProcessor : ISubMessageBroadCaster
             // FirstHaId is passed through as-is.
             messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnUpdateGameData(res19.RemainDuration, res19.GameDuration,
                 res19.RemainCard, res19.FirstHaId, res19.CurrentUserMoveId, res19.ListUserInfo));
-            var dataModel = InGameData();
+            var dataModel = RoomController.Default.InGameDataOf<PhomInGameDataModel>();
             if(dataModel != null)
             {
                 dataModel.IsRoomPlaying = true;
@@ -179,16 +179,5 @@ public class PhomEventProcessor : ISubMessageBroadCaster
             break;
         }
         return isMessageProcessed;
-    }
-
-    /// <summary>
-    /// The room's Phỏm data, made when the first news of a hand in progress comes; null when the
-    /// room holds another game's.
-    /// </summary>
-    private static PhomInGameDataModel InGameData()
-    {
-        var room = CoreFramework.Singleton.DefaultInstance<RoomController>.Default;
-        room.InGameData = room.InGameData ?? new PhomInGameDataModel();
-        return room.InGameData as PhomInGameDataModel;
     }
 }

@@ -17,6 +17,16 @@ public class RoomController : DefaultInstance<RoomController>, IInRoomInfor, IQu
     public InGameDataModel InGameData { get; set; }
 
     /// <summary>
+    /// The room's data of one game, made when the first news of a hand in progress comes; null
+    /// when the room holds another game's.
+    /// </summary>
+    public T InGameDataOf<T>() where T : InGameDataModel, new()
+    {
+        InGameData = InGameData ?? new T();
+        return InGameData as T;
+    }
+
+    /// <summary>
     /// The room's quick-chat phrases, from LIST_QUICK_CHAT.
     /// </summary>
     public List<string> ListQuickChat { get; private set; }

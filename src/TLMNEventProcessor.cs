@@ -127,7 +127,7 @@ public class TLMNEventProcessor : ISubMessageBroadCaster
                 broadcaster.BroadcastEvent<ITLMNGameUpdate>(x => x.OnUpdateHandCards(updateHandCardsRes.CardIds));
 
                 // The player's own hand of a hand in progress: the table opens on it again.
-                var tlmnData1 = InGameData();
+                var tlmnData1 = RoomController.Default.InGameDataOf<TLMNInGameDataModel>();
                 if (tlmnData1 != null)
                 {
                     tlmnData1.IsReconnect = true;
@@ -142,7 +142,7 @@ public class TLMNEventProcessor : ISubMessageBroadCaster
                 broadcaster.BroadcastEvent<ITLMNGameUpdate>(x => x.OnUpdateGameData(reUpdateGame.CurrentUserMovedId, reUpdateGame.GameTimeRemained, reUpdateGame.GameDuration, reUpdateGame.LastUserMovedId, reUpdateGame.LastPlayedCardIds));
 
                 // Room data of another game type is left untouched.
-                var tlmnData2 = InGameData();
+                var tlmnData2 = RoomController.Default.InGameDataOf<TLMNInGameDataModel>();
                 if (tlmnData2 != null)
                 {
                     tlmnData2.IsRoomPlaying = true;
@@ -165,18 +165,4 @@ public class TLMNEventProcessor : ISubMessageBroadCaster
 	}
 
 	#endregion
-
-	/// <summary>
-	/// The room's Tiến lên data, made when the first news of a hand in progress comes; null when
-	/// the room holds another game's.
-	/// </summary>
-	private static TLMNInGameDataModel InGameData()
-	{
-		var room = RoomController.Default;
-		if (room.InGameData == null)
-		{
-			room.InGameData = new TLMNInGameDataModel();
-		}
-		return room.InGameData as TLMNInGameDataModel;
-	}
 }

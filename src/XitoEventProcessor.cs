@@ -67,9 +67,9 @@ public class XitoEventProcessor : ISubMessageBroadCaster
                 {
                     var gamePlaying = msg.Model as MessageModel.XitoModel.MsgGamePlaying;
 
-                    // InGameData() gives null when the room's in-game data is not Xito data. In that
+                    // InGameDataOf gives null when the room's in-game data is not Xito data. In that
                     // case the model is left unchanged, but the UI is still updated below.
-                    var xitoDataModel = InGameData();
+                    var xitoDataModel = RoomController.Default.InGameDataOf<XitoInGameDataModel>();
 
                     if (xitoDataModel != null)
                     {
@@ -107,7 +107,7 @@ public class XitoEventProcessor : ISubMessageBroadCaster
                         x.OnReconnected(rec.Actions, XitoHandType.NONE);
                     });
 
-                    var xitoDataModel = InGameData();
+                    var xitoDataModel = RoomController.Default.InGameDataOf<XitoInGameDataModel>();
 
                     if (xitoDataModel != null)
                     {
@@ -338,16 +338,5 @@ public class XitoEventProcessor : ISubMessageBroadCaster
                 }
                 break;
         }
-    }
-
-    /// <summary>
-    /// The room's Xito data, made when the first news of a hand in progress comes; null when the
-    /// room holds another game's.
-    /// </summary>
-    private static XitoInGameDataModel InGameData()
-    {
-        var room = DefaultInstance<RoomController>.Default;
-        room.InGameData = room.InGameData ?? new XitoInGameDataModel();
-        return room.InGameData as XitoInGameDataModel;
     }
 }
