@@ -198,7 +198,8 @@ public class BaicaoBetLayer : MonoBehaviour
     }
 
     /// <summary>
-    /// Text that cannot be parsed counts as 0, but the raw text still stays in the input field.
+    /// Text that cannot be parsed counts as 0; the value is then kept at most _max, but the raw
+    /// text still stays in the input field.
     /// </summary>
     public void OnEndEditBetMoney(string betMoney)
     {
@@ -211,7 +212,8 @@ public class BaicaoBetLayer : MonoBehaviour
             Debug.Log(e.Message);
             realValue = 0;
         }
-        
+        realValue = Math.Min(realValue, _max);
+
 
         _betMoney.text = betMoney;
         _betMoneyInputText.gameObject.SetActive(false);
@@ -241,6 +243,7 @@ public class BaicaoBetLayer : MonoBehaviour
     public void OnClearBetMoney()
     {
         _slider.value = 0;
+        OnEndEditBetMoney(RoomController.Default.InRoomInforData.RoomMoney.ToString());
         _betMoney.text = Converter.ConverMoneyToString(RoomController.Default.InRoomInforData.RoomMoney);
     }
 

@@ -128,6 +128,12 @@ public class BaCayTests
             Assert.Equal(bets.Last().ToString(), layer._betMoney.text);
             layer.DecreaseBet();
             Assert.Equal(bets[bets.Length - 2].ToString(), layer._betMoney.text);
+            // A typed bet stays within the cap; with the slider at 0, clearing sets the table's bet again.
+            layer._slider.value = 0;
+            layer.OnEndEditBetMoney("5000000000");
+            Assert.Equal(Converter.ConverMoneyToString(bets.Last()), layer._realBetMoney.text);
+            layer.OnClearBetMoney();
+            Assert.Equal("100", layer._realBetMoney.text);
         }
         finally
         {
