@@ -283,8 +283,11 @@ public partial class TLMNGameController
         else
         {
             Seat seat = _seatMgr.GetSeat(userId);
-            seat.StopTimer();
-            seat._handMgr.GetComponent<TLMNHandMgr>().GiveTurn();
+            if (seat != null)
+            {
+                seat.StopTimer();
+                seat._handMgr.GetComponent<TLMNHandMgr>().GiveTurn();
+            }
         }
     }
 
@@ -335,14 +338,13 @@ public partial class TLMNGameController
 
     /// <summary>
     /// After a force finish, CleanUp waits 5 seconds so the delayed results and hands stay visible.
-    /// The seats are cleaned up immediately, before that wait.
+    /// The seats are cleaned up by CleanUp after that wait.
     /// </summary>
     public void OnStopGame()
     {
         if (_isForceFinish)
         {
             StartCoroutine(CleanUp(5f));
-            _seatMgr.CleanUp();
         }
         else
         {
