@@ -132,6 +132,13 @@ public class DialogNewUser : DialogBase, IMessageEventListener, IDisplayName
 
         if (listSuggestedName == null || listSuggestedName.Count == 0)
         {
+            StopAllCoroutines();
+            if (mTransformSuggestion.gameObject.activeSelf)
+            {
+                Vector2 dialogSizeDelta = mTransformDialog.sizeDelta;
+                dialogSizeDelta.y -= mTransformSuggestion.sizeDelta.y;
+                mTransformDialog.sizeDelta = dialogSizeDelta;
+            }
             mTransformSuggestion.gameObject.SetActive(false);
             return;
         }
