@@ -16,6 +16,7 @@ public class DialogPushBanner : DialogBase, IPointerClickHandler
     private float _timeShow = 0.8f;
     private float _speedTextRun = 150f;
     private int _indexLink = -1;
+    private string _content;
 
     private static DialogPushBanner _instance = null;
 
@@ -50,6 +51,9 @@ public class DialogPushBanner : DialogBase, IPointerClickHandler
 
     public void SetContentDialog(string content)
     {
+        _content = content;
+        ProContentText.transform.DOKill();
+        ProContentText.rectTransform.localPosition = Vector3.zero;
         ProContentText.text = content;
         float widthBanner = GetComponent<RectTransform>().rect.width;
         float widthText = ProContentText.preferredWidth;
@@ -67,16 +71,17 @@ public class DialogPushBanner : DialogBase, IPointerClickHandler
     /// </summary>
     private void PutdownDialog(string content)
     {
+        _content = content;
         if(DefaultInstance<ProfileController>.Default.UserAction == UserActionState.InGame)
         {
             transform.GetComponent<RectTransform>().localPosition = new Vector3(transform.GetComponent<RectTransform>().rect.width / 2, 451, 0);
-            transform.DOLocalMoveY(351, _timeShow).OnComplete(() => { SetContentDialog(content); });
+            transform.DOLocalMoveY(351, _timeShow).OnComplete(() => { SetContentDialog(_content); });
         }
         else
         {
             transform.localScale = Vector3.zero;
             transform.localPosition = new Vector3(557, 243);
-            transform.DOScale(1, 0.5f).OnComplete(() => { SetContentDialog(content); });
+            transform.DOScale(1, 0.5f).OnComplete(() => { SetContentDialog(_content); });
         }
     }
 
