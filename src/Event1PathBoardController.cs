@@ -60,11 +60,11 @@ public class Event1PathBoardController : MonoBehaviour
 
     void AddCell()
     {
-        // Four columns of seven cells are fixed here regardless of _col; the y formulas still use
+        // Four columns of _cellPerCol cells are fixed here regardless of _col; the y formulas also use
         // _cellPerCol.
         for (int i = 0; i < 4; i++)
         {
-            for (int j = 0; j < 7; j++)
+            for (int j = 0; j < _cellPerCol; j++)
             {
                 GameObject cell = _parentBoard.AddChild(_cellPrefab);
                 RectTransform rect = cell.GetComponent<RectTransform>();
