@@ -69,6 +69,7 @@ public class FocusedScrollView : MonoBehaviour, IBeginDragHandler, IDragHandler,
 	bool _isDragging;
 	float _timeStamp;
 	Vector2 _dragStartPosition;
+	Vector2 _dragStartPagePosition;
 
     ScrollDirection _scrollDir;
 
@@ -158,7 +159,7 @@ public class FocusedScrollView : MonoBehaviour, IBeginDragHandler, IDragHandler,
 
             worldStartOffset += _spacing.x;
 		}
-		int refreshPageIndex = pageCount - (centerIndex - 1); ;
+		int refreshPageIndex = ((pageCount - (centerIndex - 1)) % pageCount + pageCount) % pageCount;
 		_tailPageIndex = refreshPageIndex;
 		for (int i = 0; i < childCount; i++)
 		{
@@ -189,9 +190,9 @@ public class FocusedScrollView : MonoBehaviour, IBeginDragHandler, IDragHandler,
 		}
 		_pageCount = pageCount;
 		_mainPageIndex = 0;
-        // refreshPageIndex has already wrapped past the last filled page, so minus one gives the
-        // head page; it can reach -1 when the wrap lands on 0.
-        _headPageIndex = refreshPageIndex - 1;
+        // refreshPageIndex has already wrapped past the last filled page, so one back, wrapped
+        // into range, gives the head page.
+        _headPageIndex = (refreshPageIndex - 1 + pageCount) % pageCount;
 		_currentPagePosition = _containerRect.anchoredPosition;
 
 		//Handle Event item change
@@ -340,7 +341,11 @@ public class FocusedScrollView : MonoBehaviour, IBeginDragHandler, IDragHandler,
 			&& Mathf.Abs(dragDistance) > _fastSwipeThresholdDistance
 			&& Mathf.Abs(dragDistance) < _fastSwipeThresholdMaxLimit)
 		{
-			if (dragDistance > 0)
+			if (_currentPagePosition != _dragStartPagePosition)
+			{
+				LerpToItem(_currentPagePosition);
+			}
+			else if (dragDistance > 0)
 			{
 				NextItem();
 			}
@@ -364,6 +369,7 @@ public class FocusedScrollView : MonoBehaviour, IBeginDragHandler, IDragHandler,
 			_isDragging = true;
 			_timeStamp = Time.unscaledTime;
 			_dragStartPosition = _containerRect.anchoredPosition;
+			_dragStartPagePosition = _currentPagePosition;
 		}
 	}
 
@@ -383,10 +389,10 @@ public class FocusedScrollView : MonoBehaviour, IBeginDragHandler, IDragHandler,
 	{
         if (!_isLoop)
         {
-            int checkIndex = _headPageIndex + 1;
-            // Without looping, the next step is refused only once the head page index goes past
-            // _pageCount.
-            if (checkIndex > _pageCount)
+            int checkIndex = _mainPageIndex + 1;
+            // Without looping, the next step is refused once the page after main would go past
+            // the last page.
+            if (checkIndex >= _pageCount)
             { 
                 LerpToItem(_currentPagePosition);
                 return;
@@ -649,7 +655,7 @@ public class FocusedScrollView : MonoBehaviour, IBeginDragHandler, IDragHandler,
                     
                 }
             }
-            else if (_scrollDir == ScrollDirection.Left && currentLenght < 0 && _headPageIndex < _pageCount)
+            else if (_scrollDir == ScrollDirection.Left && currentLenght < 0 && _mainPageIndex + 1 < _pageCount)
             {
                 _currentIndex++;
                 if (_currentIndex >= _containerRect.childCount)
@@ -666,7 +672,7 @@ public class FocusedScrollView : MonoBehaviour, IBeginDragHandler, IDragHandler,
 
                 // At the last page the right slot becomes null; the null checks below exist for
                 // that case.
-                if (_headPageIndex + 1 >= _pageCount)
+                if (_mainPageIndex + 2 >= _pageCount)
                 {
                     _rightObject = null;
                 }
