@@ -84,6 +84,7 @@ public class FreeNCoinTabScrollViewController : MonoBehaviour
                 item.SetActive(true);
                 FreeNCoinTabItemController itemController = item.GetComponent<FreeNCoinTabItemController>();
                 itemController.SetContent(tabItems[i], freeNcoinSceneController);
+                itemController.DeActive();
                 _listTabItemController.Add(itemController);
 
                 // Copied into a local so each click handler captures its own index.
