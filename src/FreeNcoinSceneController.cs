@@ -428,6 +428,7 @@ public class FreeNcoinSceneController : BaseSceneControllerV2, IFreeNcoinInfo, I
         }
         else
         {
+            _isMoveToBoardList = false;
             LoadingIndicator.Dismiss();
 
             Dialog.ShowDialogOk("THÔNG BÁO", content, null, "Đồng ý");
