@@ -50,10 +50,10 @@ public class GiftCodeController : MonoBehaviour
         bool isAdded = __newText.Length > __oldText.Length;
         // A typed hyphen shows up as a higher hyphen count and is treated as invalid input.
         bool isAddedInputWrong = isAdded && _CountHyphens(__newText) > _CountHyphens(__oldText);
-        bool isDeleted = !isAdded && _CountHyphens(__newText) < _CountHyphens(__oldText);
+        bool isDeleted = !isAdded && __oldText.Length - __newText.Length == 1 && _CountHyphens(__newText) < _CountHyphens(__oldText);
 
         // Neu duoc xac nhan la go tai vi tri cua gach ngang. Xoa 2 ky tu.
-        if (!isCaretInEndText && isDeleted)
+        if (!isCaretInEndText && isDeleted && __caretPosition > 0)
         {
             __newText = __newText.Substring(0, __caretPosition - 1) + __newText.Substring(__caretPosition);
         }
