@@ -16,7 +16,7 @@ public class JackpotFlashEffect : MonoBehaviour
     {
         // Started by name so OnDisable can stop it by the same string; starting it by reference
         // would leave it running after disable.
-        StartCoroutine("_HandleFlash", _HandleFlash());
+        StartCoroutine("_HandleFlash");
     }
 
     private void OnDisable()
