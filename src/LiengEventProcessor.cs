@@ -207,9 +207,12 @@ public class LiengEventProcessor : ISubMessageBroadCaster
                 break;
             case LiengCommandEx.LIENG_SHOW_UPDATE_MONEY:
                 MsgShowUpdateMoney moneyUpdate = result.Model as MsgShowUpdateMoney;
-                // The result is used without a null check, so an id not in the room fails here,
-                // unlike LIENG_RESULT below.
+                // An id not in the room has no balance to change here, so the update is skipped.
                 UserInRoomInfor user = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.GetUserWithId(moneyUpdate.UserId);
+                if (user == null)
+                {
+                    break;
+                }
                 // The message carries a change, not a balance: 500 plus a message of -120 leaves
                 // 380, and the callback gets both 380 and -120.
                 user.Money += moneyUpdate.Money;
