@@ -406,15 +406,16 @@ namespace NetworkService
         }
 
         /// <summary>
-        /// There is no null check here: LoginOthers returns on a null profile, but the FullName
-        /// read afterwards would throw.
+        /// LoginOthers returns on a null profile, and the FullName read afterwards is skipped for
+        /// a null profile as well.
         /// </summary>
         public static void LoginGameCenter(SocialUserProfile profile)
         {
             UpdateClientInfo();
 
             LoginOthers(profile, "gamecenter");
-            PlayerPrefs.SetString("SocialFullName", profile.FullName);
+            if (profile != null)
+                PlayerPrefs.SetString("SocialFullName", profile.FullName);
         }
 
         public static void LoginGooglePlus(SocialUserProfile profile)
@@ -422,7 +423,8 @@ namespace NetworkService
             UpdateClientInfo();
 
             LoginOthers(profile, "google");
-            PlayerPrefs.SetString("SocialFullName", profile.FullName);
+            if (profile != null)
+                PlayerPrefs.SetString("SocialFullName", profile.FullName);
         }
 
         private static void LoginOthers(SocialUserProfile profile, string loginType)
