@@ -301,6 +301,7 @@ public class PhomGameController : GameSceneBaseController, IPhomGameUpdate, IMes
         }
         else
         {
+            hand.EnableTouch(true);
             hand.ResetSelectedCard();
         }
 
