@@ -391,6 +391,10 @@ public class PhomHandMgr : BaseNormalCardHandMgr
             List<Card> listPhomResetted = new List<Card>(listReset.Count);
 
             // Find phom
+            if (_lastPickPhomGroup != null && !_lastPickPhomGroup.ContainsAtleastOne(listReset))
+            {
+                _lastPickPhomGroup = null;
+            }
             if (_lastPickPhomGroup == null)
             {
                 foreach (PhomGroupMgr phomGM in _listPhomGroup)
@@ -648,8 +652,8 @@ public class PhomHandMgr : BaseNormalCardHandMgr
             {
                 _cardEaten.CleanUp();
             }
-			// Read before the null check below, so this line needs _cardShow to be set.
-			int phomCount = _cardShow._listPhomGroup.Count;
+			// Read before the clean-up below; with no show panel, no melds are counted.
+			int phomCount = _cardShow != null ? _cardShow._listPhomGroup.Count : 0;
             if (_cardShow != null)
             {
                 _cardShow.CleanUp();
