@@ -109,7 +109,7 @@ public class RankingListGameScrollView : BaseListScrollViewController<BasicItemG
 
         // Kills a running move so collapse and expand do not overlap.
         _rectTransform.DOKill();
-        _rectTransform.DOLocalMoveY(_collapseY, 0.5f).OnComplete(() =>
+        _rectTransform.DOAnchorPosY(_collapseY, 0.5f).OnComplete(() =>
         {
             // Content is hidden only after the move ends so it stays visible during the slide.
             _scrollViewContent.gameObject.SetActive(false);
@@ -124,7 +124,7 @@ public class RankingListGameScrollView : BaseListScrollViewController<BasicItemG
         // Content is shown before moving so it is visible while sliding back.
         _scrollViewContent.gameObject.SetActive(true);
         _rectTransform.DOKill();
-        _rectTransform.DOLocalMoveY(_expandY, 0.5f);
+        _rectTransform.DOAnchorPosY(_expandY, 0.5f);
         _canvasGroup.DOFade(1f, 0.5f);
         _dropItem.sprite = _collapseItem;
     }
