@@ -293,6 +293,7 @@ public class SceneNetworkController : MonoMessageListener, IConnectEvent, IError
 		}
 		else
 		{
+			LoadingIndicator.Dismiss();
 			ShowNoticeMessage(respone.Content);
 		}
 	}

@@ -93,6 +93,27 @@ public class LoginTests
     }
 
     [Fact]
+    public void ARefusedLoginShowsTheServersMessageAndClosesTheLoadingIndicator()
+    {
+        var player = Connected(NewDevice());
+        var device = UnityEngine.SystemInfo.deviceUniqueIdentifier;
+        try
+        {
+            // The stand-in refuses a guest without a device id.
+            UnityEngine.SystemInfo.deviceUniqueIdentifier = "";
+            player.RunFor(0.5f);
+            Assert.True(player.Tap("ButtonGuest"));
+            Assert.True(player.RunUntil(() => player.Screen().Any(l => l.EndsWith("\"Đăng nhập không thành công, xin thử lại.\"")), 10));
+            Assert.False(LoadingIndicator.IsShowing());
+        }
+        finally
+        {
+            UnityEngine.SystemInfo.deviceUniqueIdentifier = device;
+            player.Stop();
+        }
+    }
+
+    [Fact]
     public void StartedAgainTheSameAccountLogsInByItself()
     {
         var device = NewDevice();
