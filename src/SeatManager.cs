@@ -259,8 +259,22 @@ public class SeatManager : MonoBehaviour
 
         var currentUpdatedUserCount = 0;
 
+        var seatCount = _seats.Count;
+        foreach (var user in users)
+        {
+            seatCount = Math.Max(seatCount, user.SeatNumber + 1);
+        }
+
         foreach (var seat in _playingSeats)
         {
+            if (currentSeatNumber != -1 && _isCinematicView)
+            {
+                for (var step = 0; step < seatCount && !users.Exists(u => u.SeatNumber == currentSeatNumber); step++)
+                {
+                    currentSeatNumber = (currentSeatNumber + 1) % seatCount;
+                }
+            }
+
             foreach (var user in users)
             {
                 if (currentSeatNumber == -1)
@@ -291,7 +305,7 @@ public class SeatManager : MonoBehaviour
 
             currentSeatNumber++;
 
-            if (currentSeatNumber >= _playingSeats.Count)
+            if (currentSeatNumber >= seatCount)
             {
                 currentSeatNumber = 0;
             }
