@@ -49,10 +49,15 @@ public class SeatTimer : MonoBehaviour
 
     private bool _isWarning = false;
     private float _warningClock;
+    private Coroutine _runRoutine;
 
     public void Run(float current, float max, float delay = 0)
     {
-        StartCoroutine(_Run(current, max, delay));
+        if (_runRoutine != null)
+        {
+            StopCoroutine(_runRoutine);
+        }
+        _runRoutine = StartCoroutine(_Run(current, max, delay));
     }
 
     /// <summary>
