@@ -216,6 +216,8 @@ public class SettingSceneController : BaseSceneControllerV2, IQRCodeInfo, IMessa
     /// </summary>
     public void OnGetQRCodeData(MsgQRCode msg)
     {
+        if (!_listTabItem.Exists(t => t.IsActive && t.ItemType == SettingTabItemType.GENCODE))
+            return;
         _loadingLayer.SetActive(false);
         _genCodePanel.gameObject.SetActive(true);
         _genCodePanel.transform.localPosition = new Vector3(0, 20, 0);
