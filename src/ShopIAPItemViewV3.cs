@@ -16,10 +16,11 @@ public class ShopIAPItemViewV3 : ShopNonIAPItemViewV3
     {
         base.SetData(data);
 
-        if (_image == null && _bundleImage != null)
+        if (_bundleImage != null)
         {
             // ImageType counts from 1 and is used as a 0-based index, so type 1 uses the first
-            // bundle item. The image is created only once per view.
+            // bundle item. Any earlier image is replaced so the view matches the current package.
+            if (_image != null) Object.Destroy(_image);
             _image = _bundleImage.AddChild(ShopNcoinBundleManager.Instance.ListBundleItem[(int)data.ImageType - 1]);
         }
 
