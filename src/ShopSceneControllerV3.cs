@@ -91,6 +91,7 @@ public class ShopSceneControllerV3 : BaseSceneControllerV2, IShopInfoV3
                 if (data.IsTurnOn1 == false)
                 {
                     mSelectedTabType = ShopPackageType.None;
+                    goto default;
                 }
                 break;
 
@@ -98,6 +99,7 @@ public class ShopSceneControllerV3 : BaseSceneControllerV2, IShopInfoV3
                 if (data.IsTurnOn2 == false)
                 {
                     mSelectedTabType = ShopPackageType.None;
+                    goto default;
                 }
                 break;
 
@@ -105,6 +107,7 @@ public class ShopSceneControllerV3 : BaseSceneControllerV2, IShopInfoV3
                 if (data.IsTurnOn3 == false)
                 {
                     mSelectedTabType = ShopPackageType.None;
+                    goto default;
                 }
                 break;
 
