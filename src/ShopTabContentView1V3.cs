@@ -11,11 +11,14 @@ public class ShopTabContentView1V3 : ShopTabContentViewV3
     public GameObject mPaidtemPrefab;
     public Transform mPaidGroup;
     public List<ShopIAPItemViewV3> mListPaidtem = new List<ShopIAPItemViewV3>();
+    private bool mIsRequestedActive;
 
     public override void SetActive(bool isActive)
     {
+        mIsRequestedActive = isActive;
+
         // The first activation with data stays hidden until the store replies;
-        // OnLoadPackageFromStore then shows it.
+        // OnLoadPackageFromStore then shows it if the tab is still selected.
         if (isActive && mIsNeedLoad)
         {
             int itemCount = mListProduct != null ? mListProduct.Count : 0;
@@ -83,9 +86,13 @@ public class ShopTabContentView1V3 : ShopTabContentViewV3
             mListPaidtem[i].gameObject.SetActive(false);
         }
 
-        gameObject.SetActive(true);
         mLoadingEffect.SetActive(false);
-        // Closes the loading indicator opened by the scene's shop request.
-        LoadingIndicator.Dismiss();
+
+        if (mIsRequestedActive)
+        {
+            gameObject.SetActive(true);
+            // Closes the loading indicator opened by the scene's shop request.
+            LoadingIndicator.Dismiss();
+        }
     }
 }
