@@ -8,7 +8,7 @@ namespace TALRILIA.UI
 {
     /// <summary>
     /// A drop-down list that reuses pooled item objects. The pool only grows; items past the
-    /// current list count are left as they were.
+    /// current list count are hidden.
     /// </summary>
     public class ContentScrollViewController : MonoBehaviour
     {
@@ -108,12 +108,16 @@ namespace TALRILIA.UI
                 _poolItem[i].SetActive(true);
                 var itemController = _poolItem[i].GetComponent<DropDownItemController>();
                 itemController.SetItemContent(listProduct[i], i);
-                // Other items' check marks are not cleared here, so a mark left from an earlier
-                // list can remain.
+                // Each shown item's check mark is set from the preselected index.
+                itemController._checkMark.gameObject.SetActive(curSelectedIndex == i);
                 if (curSelectedIndex == i)
                 {
-                    itemController._checkMark.gameObject.SetActive(true);
+                    _lstSelectIndex = i;
                 }
+            }
+            for (int i = listProduct.Count; i < _poolItem.Count; i++)
+            {
+                _poolItem[i].SetActive(false);
             }
         }
 
@@ -132,10 +136,15 @@ namespace TALRILIA.UI
                 _poolItem[i].SetActive(true);
                 var itemController = _poolItem[i].GetComponent<DropDownItemController>();
                 itemController.SetItemContent(listPaidItem[i], i);
+                itemController._checkMark.gameObject.SetActive(curSelectedIndex == i);
                 if (curSelectedIndex == i)
                 {
-                    itemController._checkMark.gameObject.SetActive(true);
+                    _lstSelectIndex = i;
                 }
+            }
+            for (int i = listPaidItem.Count; i < _poolItem.Count; i++)
+            {
+                _poolItem[i].SetActive(false);
             }
         }
 
@@ -156,6 +165,10 @@ namespace TALRILIA.UI
                 _poolItem[i].SetActive(true);
                 var itemController = _poolItem[i].GetComponent<DropDownItemController>();
                 itemController.SetItemContent(listSubTabItem[i], i);
+            }
+            for (int i = listSubTabItem.Count; i < _poolItem.Count; i++)
+            {
+                _poolItem[i].SetActive(false);
             }
         }
 
