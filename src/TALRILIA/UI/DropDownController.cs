@@ -99,11 +99,10 @@ namespace TALRILIA.UI
         /// <param name="listSubTab">List sub tab.</param>
         public void SetDropDownContent(List<ShopSubTabItemModel> listSubTab)
         {
-            // When a list is already held, the incoming list is cleared before being stored, so
-            // the stored list ends up empty.
+            // When a list is already held, the stored content is reset before the incoming list is stored.
             if (_listSubTabItem != null && _listSubTabItem.Count > 0)
             {
-                listSubTab.Clear();
+                _listSubTabItem = new List<ShopSubTabItemModel>();
             }
             if (listSubTab != null)
             {
