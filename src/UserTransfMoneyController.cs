@@ -46,6 +46,7 @@ public class UserTransfMoneyController : MonoBehaviour
     {
         _userReceiveMoney.text = string.Empty;
         _ncoinValue.text = string.Empty;
+        _ncoinValueTransf = 0;
     }
 
     public void AcceptTransfMoney()

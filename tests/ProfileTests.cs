@@ -74,6 +74,12 @@ public class ProfileTests
             player.Tap("ButtonAccept");
             Assert.True(player.RunUntil(() => Shows(player, "text ProfileScene/_userNcoin \"0\""), 5));
             Assert.Contains("text ProfileScene/TopBar/_userNCoinValue \"0\"", player.Screen());
+            // The sent amount is cleared with its field: a receiver typed again with no amount gets the alert.
+            player.Type("_userReceiveMoney", friend.Name.ToLower());
+            player.Tap("ButtonAccept");
+            Assert.True(player.RunUntil(() => player.Screen().Any(l => l.EndsWith("Ncoin chuyển cần lớn hơn 100.000 Ncoin.\"")), 5));
+            player.RunFor(0.5f);
+            player.Tap("_buttonMiddle");
 
             player.Tap("ProfileScene/ButtonBack");
             Assert.True(player.RunUntil(() => Game.In("GameEntryScene"), 10));
