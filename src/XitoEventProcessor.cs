@@ -270,6 +270,10 @@ public class XitoEventProcessor : ISubMessageBroadCaster
                     var moneyUpdate = result.Model as MessageModel.XitoModel.MsgShowUpdateMoney;
 
                     var user = DefaultInstance<RoomController>.Default.GetUserWithId(moneyUpdate.UserId);
+                    if (user == null)
+                    {
+                        break;
+                    }
                     // The server sends a signed delta here, not a new total, so it is added to the
                     // seat's money. The UI then gets both the new total and the delta. For
                     // example, a balance of 1000 with a Money of -200 becomes 800.
