@@ -197,8 +197,7 @@ public class uGUITweenAlpha : MonoBehaviour
 			}
 		}
 
-		// Without a CanvasRenderer on this object, only the children fade.
-		if ( _renderer == null ) return;
+		// Without a CanvasRenderer on this object, only the children fade; the timing still runs for the callback.
 
 		// Restarting cancels any fade in progress, and that fade's callback is never called.
 		StopAllCoroutines ();
@@ -229,7 +228,7 @@ public class uGUITweenAlpha : MonoBehaviour
 			// 淡入
 			if ( _isFadeIn )
 			{
-				current += delta * Time.deltaTime;
+				current += _duration > 0f ? delta * Time.deltaTime : _to - current;
 				// The final step can overshoot _to by up to one frame's change, and that overshot
 				// value is the last one applied.
 				if (  current >= _to )
@@ -240,7 +239,7 @@ public class uGUITweenAlpha : MonoBehaviour
 			// 淡出
 			else
 			{
-				current -= delta * Time.deltaTime;
+				current -= _duration > 0f ? delta * Time.deltaTime : current - _to;
 				// When _from equals _to this branch runs, and the fade ends after one frame.
 				if ( current <= _to )
 				{
@@ -248,7 +247,7 @@ public class uGUITweenAlpha : MonoBehaviour
 				}
 			}
 
-			_renderer.SetAlpha (current);
+			if (_renderer != null) _renderer.SetAlpha (current);
 			count += Time.deltaTime;
 
 			// The loop always runs at least one frame. Completion is reported on the frame after
