@@ -169,6 +169,7 @@ public class EventSceneV2Controller : BaseSceneControllerV2
         }
         else
         {
+            _isMoveToBoardList = false;
             LoadingIndicator.Dismiss();
             Dialog.ShowDialogOk("THÔNG BÁO", content, null, "Đồng ý");
         }
