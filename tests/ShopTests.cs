@@ -108,6 +108,21 @@ public class ShopTests
     }
 
     [Fact]
+    public void AListAskedAgainWithoutTheShownTabShowsAnOpenOne()
+    {
+        Game.Run("Khach Lai", player =>
+        {
+            OpenShop(player);
+            // Asked again, as after a money update, the lists no longer hold the card tab shown.
+            player.Server.On<ShopMessage>(ShopCommand.GET_LIST_PACKAGE_INFO, (c, m) => c.Send(ShopMessage.CreateBuilder().SetCommand(m.Command)
+                .SetGetListPackageResp(GetPackageInfoResponse.CreateBuilder().AddPackageInfo3(PackageInfo.CreateBuilder().SetPackageID("sms").SetPrice("10.000"))).Build()));
+            NetworkService.ShopService.GetShopListInfo();
+            Assert.True(player.RunUntil(() => Shows(player, "button " + Shop + "mTabView3/ButtonSubmit \"Gửi tin nhắn\""), 5));
+            Assert.False(Shows(player, "Không lấy được dữ liệu Cửa Hàng"));
+        });
+    }
+
+    [Fact]
     public void TheTabsFollowThePackageListsAndATabWithAPromotionIsTagged()
     {
         var lists = GetPackageInfoResponse.CreateBuilder()
