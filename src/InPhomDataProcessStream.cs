@@ -27,18 +27,18 @@ public class InPhomDataProcessStream : ISubStream
             // DRAW_CARD falls through to START_GAME and is read from PhomStartGameMessage.
             case InGameCommand.DRAW_CARD:
             case InGameCommand.START_GAME:
-                PhomStartGameMessage m199 = msg.PhomMessage.PhomStartGameMessage;
+                PhomStartGameMessage startGameMessage = msg.PhomMessage.PhomStartGameMessage;
                 //Create listcardphom
 
                 ListCreateCardPhom listCardPhom = new ListCreateCardPhom();
                 // The capacity counts only the loose cards, so adding the grouped cards as well
                 // can make the list grow.
-                List<int> listCardId = new List<int>(m199.ListCardIdCount);
+                List<int> listCardId = new List<int>(startGameMessage.ListCardIdCount);
                 List<int> tempListCard = new List<int>();
                 // PhomCardList is a flat list where -1 closes each group: [3,4,5,-1,9,10,11,-1]
                 // gives groups [3,4,5] and [9,10,11]. Cards after the last -1 are dropped, so
                 // every group must end with -1.
-                foreach (int cardPhom in m199.PhomCardList)
+                foreach (int cardPhom in startGameMessage.PhomCardList)
                 {
                     if (cardPhom == -1)
                     {
@@ -55,99 +55,99 @@ public class InPhomDataProcessStream : ISubStream
                         tempListCard.Add(cardPhom);
                     }
                 }
-                listCardId.AddRange(m199.ListCardIdList);
+                listCardId.AddRange(startGameMessage.ListCardIdList);
 
                 reMsg = new MsgStart()
                 {
-                    UserGotTurnId = m199.CurrentUserId,
-                    GameDuration = m199.TimeLimit / 1000,
+                    UserGotTurnId = startGameMessage.CurrentUserId,
+                    GameDuration = startGameMessage.TimeLimit / 1000,
                     ListCards = listCardId,
                     ListPhom = listCardPhom,
-                    RemainCards = m199.RemainCard
+                    RemainCards = startGameMessage.RemainCard
                 };
                 break;
             case InGameCommand.MOVE:
-                PhomMoveMessage m6 = msg.PhomMessage.PhomMoveMessage;
+                PhomMoveMessage moveMessage = msg.PhomMessage.PhomMoveMessage;
                 //Create listcardphom
-                ListCreateCardPhom listCardPhom6 = new ListCreateCardPhom();
+                ListCreateCardPhom listMovePhom = new ListCreateCardPhom();
                 // Here groups arrive as structured PhomCard entries, so no -1 splitting is needed.
-                foreach (PhomCard cardPhom in m6.PhomCardList)
+                foreach (PhomCard cardPhom in moveMessage.PhomCardList)
                 {
-                    listCardPhom6.Add(new List<int>(cardPhom.CardPhomIDList));
+                    listMovePhom.Add(new List<int>(cardPhom.CardPhomIDList));
                 }
                 reMsg = new MsgMove()
                 {
-                    UserGotTurnId = m6.NextUserID,
-                    UserDoMoveId = m6.CurrentUserID,
-                    PlayedCardId = m6.CardID,
-                    ListPlayedCardOnTableId = new List<int>(m6.CardMoveIdList),
-                    IsExtraTurn = m6.IsTaiLuot,
-                    ListPhom = listCardPhom6
+                    UserGotTurnId = moveMessage.NextUserID,
+                    UserDoMoveId = moveMessage.CurrentUserID,
+                    PlayedCardId = moveMessage.CardID,
+                    ListPlayedCardOnTableId = new List<int>(moveMessage.CardMoveIdList),
+                    IsExtraTurn = moveMessage.IsTaiLuot,
+                    ListPhom = listMovePhom
                 };
                 break;
             case InGameCommand.GET_CARD:
-                PhomGetCardMessage m101 = msg.PhomMessage.PhomGetCardMessage;
+                PhomGetCardMessage getCardMessage = msg.PhomMessage.PhomGetCardMessage;
                 //Create listcardphom
 
-                ListCreateCardPhom listCardPhom101 = new ListCreateCardPhom();
-                foreach (PhomCard cardPhom in m101.PhomCardList)
+                ListCreateCardPhom listGetCardPhom = new ListCreateCardPhom();
+                foreach (PhomCard cardPhom in getCardMessage.PhomCardList)
                 {
-                    listCardPhom101.Add(new List<int>(cardPhom.CardPhomIDList));
+                    listGetCardPhom.Add(new List<int>(cardPhom.CardPhomIDList));
                 }
                 reMsg = new MsgGetCard()
                 {
-                    UserGotCardId = m101.UsserID,
-                    CardId = m101.CardID,
-                    RemainCards = m101.RemainCard,
-                    ListCreatePhom = listCardPhom101
+                    UserGotCardId = getCardMessage.UsserID,
+                    CardId = getCardMessage.CardID,
+                    RemainCards = getCardMessage.RemainCard,
+                    ListCreatePhom = listGetCardPhom
                 };
                 break;
             case InGameCommand.EAT_CARD:
-                PhomEatCardMessage m89 = msg.PhomMessage.PhomEatCardMessage;
+                PhomEatCardMessage eatCardMessage = msg.PhomMessage.PhomEatCardMessage;
                 reMsg = new MsgEatCard()
                 {
-                    UserEatCardId = m89.UserID,
-                    UserPlayedCardId = m89.UserMoveId,
-                    CardEatedId = m89.CardEatID,
-                    ListCardUserEatCardHasEaten = new List<int>(m89.ListCardEatList),
-                    ListPhomCreated = new List<int>(m89.CardIDList)
+                    UserEatCardId = eatCardMessage.UserID,
+                    UserPlayedCardId = eatCardMessage.UserMoveId,
+                    CardEatedId = eatCardMessage.CardEatID,
+                    ListCardUserEatCardHasEaten = new List<int>(eatCardMessage.ListCardEatList),
+                    ListPhomCreated = new List<int>(eatCardMessage.CardIDList)
                 };
                 break;
             case InGameCommand.PHOM_TRANSFER_CARD:
-                PhomTransferCardMessage m155 = msg.PhomMessage.PhomTransferCardMessage;
+                PhomTransferCardMessage transferCardMessage = msg.PhomMessage.PhomTransferCardMessage;
                 reMsg = new MsgTransferCard()
                 {
-                    FromUserId = m155.FromUserId,
-                    ToUserId = m155.ToUserId,
-                    FromListPlayedCard = new List<int>(m155.FromCardMoveIdList),
-                    ToListPlayedCard = new List<int>(m155.ToCardMoveIdList),
-                    CardTransferId = m155.CardId
+                    FromUserId = transferCardMessage.FromUserId,
+                    ToUserId = transferCardMessage.ToUserId,
+                    FromListPlayedCard = new List<int>(transferCardMessage.FromCardMoveIdList),
+                    ToListPlayedCard = new List<int>(transferCardMessage.ToCardMoveIdList),
+                    CardTransferId = transferCardMessage.CardId
                 };
                 break;
             case InGameCommand.CHECK_PHOM:
-                PhomCheckPhomMessage m21 = msg.PhomMessage.PhomCheckPhomMessage;
+                PhomCheckPhomMessage checkPhomMessage = msg.PhomMessage.PhomCheckPhomMessage;
                 reMsg = new MsgCheckPhom()
                 {
-                    ListCheckPhom = new List<int>(m21.CardIDsList),
-                    IsPhom = m21.IsPhom
+                    ListCheckPhom = new List<int>(checkPhomMessage.CardIDsList),
+                    IsPhom = checkPhomMessage.IsPhom
                 };
                 break;
             case InGameCommand.RESET_PHOM:
-                PhomResetPhomMessage m88 = msg.PhomMessage.PhomResetPhomMessage;
+                PhomResetPhomMessage resetPhomMessage = msg.PhomMessage.PhomResetPhomMessage;
                 reMsg = new MsgResetPhom()
                 {
-                    IsSuccess = m88.IsSuccess
+                    IsSuccess = resetPhomMessage.IsSuccess
                 };
                 break;
             case InGameCommand.PHOM_UPDATE_LIST_ACTION:
-                ListActionMessage m115 = msg.PhomMessage.PhomListActionMessage;
+                ListActionMessage listActionMessage = msg.PhomMessage.PhomListActionMessage;
 
-                List<PhomListActionEx> listActions = new List<PhomListActionEx>(m115.ActionsCount);
-                foreach (PhomListAction actions in m115.ActionsList)
+                List<PhomListActionEx> listActions = new List<PhomListActionEx>(listActionMessage.ActionsCount);
+                foreach (PhomListAction action in listActionMessage.ActionsList)
                 {
                     // Each action is cast to PhomListActionEx, which relies on the two enums
                     // sharing values.
-                    listActions.Add((PhomListActionEx)actions);
+                    listActions.Add((PhomListActionEx)action);
                 }
                 reMsg = new MsgUpdateListAction()
                 {
@@ -155,44 +155,44 @@ public class InPhomDataProcessStream : ISubStream
                 };
                 break;
             case InGameCommand.ADD_CARD:
-                PhomAddCardMessage m180 = msg.PhomMessage.PhomAddCardMessage;
+                PhomAddCardMessage addCardMessage = msg.PhomMessage.PhomAddCardMessage;
                 reMsg = new MsgAddCards()
                 {
-                    UserToAddId = m180.UserToAddID,
-                    ListCardIdWillBeAdded = new List<int>(m180.CardIDsList),
-                    CardAddedId = m180.CardID
+                    UserToAddId = addCardMessage.UserToAddID,
+                    ListCardIdWillBeAdded = new List<int>(addCardMessage.CardIDsList),
+                    CardAddedId = addCardMessage.CardID
                 };
                 break;
             case InGameCommand.HA_PHOM:
-                PhomHaPhomMessage m189 = msg.PhomMessage.PhomHaPhomMessage;
+                PhomHaPhomMessage haPhomMessage = msg.PhomMessage.PhomHaPhomMessage;
 
-                ListCreateCardPhom listCardPhom189 = new ListCreateCardPhom();
-                List<int> tempListCard189 = new List<int>();
+                ListCreateCardPhom listHaPhom = new ListCreateCardPhom();
+                List<int> tempHaPhom = new List<int>();
                 // Same -1 terminated group encoding as at start; trailing cards without a closing
                 // -1 are discarded.
-                foreach (int item in m189.CardIDsList)
+                foreach (int item in haPhomMessage.CardIDsList)
                 {
                     if (item == -1)
                     {
-                        listCardPhom189.Add(tempListCard189);
-                        tempListCard189 = new List<int>();
+                        listHaPhom.Add(tempHaPhom);
+                        tempHaPhom = new List<int>();
                     }
                     else
                     {
-                        tempListCard189.Add(item);
+                        tempHaPhom.Add(item);
                     }
                 }
                 reMsg = new MsgShowPhom()
                 {
-                    UserShowId = m189.UserID,
-                    ListPhom = listCardPhom189
+                    UserShowId = haPhomMessage.UserID,
+                    ListPhom = listHaPhom
                 };
                 break;
             case InGameCommand.FINISH:
-                PhomFinishMessage m160 = msg.PhomMessage.PhomFinishMessage;
+                PhomFinishMessage finishMessage = msg.PhomMessage.PhomFinishMessage;
 
-                List<PhomUserFinishInfo> lisUserInfo = new List<PhomUserFinishInfo>(m160.PlayerInforCount);
-                foreach (PlayerInfor info in m160.PlayerInforList)
+                List<PhomUserFinishInfo> listFinishInfo = new List<PhomUserFinishInfo>(finishMessage.PlayerInforCount);
+                foreach (PlayerInfor info in finishMessage.PlayerInforList)
                 {
                     PhomUserFinishInfo userInfo = new PhomUserFinishInfo()
                     {
@@ -201,44 +201,44 @@ public class InPhomDataProcessStream : ISubStream
                         RankWin = (int)info.RankPlayer,
                         CardsLeft = new List<int>(info.UserCardIDList)
                     };
-                    lisUserInfo.Add(userInfo);
+                    listFinishInfo.Add(userInfo);
                 }
 
                 //Create listcardphom
 
-                ListCreateCardPhom listCardPhom160 = new ListCreateCardPhom();
-                List<int> tempListCard160 = new List<int>();
+                ListCreateCardPhom listFinishPhom = new ListCreateCardPhom();
+                List<int> tempFinishPhom = new List<int>();
                 // Same -1 terminated encoding, used for the groups shown at the finish.
-                foreach (int item in m160.CardIDsList)
+                foreach (int item in finishMessage.CardIDsList)
                 {
                     if (item == -1)
                     {
-                        listCardPhom160.Add(tempListCard160);
-                        tempListCard160 = new List<int>();
+                        listFinishPhom.Add(tempFinishPhom);
+                        tempFinishPhom = new List<int>();
                     }
                     else
                     {
-                        tempListCard160.Add(item);
+                        tempFinishPhom.Add(item);
                     }
                 }
                 reMsg = new MsgFinish()
                 {
-                    ListInfo = lisUserInfo,
-                    ListCardU = listCardPhom160
+                    ListInfo = listFinishInfo,
+                    ListCardU = listFinishPhom
                 };
                 break;
             case InGameCommand.U2:
-                PhomUMessage m164 = msg.PhomMessage.PhomUMessage;
+                PhomUMessage uMessage = msg.PhomMessage.PhomUMessage;
                 //Create listcardphom
-                ListCreateCardPhom listCardPhom164 = new ListCreateCardPhom();
-                foreach (PhomCard cardPhom in m164.PhomCardList)
+                ListCreateCardPhom listUPhom = new ListCreateCardPhom();
+                foreach (PhomCard cardPhom in uMessage.PhomCardList)
                 {
-                    listCardPhom164.Add(new List<int>(cardPhom.CardPhomIDList));
+                    listUPhom.Add(new List<int>(cardPhom.CardPhomIDList));
                 }
 
 
-                List<PhomUserInfo> listUserInfo = new List<PhomUserInfo>(m164.PhomPlayerInforCount);
-                foreach (PhomPlayerInfor playerInfo in m164.PhomPlayerInforList)
+                List<PhomUserInfo> listUserInfo = new List<PhomUserInfo>(uMessage.PhomPlayerInforCount);
+                foreach (PhomPlayerInfor playerInfo in uMessage.PhomPlayerInforList)
                 {
                     PhomUserInfo userInfo = new PhomUserInfo()
                     {
@@ -252,7 +252,7 @@ public class InPhomDataProcessStream : ISubStream
 
                 // Only UID 0 to 3 are passed through; any other value becomes -1.
                 int uresult = -1;
-                switch (m164.UID)
+                switch (uMessage.UID)
                 {
                     case 0:
                         uresult = 0;
@@ -270,18 +270,18 @@ public class InPhomDataProcessStream : ISubStream
 
                 reMsg = new MsgU()
                 {
-                    UserGotUId = m164.CurrentUserID,
-                    UserPlayedId = m164.UserMoveId,
+                    UserGotUId = uMessage.CurrentUserID,
+                    UserPlayedId = uMessage.UserMoveId,
                     ListUserInfos = listUserInfo,
-                    ListPhom = listCardPhom164,
+                    ListPhom = listUPhom,
                     PhomUResult = uresult,
                 };
                 break;
             case InGameCommand.GAME_PLAYING:
-                PhomGamePlayingMessage m182 = msg.PhomMessage.PhomGamePlayingMessage;
+                PhomGamePlayingMessage gamePlayingMessage = msg.PhomMessage.PhomGamePlayingMessage;
 
-                List<PhomUserInfo> listUserInfo182 = new List<PhomUserInfo>(m182.PhomPlayerInforCount);
-                foreach (PhomPlayerInfor playerInfo in m182.PhomPlayerInforList)
+                List<PhomUserInfo> listPlayingUserInfo = new List<PhomUserInfo>(gamePlayingMessage.PhomPlayerInforCount);
+                foreach (PhomPlayerInfor playerInfo in gamePlayingMessage.PhomPlayerInforList)
                 {
                     PhomUserInfo userInfo = new PhomUserInfo()
                     {
@@ -290,18 +290,18 @@ public class InPhomDataProcessStream : ISubStream
                         EarnedCards = new List<int>(playerInfo.CardEatIDList),
                         IsPlaying = playerInfo.IsPlaying
                     };
-                    listUserInfo182.Add(userInfo);
+                    listPlayingUserInfo.Add(userInfo);
                 }
-                // TimeLimit is in milliseconds, so gd is in whole seconds.
-                int gd = m182.TimeLimit / 1000;
+                // TimeLimit is in milliseconds, so gameDuration is in whole seconds.
+                int gameDuration = gamePlayingMessage.TimeLimit / 1000;
                 reMsg = new MsgGamePlaying()
                 {
-                    GameDuration = gd,
-                    RemainDuration = gd - m182.TimeRemain,
-                    RemainCard = m182.RemainCard,
-                    FirstHaId = m182.FirstHaID,
-                    CurrentUserMoveId = m182.CurrentUserId,
-                    ListUserInfo = listUserInfo182
+                    GameDuration = gameDuration,
+                    RemainDuration = gameDuration - gamePlayingMessage.TimeRemain,
+                    RemainCard = gamePlayingMessage.RemainCard,
+                    FirstHaId = gamePlayingMessage.FirstHaID,
+                    CurrentUserMoveId = gamePlayingMessage.CurrentUserId,
+                    ListUserInfo = listPlayingUserInfo
                 };
                 break;
 
