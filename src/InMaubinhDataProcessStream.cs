@@ -28,57 +28,57 @@ public class InMaubinhDataProcessStream : ISubStream
             // surfaces as MsgStart.
             case InGameCommand.DRAW_CARD:
             case InGameCommand.START_GAME:
-                StartGameMessage m3 = msg.MauBinhMessage.StartGameMessage;
+                StartGameMessage startGameMessage = msg.MauBinhMessage.StartGameMessage;
                 reMsg = new MsgStart()
                 {
                     HandInfo = new MaubinhHandInfo()
                     {
-                        ListCardBot = new List<int>(m3.CardIdFooterList),
-                        ListCardMid = new List<int>(m3.CardIdBodyList),
-                        ListCardTop = new List<int>(m3.CardIdHeadList),
-                        TypeHandBot = m3.FooterType,
-                        TypeHandMid = m3.BodyType,
-                        TypeHandTop = m3.HeadType,
-                        OverallHandType = m3.MaubinhType
+                        ListCardBot = new List<int>(startGameMessage.CardIdFooterList),
+                        ListCardMid = new List<int>(startGameMessage.CardIdBodyList),
+                        ListCardTop = new List<int>(startGameMessage.CardIdHeadList),
+                        TypeHandBot = startGameMessage.FooterType,
+                        TypeHandMid = startGameMessage.BodyType,
+                        TypeHandTop = startGameMessage.HeadType,
+                        OverallHandType = startGameMessage.MaubinhType
                     },
-                    GameDuration = m3.LimitTime / 1000
+                    GameDuration = startGameMessage.LimitTime / 1000
                 };
                 break;
             case InGameCommand.CHECK_CARD:
-                CheckCardMessage m4 = msg.MauBinhMessage.CheckCardMessage;
+                CheckCardMessage checkCardMessage = msg.MauBinhMessage.CheckCardMessage;
                 reMsg = new MsgMaubinhCheckCard()
                 {
                     HandInfo = new MaubinhHandInfo()
                     {
-                        ListCardBot = new List<int>(m4.CardIdFooterList),
-                        ListCardMid = new List<int>(m4.CardIdBodyList),
-                        ListCardTop = new List<int>(m4.CardIdHeadList),
-                        TypeHandBot = m4.FooterType,
-                        TypeHandMid = m4.BodyType,
-                        TypeHandTop = m4.HeadType,
-                        IsLung = m4.IsLung,
-                        OverallHandType = m4.MaubinhType
+                        ListCardBot = new List<int>(checkCardMessage.CardIdFooterList),
+                        ListCardMid = new List<int>(checkCardMessage.CardIdBodyList),
+                        ListCardTop = new List<int>(checkCardMessage.CardIdHeadList),
+                        TypeHandBot = checkCardMessage.FooterType,
+                        TypeHandMid = checkCardMessage.BodyType,
+                        TypeHandTop = checkCardMessage.HeadType,
+                        IsLung = checkCardMessage.IsLung,
+                        OverallHandType = checkCardMessage.MaubinhType
                     }
                 };
                 break;
             case InGameCommand.FINISH:
-                FinishMessage m = msg.MauBinhMessage.FinishMessage;
+                FinishMessage finishMessage = msg.MauBinhMessage.FinishMessage;
                 reMsg = new MsgFinishTurn()
                 {
-                    UserId = m.UserID,
-                    IsFinish = m.IsFinish
+                    UserId = finishMessage.UserID,
+                    IsFinish = finishMessage.IsFinish
                 };
                 break;
             case InGameCommand.RESULT:
-                ResultMessage m1 = msg.MauBinhMessage.ResultMessage;
+                ResultMessage resultMessage = msg.MauBinhMessage.ResultMessage;
                 MsgResult msgResult = new MsgResult();
                 // The list capacity is sized from the player count, so adding each player never
                 // forces a regrow.
-                msgResult.GameResults = new List<MaubinhUserResult>(m1.ResultPlayerCount);
-                msgResult.JackpotResults = new List<MaubinhJackpotResult>(m1.JackpotResultCount);
+                msgResult.GameResults = new List<MaubinhUserResult>(resultMessage.ResultPlayerCount);
+                msgResult.JackpotResults = new List<MaubinhJackpotResult>(resultMessage.JackpotResultCount);
                 // Results keep the server's player order, one entry per ResultPlayer; an empty
                 // list yields an empty GameResults.
-                foreach (ResultPlayer rP in m1.ResultPlayerList)
+                foreach (ResultPlayer rP in resultMessage.ResultPlayerList)
                 {
                     MaubinhUserResult model = new MaubinhUserResult()
                     {
@@ -110,7 +110,7 @@ public class InMaubinhDataProcessStream : ISubStream
 
                 // Jackpot winners are kept in a separate list from the per-player results and may
                 // be empty.
-                foreach (JackpotResult jackpotRes in m1.JackpotResultList)
+                foreach (JackpotResult jackpotRes in resultMessage.JackpotResultList)
                 {
                     MaubinhJackpotResult model = new MaubinhJackpotResult()
                     {
@@ -123,14 +123,14 @@ public class InMaubinhDataProcessStream : ISubStream
                 reMsg = msgResult;
                 break;
             case InGameCommand.GAME_PLAYING:
-                GamePlayingMessage m2 = msg.MauBinhMessage.GamePlayingMessage;
+                GamePlayingMessage gamePlayingMessage = msg.MauBinhMessage.GamePlayingMessage;
                 MsgGamePlaying msgGamePlaying = new MsgGamePlaying()
                 {
-                    GameDuration = m2.LimitTime / 1000,
-                    GameTimeRemained = m2.RemainTime
+                    GameDuration = gamePlayingMessage.LimitTime / 1000,
+                    GameTimeRemained = gamePlayingMessage.RemainTime
                 };
-                msgGamePlaying.CurrentDatas = new List<UserInMaubinhRoomCurrentData>(m2.MauBinhPlayerInforCount);
-                foreach (MauBinhPlayerInfor playerInfo in m2.MauBinhPlayerInforList)
+                msgGamePlaying.CurrentDatas = new List<UserInMaubinhRoomCurrentData>(gamePlayingMessage.MauBinhPlayerInforCount);
+                foreach (MauBinhPlayerInfor playerInfo in gamePlayingMessage.MauBinhPlayerInforList)
                 {
                     UserInMaubinhRoomCurrentData model = new UserInMaubinhRoomCurrentData()
                     {
@@ -143,10 +143,10 @@ public class InMaubinhDataProcessStream : ISubStream
                 reMsg = msgGamePlaying;
                 break;
             case InGameCommand.CHECK_MONEY:
-                CheckMoneyMessage m7 = msg.MauBinhMessage.CheckMoneyMessage;
+                CheckMoneyMessage checkMoneyMessage = msg.MauBinhMessage.CheckMoneyMessage;
                 MsgCheckMoney msgCheckMoney = new MsgCheckMoney();
-                msgCheckMoney.CurrentDatas = new List<UserInMaubinhRoomCurrentData>(m7.ListPlayerCount);
-                foreach (CheckMoneyMessage.Types.PlayerInRoom player in m7.ListPlayerList)
+                msgCheckMoney.CurrentDatas = new List<UserInMaubinhRoomCurrentData>(checkMoneyMessage.ListPlayerCount);
+                foreach (CheckMoneyMessage.Types.PlayerInRoom player in checkMoneyMessage.ListPlayerList)
                 {
                     UserInMaubinhRoomCurrentData model = new UserInMaubinhRoomCurrentData()
                     {
