@@ -68,9 +68,9 @@ public class InTLMBDataProcessStream : ISubStream
     protected virtual MsgTlStartGame CreateStartGame(InGameMessage ingameMsg)
     {
         TienLenMienBacMessage tlMsg = ingameMsg.TienLenMienBacMessage;
-        TienLenMienBacStartGame m59 = tlMsg.TienLenMienBacStartGame;
+        TienLenMienBacStartGame startGame = tlMsg.TienLenMienBacStartGame;
         // TimeLimit is in milliseconds and is truncated to whole seconds.
-        return CreateStartGameModel(m59.CurrentUserId, m59.TimeLimit / 1000, m59.ListCardIdList);
+        return CreateStartGameModel(startGame.CurrentUserId, startGame.TimeLimit / 1000, startGame.ListCardIdList);
     }
 
     protected MsgTlStartGame CreateStartGameModel(int userGotTurnId, int duration, IList<int> userHandCards)
