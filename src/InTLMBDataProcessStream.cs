@@ -67,8 +67,7 @@ public class InTLMBDataProcessStream : ISubStream
 
     protected virtual MsgTlStartGame CreateStartGame(InGameMessage ingameMsg)
     {
-        TienLenMienBacMessage tlMsg = ingameMsg.TienLenMienBacMessage;
-        TienLenMienBacStartGame startGame = tlMsg.TienLenMienBacStartGame;
+        TienLenMienBacStartGame startGame = ingameMsg.TienLenMienBacMessage.TienLenMienBacStartGame;
         // TimeLimit is in milliseconds and is truncated to whole seconds.
         return CreateStartGameModel(startGame.CurrentUserId, startGame.TimeLimit / 1000, startGame.ListCardIdList);
     }
