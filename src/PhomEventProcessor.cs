@@ -102,12 +102,12 @@ public class PhomEventProcessor : ISubMessageBroadCaster
                 messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnShowPhom (showPhomRes.UserShowId,
                                                                        showPhomRes.ListPhom));
 
-                PhomInGameDataModel dataModel4 = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as PhomInGameDataModel;
+                PhomInGameDataModel showPhomData = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as PhomInGameDataModel;
                 // ListInfos is only filled by the resync in case 19, so before a resync the melds
                 // shown are not cached.
-                if(dataModel4 != null && dataModel4.ListInfos != null)
+                if(showPhomData != null && showPhomData.ListInfos != null)
                 {
-                    foreach(var item in dataModel4.ListInfos)
+                    foreach(var item in showPhomData.ListInfos)
                     {
                         if(item.UserId == showPhomRes.UserShowId)
                         {
@@ -129,44 +129,44 @@ public class PhomEventProcessor : ISubMessageBroadCaster
             messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnEndGame());
             break;
         case 52:
-            MsgStart startRes52 = res.Model as MsgStart;
-            messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnRefreshHand(startRes52.ListCards, startRes52.ListPhom));
-            var dataModel52 = RoomController.Default.InGameDataOf<PhomInGameDataModel>();
-            if(dataModel52 != null)
+            MsgStart refreshHandRes = res.Model as MsgStart;
+            messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnRefreshHand(refreshHandRes.ListCards, refreshHandRes.ListPhom));
+            var reconnectData = RoomController.Default.InGameDataOf<PhomInGameDataModel>();
+            if(reconnectData != null)
             {
                 // The player's own hand of a hand in progress: the table opens on it again.
-                dataModel52.IsReconnect = true;
+                reconnectData.IsReconnect = true;
                 // The hand is copied, but the meld list is stored as the message's own object.
-                dataModel52.ListHandCards = new List<int>(startRes52.ListCards);
-                dataModel52.ListPhom = startRes52.ListPhom;
+                reconnectData.ListHandCards = new List<int>(refreshHandRes.ListCards);
+                reconnectData.ListPhom = refreshHandRes.ListPhom;
             }
             break;
         case 19:
-            MsgGamePlaying res19 = res.Model as MsgGamePlaying;
+            MsgGamePlaying gamePlayingRes = res.Model as MsgGamePlaying;
             // FirstHaId is passed through as-is.
-            messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnUpdateGameData(res19.RemainDuration, res19.GameDuration,
-                res19.RemainCard, res19.FirstHaId, res19.CurrentUserMoveId, res19.ListUserInfo));
+            messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnUpdateGameData(gamePlayingRes.RemainDuration, gamePlayingRes.GameDuration,
+                gamePlayingRes.RemainCard, gamePlayingRes.FirstHaId, gamePlayingRes.CurrentUserMoveId, gamePlayingRes.ListUserInfo));
             var dataModel = RoomController.Default.InGameDataOf<PhomInGameDataModel>();
             if(dataModel != null)
             {
                 dataModel.IsRoomPlaying = true;
-                dataModel.CurrentDuration = res19.RemainDuration;
-                dataModel.GameDuration = res19.GameDuration;
-                dataModel.UserGotTurnId = res19.CurrentUserMoveId;
-                dataModel.RemainCards = res19.RemainCard;
+                dataModel.CurrentDuration = gamePlayingRes.RemainDuration;
+                dataModel.GameDuration = gamePlayingRes.GameDuration;
+                dataModel.UserGotTurnId = gamePlayingRes.CurrentUserMoveId;
+                dataModel.RemainCards = gamePlayingRes.RemainCard;
                 // Replaces the whole cached player list, which also drops any melds cached earlier
                 // by case 41.
-                dataModel.ListInfos = new List<PhomUserInfo>(res19.ListUserInfo);
+                dataModel.ListInfos = new List<PhomUserInfo>(gamePlayingRes.ListUserInfo);
             }
             break;
         case 67:
-            MsgUpdateListAction res67 = res.Model as MsgUpdateListAction;
-            messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnUpdateListAction(res67.Actions));
-            var dataModel67 = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as PhomInGameDataModel;
-            if(dataModel67 != null)
+            MsgUpdateListAction listActionRes = res.Model as MsgUpdateListAction;
+            messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnUpdateListAction(listActionRes.Actions));
+            var listActionData = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as PhomInGameDataModel;
+            if(listActionData != null)
             {
                 // The action list is copied so later messages do not change the cached actions.
-                dataModel67.ListAction = new List<PhomListActionEx>(res67.Actions);
+                listActionData.ListAction = new List<PhomListActionEx>(listActionRes.Actions);
             }
             break;
         case 42:
