@@ -58,13 +58,13 @@ public class MaubinhEventProcessor : ISubMessageBroadCaster
                 // Only users already in the cached room list are updated; balance entries for
                 // users not in the list are ignored.
                 List<UserInRoomInfor> list = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InRoomInforData.ListUser;
-                var res49 = res.Model as MsgCheckMoney;
+                var checkMoneyRes = res.Model as MsgCheckMoney;
                 var profile = CoreFramework.Singleton.DefaultInstance<ProfileController>.Default;
                 for (int i = 0; i < list.Count; i++) {
                     UserInRoomInfor roomUser = list [i];
                     // The inner loop stops at the first matching entry, so when an id appears
                     // twice only its first amount is applied.
-                    foreach (var item in res49.CurrentDatas) {
+                    foreach (var item in checkMoneyRes.CurrentDatas) {
                         if (roomUser.UserId == item.UserId) {
                             // The local profile is updated before listeners run, so handlers that
                             // read the profile see the new balance.
@@ -83,32 +83,32 @@ public class MaubinhEventProcessor : ISubMessageBroadCaster
             }
             break;
         case 19:
-            MsgGamePlaying res19 = res.Model as MsgGamePlaying;
-            messageMgr.BroadcastEvent<IMaubinhGameUpdate> (x => x.OnUpdateGameData (res19.GameTimeRemained, 
-                                                               res19.GameDuration, res19.CurrentDatas));
+            MsgGamePlaying gamePlayingRes = res.Model as MsgGamePlaying;
+            messageMgr.BroadcastEvent<IMaubinhGameUpdate> (x => x.OnUpdateGameData (gamePlayingRes.GameTimeRemained, 
+                                                               gamePlayingRes.GameDuration, gamePlayingRes.CurrentDatas));
             // Listeners are notified before the cache is written; if the room holds another
             // game's model, only the broadcast happens.
             var dataModel = RoomController.Default.InGameDataOf<MaubinhInGameDataModel>();
             if (dataModel != null)
             {
                 dataModel.IsRoomPlaying = true;
-                dataModel.CurrentDuration = res19.GameTimeRemained;
-                dataModel.GameDuration = res19.GameDuration;
+                dataModel.CurrentDuration = gamePlayingRes.GameTimeRemained;
+                dataModel.GameDuration = gamePlayingRes.GameDuration;
                 // Copies the server list so the cache does not share the message's collection.
-                dataModel.ListDatas = new List<UserInMaubinhRoomCurrentData>(res19.CurrentDatas);
+                dataModel.ListDatas = new List<UserInMaubinhRoomCurrentData>(gamePlayingRes.CurrentDatas);
             }
             break;
         case 52:
             // Sub-command 52 reuses the MsgStart payload, but only its hand is read to refresh the
             // local hand.
-            MsgStart startRes52 = res.Model as MsgStart;
-            messageMgr.BroadcastEvent<IMaubinhGameUpdate>(x => x.OnRefreshHand(startRes52.HandInfo));
-            var dataModel10 = RoomController.Default.InGameDataOf<MaubinhInGameDataModel>();
-            if(dataModel10 != null)
+            MsgStart refreshHandRes = res.Model as MsgStart;
+            messageMgr.BroadcastEvent<IMaubinhGameUpdate>(x => x.OnRefreshHand(refreshHandRes.HandInfo));
+            var reconnectData = RoomController.Default.InGameDataOf<MaubinhInGameDataModel>();
+            if(reconnectData != null)
             {
                 // The player's own hand of a hand in progress: the table opens on it again.
-                dataModel10.IsReconnect = true;
-                dataModel10.UserHandInfo = startRes52.HandInfo;
+                reconnectData.IsReconnect = true;
+                reconnectData.UserHandInfo = refreshHandRes.HandInfo;
             }
             break;
         default:
