@@ -27,8 +27,8 @@ public class TLMNEventProcessor : ISubMessageBroadCaster
 		switch (intermediateResult.MessageSubCommand)
         {
             case SubGame.START:
-                    var startGAmeRes = (intermediateResult.Model as MsgTlStartGame);
-                    broadcaster.BroadcastEvent<ITLMNGameUpdate>(x => x.OnStartGame(startGAmeRes.UserGotTurnId, startGAmeRes.GameDuration, startGAmeRes.ListCards));
+                    var startGameRes = (intermediateResult.Model as MsgTlStartGame);
+                    broadcaster.BroadcastEvent<ITLMNGameUpdate>(x => x.OnStartGame(startGameRes.UserGotTurnId, startGameRes.GameDuration, startGameRes.ListCards));
                 break;
 
             case SubGame.MOVE:
@@ -38,9 +38,9 @@ public class TLMNEventProcessor : ISubMessageBroadCaster
                 break;
 
             case SubGame.SKIP:
-                    var skipEndRound = (intermediateResult.Model as MsgSkipTurn);
-                    broadcaster.BroadcastEvent<ITLMNGameUpdate>(x => x.OnPlayerSkipTurn(skipEndRound.UserSkipId, skipEndRound.IsEndOneRound));
-                    broadcaster.BroadcastEvent<ITLMNGameUpdate>(x => x.OnPlayerTurn(skipEndRound.UserNextMoveId, skipEndRound.IsEndOneRound));
+                    var skipRes = (intermediateResult.Model as MsgSkipTurn);
+                    broadcaster.BroadcastEvent<ITLMNGameUpdate>(x => x.OnPlayerSkipTurn(skipRes.UserSkipId, skipRes.IsEndOneRound));
+                    broadcaster.BroadcastEvent<ITLMNGameUpdate>(x => x.OnPlayerTurn(skipRes.UserNextMoveId, skipRes.IsEndOneRound));
                 break;
 
             case SubGame.END:
@@ -127,11 +127,11 @@ public class TLMNEventProcessor : ISubMessageBroadCaster
                 broadcaster.BroadcastEvent<ITLMNGameUpdate>(x => x.OnUpdateHandCards(updateHandCardsRes.CardIds));
 
                 // The player's own hand of a hand in progress: the table opens on it again.
-                var tlmnData1 = RoomController.Default.InGameDataOf<TLMNInGameDataModel>();
-                if (tlmnData1 != null)
+                var reconnectData = RoomController.Default.InGameDataOf<TLMNInGameDataModel>();
+                if (reconnectData != null)
                 {
-                    tlmnData1.IsReconnect = true;
-                    tlmnData1.PlayerHandCards = new List<int>(updateHandCardsRes.CardIds);
+                    reconnectData.IsReconnect = true;
+                    reconnectData.PlayerHandCards = new List<int>(updateHandCardsRes.CardIds);
                 }
                 break;
 
@@ -142,15 +142,15 @@ public class TLMNEventProcessor : ISubMessageBroadCaster
                 broadcaster.BroadcastEvent<ITLMNGameUpdate>(x => x.OnUpdateGameData(reUpdateGame.CurrentUserMovedId, reUpdateGame.GameTimeRemained, reUpdateGame.GameDuration, reUpdateGame.LastUserMovedId, reUpdateGame.LastPlayedCardIds));
 
                 // Room data of another game type is left untouched.
-                var tlmnData2 = RoomController.Default.InGameDataOf<TLMNInGameDataModel>();
-                if (tlmnData2 != null)
+                var tlmnData = RoomController.Default.InGameDataOf<TLMNInGameDataModel>();
+                if (tlmnData != null)
                 {
-                    tlmnData2.IsRoomPlaying = true;
-                    tlmnData2.CurrentDuration = reUpdateGame.GameTimeRemained;
-                    tlmnData2.GameDuration = reUpdateGame.GameDuration;
-                    tlmnData2.UserGotTurnId = reUpdateGame.CurrentUserMovedId;
-                    tlmnData2.PlayedUserId = reUpdateGame.LastUserMovedId;
-                    tlmnData2.PlayedCardIds = reUpdateGame.LastPlayedCardIds;
+                    tlmnData.IsRoomPlaying = true;
+                    tlmnData.CurrentDuration = reUpdateGame.GameTimeRemained;
+                    tlmnData.GameDuration = reUpdateGame.GameDuration;
+                    tlmnData.UserGotTurnId = reUpdateGame.CurrentUserMovedId;
+                    tlmnData.PlayedUserId = reUpdateGame.LastUserMovedId;
+                    tlmnData.PlayedCardIds = reUpdateGame.LastPlayedCardIds;
 
                 }
                 break;
