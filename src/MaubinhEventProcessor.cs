@@ -6,6 +6,7 @@ using MessageModel;
 using MessageUI.Maubinh;
 using MessageModel.MaubinhModel;
 using Google.ProtocolBuffers;
+using com.velretor.nplay.proto;
 /// <summary>
 /// Routes Maubinh sub-commands to IMaubinhGameUpdate listeners and mirrors resync data into the
 /// cached room state.
@@ -29,31 +30,31 @@ public class MaubinhEventProcessor : ISubMessageBroadCaster
         GameMessageDispatchResult res = result as GameMessageDispatchResult;
         bool isMessageProcessed = true;
         switch (res.MessageSubCommand) {
-        case 7:
+        case (int)InGameCommand.START_GAME:
             {
                 MsgStart startRes = res.Model as MsgStart;
                 messageMgr.BroadcastEvent<IMaubinhGameUpdate> (x => x.OnStartGame (startRes.HandInfo, startRes.GameDuration));
             }
             break;
-        case 30:
+        case (int)InGameCommand.CHECK_CARD:
             {
                 MsgMaubinhCheckCard checkCardRes = res.Model as MsgMaubinhCheckCard;
                 messageMgr.BroadcastEvent<IMaubinhGameUpdate> (x => x.OnUpdateHandType (checkCardRes.HandInfo));
             }
             break;
-        case 43:
+        case (int)InGameCommand.FINISH:
             {
                 MsgFinishTurn finishTurnRes = res.Model as MsgFinishTurn;
                 messageMgr.BroadcastEvent<IMaubinhGameUpdate> (x => x.OnUserFinishTurn (finishTurnRes.UserId, finishTurnRes.IsFinish));
             }
             break;
-        case 12:
+        case (int)InGameCommand.RESULT:
             {
                 MsgResult resultRes = res.Model as MsgResult;
                 messageMgr.BroadcastEvent<IMaubinhGameUpdate> (x => x.OnShowGameResult (resultRes.GameResults, resultRes.JackpotResults));
             }
             break;
-        case 49:
+        case (int)InGameCommand.CHECK_MONEY:
             {
                 // Only users already in the cached room list are updated; balance entries for
                 // users not in the list are ignored.
@@ -82,7 +83,7 @@ public class MaubinhEventProcessor : ISubMessageBroadCaster
                
             }
             break;
-        case 19:
+        case (int)InGameCommand.GAME_PLAYING:
             MsgGamePlaying gamePlayingRes = res.Model as MsgGamePlaying;
             messageMgr.BroadcastEvent<IMaubinhGameUpdate> (x => x.OnUpdateGameData (gamePlayingRes.GameTimeRemained, 
                                                                gamePlayingRes.GameDuration, gamePlayingRes.CurrentDatas));
@@ -98,7 +99,7 @@ public class MaubinhEventProcessor : ISubMessageBroadCaster
                 dataModel.ListDatas = new List<UserInMaubinhRoomCurrentData>(gamePlayingRes.CurrentDatas);
             }
             break;
-        case 52:
+        case (int)InGameCommand.DRAW_CARD:
             // Sub-command 52 reuses the MsgStart payload, but only its hand is read to refresh the
             // local hand.
             MsgStart refreshHandRes = res.Model as MsgStart;

@@ -6,6 +6,7 @@ using MessageModel;
 using MessageUI.Phom;
 using MessageModel.PhomModel;
 using Google.ProtocolBuffers;
+using com.velretor.nplay.proto;
 /// <summary>
 /// Routes Phom sub-commands to IPhomGameUpdate listeners and mirrors resync data into the cached
 /// room state.
@@ -24,7 +25,7 @@ public class PhomEventProcessor : ISubMessageBroadCaster
         GameMessageDispatchResult res = result as GameMessageDispatchResult;
         bool isMessageProcessed = true;
         switch (res.MessageSubCommand) {
-        case 7:
+        case (int)InGameCommand.START_GAME:
             {
                 MsgStart startRes = res.Model as MsgStart;
                 // Start is sent as three events in order: game start, then whose turn it is (never
@@ -35,7 +36,7 @@ public class PhomEventProcessor : ISubMessageBroadCaster
                 messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnUpdateCardRemain(startRes.RemainCards));
             }
             break;
-        case 28:
+        case (int)InGameCommand.GET_CARD:
             {
                 MsgGetCard getCardRes = res.Model as MsgGetCard;
                 messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnGetCard (getCardRes.UserGotCardId,
@@ -43,7 +44,7 @@ public class PhomEventProcessor : ISubMessageBroadCaster
                 messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnUpdateCardRemain(getCardRes.RemainCards));
             }
             break;
-        case 4:
+        case (int)InGameCommand.MOVE:
             {
                 MsgMove moveRes = res.Model as MsgMove;
                 // The move is sent before the turn change so the played card is shown before the
@@ -62,7 +63,7 @@ public class PhomEventProcessor : ISubMessageBroadCaster
                 }
             }
             break;
-        case 40:
+        case (int)InGameCommand.EAT_CARD:
             {
                 MsgEatCard eatCardRes = res.Model as MsgEatCard;
                 messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnPlayerEatCard (eatCardRes.UserEatCardId,
@@ -70,33 +71,33 @@ public class PhomEventProcessor : ISubMessageBroadCaster
                                                                         eatCardRes.ListPhomCreated));
             }
             break;
-        case 66:
+        case (int)InGameCommand.PHOM_TRANSFER_CARD:
             {
                 MsgTransferCard transferRes = res.Model as MsgTransferCard;
                 messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnCardPlayedTransfer (transferRes.FromUserId,
                                                                         transferRes.ToUserId, transferRes.CardTransferId));
             }
             break;
-        case 45:
+        case (int)InGameCommand.CHECK_PHOM:
             {
                 MsgCheckPhom checkRes = res.Model as MsgCheckPhom;
                 messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnCheckPhom (checkRes.IsPhom, checkRes.ListCheckPhom));
             }
             break;
-        case 44:
+        case (int)InGameCommand.RESET_PHOM:
             {
                 MsgResetPhom resetRes = res.Model as MsgResetPhom;
                 messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnResetPhom (resetRes.IsSuccess));
             }
             break;
-        case 39:
+        case (int)InGameCommand.ADD_CARD:
             {
                 MsgAddCards addCardRes = res.Model as MsgAddCards;
                 messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnAddCard (addCardRes.UserToAddId, addCardRes.CardAddedId,
                                                                       addCardRes.ListCardIdWillBeAdded));
             }
             break;
-        case 41:
+        case (int)InGameCommand.HA_PHOM:
             {
                 MsgShowPhom showPhomRes = res.Model as MsgShowPhom;
                 messageMgr.BroadcastEvent<IPhomGameUpdate> (x => x.OnShowPhom (showPhomRes.UserShowId,
@@ -119,7 +120,7 @@ public class PhomEventProcessor : ISubMessageBroadCaster
                 }
             }
             break;
-        case 43:
+        case (int)InGameCommand.FINISH:
             MsgFinish finishRes = res.Model as MsgFinish;
             // One OnShowResult event per player comes before the single OnEndGame, so listeners
             // have all results when the game ends.
@@ -128,7 +129,7 @@ public class PhomEventProcessor : ISubMessageBroadCaster
             }
             messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnEndGame());
             break;
-        case 52:
+        case (int)InGameCommand.DRAW_CARD:
             MsgStart refreshHandRes = res.Model as MsgStart;
             messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnRefreshHand(refreshHandRes.ListCards, refreshHandRes.ListPhom));
             var reconnectData = RoomController.Default.InGameDataOf<PhomInGameDataModel>();
@@ -141,7 +142,7 @@ public class PhomEventProcessor : ISubMessageBroadCaster
                 reconnectData.ListPhom = refreshHandRes.ListPhom;
             }
             break;
-        case 19:
+        case (int)InGameCommand.GAME_PLAYING:
             MsgGamePlaying gamePlayingRes = res.Model as MsgGamePlaying;
             // FirstHaId is passed through as-is.
             messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnUpdateGameData(gamePlayingRes.RemainDuration, gamePlayingRes.GameDuration,
@@ -159,7 +160,7 @@ public class PhomEventProcessor : ISubMessageBroadCaster
                 dataModel.ListInfos = new List<PhomUserInfo>(gamePlayingRes.ListUserInfo);
             }
             break;
-        case 67:
+        case (int)InGameCommand.PHOM_UPDATE_LIST_ACTION:
             MsgUpdateListAction listActionRes = res.Model as MsgUpdateListAction;
             messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnUpdateListAction(listActionRes.Actions));
             var listActionData = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as PhomInGameDataModel;
@@ -169,7 +170,7 @@ public class PhomEventProcessor : ISubMessageBroadCaster
                 listActionData.ListAction = new List<PhomListActionEx>(listActionRes.Actions);
             }
             break;
-        case 42:
+        case (int)InGameCommand.U2:
             MsgU resU = res.Model as MsgU;
             messageMgr.BroadcastEvent<IPhomGameUpdate>(x => x.OnPlayerGotU (resU.UserGotUId, 
                     resU.UserPlayedId, (int)GeneralFactory.ConvertPhomRank((PhomUResult)resU.PhomUResult)));
