@@ -24,7 +24,7 @@ public class BaicaoEventProcessor : ISubMessageBroadCaster
         switch ((InGameCommandEx)response.MessageSubCommand)
         {
             case InGameCommandEx.START_GAME:
-                MsgStart res = response.Model as MsgStart;
+                MsgStart start = response.Model as MsgStart;
                 // The model is only updated when the room holds Baicao data; listeners are still
                 // notified when it does not.
                 BaicaoInGameDataModel data = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as BaicaoInGameDataModel;
@@ -36,7 +36,7 @@ public class BaicaoEventProcessor : ISubMessageBroadCaster
                         // IsPlaying and cards, unknown ones are appended as received. With three
                         // stored players and a message for two of them plus one new, the list ends
                         // at four.
-                        foreach (UserInBaicaoRoomCurrentData dataUI in res.ListUser)
+                        foreach (UserInBaicaoRoomCurrentData dataUI in start.ListUser)
                         {
                             bool userFound = false;
                             for (int i = 0, count = data.ListDatas.Count; i < count; ++i)
@@ -64,36 +64,36 @@ public class BaicaoEventProcessor : ISubMessageBroadCaster
                     {
                         // With no list yet the message's players are taken as a whole; the list is
                         // copied but the player objects are shared.
-                        data.ListDatas = new List<UserInBaicaoRoomCurrentData>(res.ListUser);
+                        data.ListDatas = new List<UserInBaicaoRoomCurrentData>(start.ListUser);
                     }
                 }
                 eventMgr.BroadcastEvent<IBaicaoGameUpdate>(delegate(IBaicaoGameUpdate x)
                 {
-                    x.OnStartGame(res.ListUser, res.GameDuration, res.NumCard);
+                    x.OnStartGame(start.ListUser, start.GameDuration, start.NumCard);
                 }
                 );
                 break;
             case InGameCommandEx.SET_BET_MONEY:
-                MsgSetBetMoney res1 = response.Model as MsgSetBetMoney;
+                MsgSetBetMoney setBet = response.Model as MsgSetBetMoney;
                 // A refused bet leaves the model unchanged and only shows the server's text as a
                 // toast.
-                if (res1.IsSuccess)
+                if (setBet.IsSuccess)
                 {
-                    BaicaoInGameDataModel data1 = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as BaicaoInGameDataModel;
+                    BaicaoInGameDataModel betData = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as BaicaoInGameDataModel;
                     // Bets arriving before any player list exists are not stored, though listeners
                     // still get them.
-                    if (data1 != null
-                        && data1.ListDatas != null
+                    if (betData != null
+                        && betData.ListDatas != null
                         )
                     {
                         bool userFound = false;
-                        for(int i = 0, count = data1.ListDatas.Count; i < count; ++i)
+                        for(int i = 0, count = betData.ListDatas.Count; i < count; ++i)
                         {
-                            UserInBaicaoRoomCurrentData lUI = data1.ListDatas[i];
-                            if (lUI.UserId == res1.UserId)
+                            UserInBaicaoRoomCurrentData lUI = betData.ListDatas[i];
+                            if (lUI.UserId == setBet.UserId)
                             {
                                 userFound = true;
-                                lUI.BetMoney = res1.Money;
+                                lUI.BetMoney = setBet.Money;
                                 break;
                             }
                         }
@@ -101,16 +101,16 @@ public class BaicaoEventProcessor : ISubMessageBroadCaster
                         {
                             // A bet from an unknown player creates an entry holding only the id
                             // and bet.
-                            data1.ListDatas.Add(new UserInBaicaoRoomCurrentData()
+                            betData.ListDatas.Add(new UserInBaicaoRoomCurrentData()
                             {
-                                UserId = res1.UserId,
-                                BetMoney = res1.Money
+                                UserId = setBet.UserId,
+                                BetMoney = setBet.Money
                             });
                         }
                     }
                     eventMgr.BroadcastEvent<IBaicaoGameUpdate>((IBaicaoGameUpdate x) =>
                     {
-                        x.OnUpdateBetMoney(res1.UserId, res1.Money);
+                        x.OnUpdateBetMoney(setBet.UserId, setBet.Money);
                     }
                     );
                 }
@@ -118,64 +118,64 @@ public class BaicaoEventProcessor : ISubMessageBroadCaster
                 {
                     eventMgr.BroadcastEvent<MessageShared.IServerPushNotification>((MessageShared.IServerPushNotification x) =>
                     {
-                        x.OnPushToastMessage(res1.Message);
+                        x.OnPushToastMessage(setBet.Message);
                     }
                     );
                 }
                 break;
             case InGameCommandEx.MOVE:
-                MsgRevealCard res2 = response.Model as MsgRevealCard;
+                MsgRevealCard reveal = response.Model as MsgRevealCard;
                 eventMgr.BroadcastEvent<IBaicaoGameUpdate>((IBaicaoGameUpdate x) =>
                 {
-                    x.OnShowCard(res2.UserId, res2.CardRevealIds);
+                    x.OnShowCard(reveal.UserId, reveal.CardRevealIds);
                 }
                 );
                 break;
             case InGameCommandEx.RESULT:
-                MsgResult res3 = response.Model as MsgResult;
+                MsgResult playerResult = response.Model as MsgResult;
                 eventMgr.BroadcastEvent<IBaicaoGameUpdate>((IBaicaoGameUpdate x) =>
                 {
-                    x.OnShowPlayerResult(res3.UserId, res3.ResultMessage);
+                    x.OnShowPlayerResult(playerResult.UserId, playerResult.ResultMessage);
                 }
                 );
                 break;
             case InGameCommandEx.STOP_GAME:
-                MsgGameResult res4 = response.Model as MsgGameResult;
+                MsgGameResult gameResult = response.Model as MsgGameResult;
                 eventMgr.BroadcastEvent<IBaicaoGameUpdate>((IBaicaoGameUpdate x) =>
                 {
-                    x.OnShowGameResult(res4.ListResults);
+                    x.OnShowGameResult(gameResult.ListResults);
                 }
                 );
                 break;
             case InGameCommandEx.GAME_PLAYING:
-                MsgGamePlaying res5 = response.Model as MsgGamePlaying;
+                MsgGamePlaying gamePlaying = response.Model as MsgGamePlaying;
                 // Listeners are notified before the model is updated, so a handler reading
                 // InGameData here sees the state from before this message.
                 eventMgr.BroadcastEvent<IBaicaoGameUpdate>((IBaicaoGameUpdate x) =>
                 {
-                    x.OnUpdateGameData(res5.GameTimeRemained, res5.GameDuration, res5.CurrentDatas);
+                    x.OnUpdateGameData(gamePlaying.GameTimeRemained, gamePlaying.GameDuration, gamePlaying.CurrentDatas);
                 }
                 );
-                BaicaoInGameDataModel data2 = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as BaicaoInGameDataModel;
-                if (data2 != null)
+                BaicaoInGameDataModel playingData = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as BaicaoInGameDataModel;
+                if (playingData != null)
                 {
                     // Receiving the current game state marks the room as playing; this case never
                     // sets it back.
-                    data2.IsRoomPlaying = true;
+                    playingData.IsRoomPlaying = true;
                     // The player itself among those playing comes back to its hand, not to watch it.
-                    data2.IsReconnect = res5.CurrentDatas.Exists(x => x.IsPlaying && x.UserId == CoreFramework.Singleton.DefaultInstance<ProfileController>.Default.Profile.UserId);
+                    playingData.IsReconnect = gamePlaying.CurrentDatas.Exists(x => x.IsPlaying && x.UserId == CoreFramework.Singleton.DefaultInstance<ProfileController>.Default.Profile.UserId);
                     // CurrentDuration takes the time still remaining, while GameDuration keeps the
                     // full length.
-                    data2.CurrentDuration = res5.GameTimeRemained;
-                    data2.GameDuration = res5.GameDuration;
-                    if (data2.ListDatas != null)
+                    playingData.CurrentDuration = gamePlaying.GameTimeRemained;
+                    playingData.GameDuration = gamePlaying.GameDuration;
+                    if (playingData.ListDatas != null)
                     {
-                        foreach (UserInBaicaoRoomCurrentData dataUI in res5.CurrentDatas)
+                        foreach (UserInBaicaoRoomCurrentData dataUI in gamePlaying.CurrentDatas)
                         {
                             bool userFound = false;
-                            for (int i = 0, count = data2.ListDatas.Count; i < count; ++i)
+                            for (int i = 0, count = playingData.ListDatas.Count; i < count; ++i)
                             {
-                                UserInBaicaoRoomCurrentData lUI = data2.ListDatas[i];
+                                UserInBaicaoRoomCurrentData lUI = playingData.ListDatas[i];
                                 if (lUI.UserId == dataUI.UserId)
                                 {
                                     userFound = true;
@@ -186,22 +186,22 @@ public class BaicaoEventProcessor : ISubMessageBroadCaster
                             }
                             if (!userFound)
                             {
-                                data2.ListDatas.Add(dataUI);
+                                playingData.ListDatas.Add(dataUI);
                             }
                         }
                     }
                     else
                     {
-                        data2.ListDatas = new List<UserInBaicaoRoomCurrentData>(res5.CurrentDatas);
+                        playingData.ListDatas = new List<UserInBaicaoRoomCurrentData>(gamePlaying.CurrentDatas);
                     }
                 }
                 break;
             case InGameCommandEx.JOIN_GAME_SUCCESS:
-                MsgJoinRoom res6 = response.Model as MsgJoinRoom;
+                MsgJoinRoom joinRoom = response.Model as MsgJoinRoom;
                 // Listeners get the bets before the model is merged, as with GAME_PLAYING.
                 eventMgr.BroadcastEvent<IBaicaoGameUpdate>((IBaicaoGameUpdate x) =>
                 {
-                    x.OnUpdateUsersBetMoney(res6.CurrentDatas);
+                    x.OnUpdateUsersBetMoney(joinRoom.CurrentDatas);
                 }
                 );
                 // Joining a table is where the room's Ba cây data starts (the room may still hold another game's).
@@ -209,17 +209,17 @@ public class BaicaoEventProcessor : ISubMessageBroadCaster
                 {
                     CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData = new BaicaoInGameDataModel() { GameId = GameId.BAICAO };
                 }
-                BaicaoInGameDataModel data3 = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as BaicaoInGameDataModel;
-                if (data3 != null)
+                BaicaoInGameDataModel joinData = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as BaicaoInGameDataModel;
+                if (joinData != null)
                 {
-                    if (data3.ListDatas != null)
+                    if (joinData.ListDatas != null)
                     {
-                        foreach (UserInBaicaoRoomCurrentData dataUI in res6.CurrentDatas)
+                        foreach (UserInBaicaoRoomCurrentData dataUI in joinRoom.CurrentDatas)
                         {
                             bool userFound = false;
-                            for (int i = 0, count = data3.ListDatas.Count; i < count; ++i)
+                            for (int i = 0, count = joinData.ListDatas.Count; i < count; ++i)
                             {
-                                UserInBaicaoRoomCurrentData lUI = data3.ListDatas[i];
+                                UserInBaicaoRoomCurrentData lUI = joinData.ListDatas[i];
                                 if (lUI.UserId == dataUI.UserId)
                                 {
                                     userFound = true;
@@ -231,13 +231,13 @@ public class BaicaoEventProcessor : ISubMessageBroadCaster
                             }
                             if (!userFound)
                             {
-                                data3.ListDatas.Add(dataUI);
+                                joinData.ListDatas.Add(dataUI);
                             }
                         }
                     }
                     else
                     {
-                        data3.ListDatas = new List<UserInBaicaoRoomCurrentData>(res6.CurrentDatas);
+                        joinData.ListDatas = new List<UserInBaicaoRoomCurrentData>(joinRoom.CurrentDatas);
                     }
                 }
                 break;
