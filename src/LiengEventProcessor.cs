@@ -21,32 +21,32 @@ public class LiengEventProcessor : ISubMessageBroadCaster
         switch ((InGameCommandEx)response.MessageSubCommand)
         {
             case InGameCommandEx.START_GAME:
-                MsgStart res = response.Model as MsgStart;
+                MsgStart start = response.Model as MsgStart;
                 eventMgr.BroadcastEvent<ILiengGameUpdate>(delegate(ILiengGameUpdate x)
                 {
-                    x.OnStartGame(res.ListUser, res.GameDuration);
+                    x.OnStartGame(start.ListUser, start.GameDuration);
                 }
                 );
                 break;
             case InGameCommandEx.LIENG_COMMAND:
                 // A direct cast, unlike the others: a model that is not MsgLiengBase throws
                 // instead of giving null.
-                MsgLiengBase res1 = (MsgLiengBase)response.Model;
-                OnHandleLiengCommand(res1.Command, response);
+                MsgLiengBase liengMsg = (MsgLiengBase)response.Model;
+                OnHandleLiengCommand(liengMsg.Command, response);
                 break;
             case InGameCommandEx.JOIN_GAME_SUCCESS:
-                MsgJoinRoom res2 = response.Model as MsgJoinRoom;
+                MsgJoinRoom joinRoom = response.Model as MsgJoinRoom;
                 RoomController roomCtrl = CoreFramework.Singleton.DefaultInstance<RoomController>.Default;
                 List<UserInRoomInfor> usersInRoom = roomCtrl.InRoomInforData.ListUser;
                 // Only users already in the room list get a seat; positions for ids not in that
                 // list are ignored.
                 foreach (UserInRoomInfor usr in usersInRoom)
                 {
-                    foreach (LiengUserInRoomInfo usr2 in res2.UserInfos)
+                    foreach (LiengUserInRoomInfo seat in joinRoom.UserInfos)
                     {
-                        if (usr.UserId == usr2.UserId)
+                        if (usr.UserId == seat.UserId)
                         {
-                            usr.SeatNumber = usr2.Position;
+                            usr.SeatNumber = seat.Position;
                             break;
                         }
                     }
@@ -71,14 +71,14 @@ public class LiengEventProcessor : ISubMessageBroadCaster
                 );
                 // Users is replaced outright, not merged as in Baicao, so players missing from the
                 // message disappear from the model.
-                LiengInGameDataModel data2 = RoomController.Default.InGameDataOf<LiengInGameDataModel>();
-                if (data2 != null)
+                LiengInGameDataModel playingData = RoomController.Default.InGameDataOf<LiengInGameDataModel>();
+                if (playingData != null)
                 {
-                    data2.IsRoomPlaying = true;
-                    data2.Users = new List<LiengUserInRoomInfo>(gamePlaying.UserInfos);
-                    data2.CurrentDuration = gamePlaying.GameTimeRemained;
-                    data2.GameDuration = gamePlaying.GameDuration;
-                    data2.UserGotTurnId = gamePlaying.UserGotTurnId;
+                    playingData.IsRoomPlaying = true;
+                    playingData.Users = new List<LiengUserInRoomInfo>(gamePlaying.UserInfos);
+                    playingData.CurrentDuration = gamePlaying.GameTimeRemained;
+                    playingData.GameDuration = gamePlaying.GameDuration;
+                    playingData.UserGotTurnId = gamePlaying.UserGotTurnId;
                 }
                 break;
             case InGameCommandEx.DRAW_CARD:
@@ -95,19 +95,19 @@ public class LiengEventProcessor : ISubMessageBroadCaster
                     x.OnReconnected(rec.Actions, EnumLiengTypeEx.NONE);
                 }
                 );
-                LiengInGameDataModel data3 = RoomController.Default.InGameDataOf<LiengInGameDataModel>();
-                if (data3 != null)
+                LiengInGameDataModel reconnectData = RoomController.Default.InGameDataOf<LiengInGameDataModel>();
+                if (reconnectData != null)
                 {
                     // The player's own hand of a hand in progress: the table opens on it again.
-                    data3.IsReconnect = true;
-                    data3.Users = new List<LiengUserInRoomInfo>(rec.UserInfos);
-                    data3.CurrentDuration = rec.GameTimeRemained;
-                    data3.GameDuration = rec.GameDuration;
-                    data3.UserGotTurnId = rec.UserGotTurnId;
+                    reconnectData.IsReconnect = true;
+                    reconnectData.Users = new List<LiengUserInRoomInfo>(rec.UserInfos);
+                    reconnectData.CurrentDuration = rec.GameTimeRemained;
+                    reconnectData.GameDuration = rec.GameDuration;
+                    reconnectData.UserGotTurnId = rec.UserGotTurnId;
                     
                     // Actions are kept only while the local user holds the turn; for anyone else
                     // the stored list is emptied.
-                    data3.Actions = CoreFramework.Singleton.DefaultInstance<ProfileController>.Default.IsUser(rec.UserGotTurnId) ?
+                    reconnectData.Actions = CoreFramework.Singleton.DefaultInstance<ProfileController>.Default.IsUser(rec.UserGotTurnId) ?
                         new List<LiengGameAction>(rec.Actions) :
                         new List<LiengGameAction>();
                 }
@@ -147,14 +147,14 @@ public class LiengEventProcessor : ISubMessageBroadCaster
                 {
                     x.OnHandValidate(eval.UserId, eval.HandType, eval.Description);
                 });
-                LiengInGameDataModel data1 = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as LiengInGameDataModel;
+                LiengInGameDataModel evalData = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as LiengInGameDataModel;
                 // Only the local user's hand type is stored; other players' evaluations go to
                 // listeners only.
-                if (data1 != null
+                if (evalData != null
                     && CoreFramework.Singleton.DefaultInstance<ProfileController>.Default.IsUser(eval.UserId)
                     )
                 {
-                    data1.HandType = eval.HandType;
+                    evalData.HandType = eval.HandType;
                 }
                 break;
             case LiengCommandEx.LIENG_NEXT_TURN:
@@ -178,31 +178,31 @@ public class LiengEventProcessor : ISubMessageBroadCaster
             case LiengCommandEx.LIENG_RAISE_1_2:
             case LiengCommandEx.LIENG_RAISE_1_4:
             case LiengCommandEx.LIENG_RAISE_x_2:
-                MsgLiengActionInfo act1 = result.Model as MsgLiengActionInfo;
+                MsgLiengActionInfo bet = result.Model as MsgLiengActionInfo;
                 eventMgr.BroadcastEvent<ILiengGameUpdate>(delegate (ILiengGameUpdate x)
                 {
-                    x.OnAction(act1.UserId, act1.Description, act1.TotalMoney, act1.Money);
+                    x.OnAction(bet.UserId, bet.Description, bet.TotalMoney, bet.Money);
                 });
                 break;
             case LiengCommandEx.LIENG_ALL_IN:
-                MsgLiengActionInfo act2 = result.Model as MsgLiengActionInfo;
+                MsgLiengActionInfo allIn = result.Model as MsgLiengActionInfo;
                 eventMgr.BroadcastEvent<ILiengGameUpdate>(delegate (ILiengGameUpdate x)
                 {
-                    x.OnActionAllIn(act2.UserId, act2.Description, act2.TotalMoney, act2.Money);
+                    x.OnActionAllIn(allIn.UserId, allIn.Description, allIn.TotalMoney, allIn.Money);
                 });
                 break;
             case LiengCommandEx.LIENG_FOLD:
-                MsgLiengActionInfo act3 = result.Model as MsgLiengActionInfo;
+                MsgLiengActionInfo fold = result.Model as MsgLiengActionInfo;
                 eventMgr.BroadcastEvent<ILiengGameUpdate>(delegate (ILiengGameUpdate x)
                 {
-                    x.OnFold(act3.UserId, act3.Description, act3.TotalMoney, act3.Money);
+                    x.OnFold(fold.UserId, fold.Description, fold.TotalMoney, fold.Money);
                 });
                 break;
             case LiengCommandEx.LIENG_SKIP_TURN:
-                MsgLiengActionInfo act4 = result.Model as MsgLiengActionInfo;
+                MsgLiengActionInfo skip = result.Model as MsgLiengActionInfo;
                 eventMgr.BroadcastEvent<ILiengGameUpdate>(delegate (ILiengGameUpdate x)
                 {
-                    x.OnSkipTurn(act4.UserId, act4.Description, act4.TotalMoney, act4.Money);
+                    x.OnSkipTurn(skip.UserId, skip.Description, skip.TotalMoney, skip.Money);
                 });
                 break;
             case LiengCommandEx.LIENG_SHOW_UPDATE_MONEY:
@@ -235,10 +235,10 @@ public class LiengEventProcessor : ISubMessageBroadCaster
                 // one.
                 foreach(LiengResultInfo info in liengResult.Results)
                 {
-                    UserInRoomInfor user1 = roomCtrl.GetUserWithId(info.UserId);
-                    if(user1 != null)
+                    UserInRoomInfor roomUser = roomCtrl.GetUserWithId(info.UserId);
+                    if(roomUser != null)
                     {
-                        user1.Money = info.TotalMoney;
+                        roomUser.Money = info.TotalMoney;
                     }
                     if (CoreFramework.Singleton.DefaultInstance<ProfileController>.Default.IsUser(info.UserId))
                     {
