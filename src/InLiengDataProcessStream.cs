@@ -20,10 +20,10 @@ public class InLiengDataProcessStream : ISubStream
         {
             case InGameCommand.START_GAME:
                 LiengStartGame startGame = msg.LiengMessage.LiengStartGame;
-                var userHands1 = new List<LiengUserHandInfo>(startGame.PlayerCount);
+                var userHands = new List<LiengUserHandInfo>(startGame.PlayerCount);
                 foreach (var userHand in startGame.PlayerList)
                 {
-                    userHands1.Add(new LiengUserHandInfo
+                    userHands.Add(new LiengUserHandInfo
                     {
                         UserId = userHand.UserId,
                         IsPlaying = userHand.IsPlay,
@@ -33,12 +33,12 @@ public class InLiengDataProcessStream : ISubStream
                 model = new MsgStart
                 {
                     GameDuration = startGame.TimeLimit,
-                    ListUser = userHands1
+                    ListUser = userHands
                 };
                 break;
             case InGameCommand.JOIN_GAME_SUCCESS:
                 LiengJoinRoomSuccess joinRoom = msg.LiengMessage.LiengJoinRoomSuccess;
-                var userInRoom1 = new List<LiengUserInRoomInfo>(joinRoom.ListPlayerCount);
+                var usersInRoom = new List<LiengUserInRoomInfo>(joinRoom.ListPlayerCount);
                 foreach (var userInRoom in joinRoom.ListPlayerList)
                 {
                     LiengUserInRoomInfo user = new LiengUserInRoomInfo
@@ -46,11 +46,11 @@ public class InLiengDataProcessStream : ISubStream
                         UserId = userInRoom.UserId,
                         Position = userInRoom.Position,
                     };
-                    userInRoom1.Add(user);
+                    usersInRoom.Add(user);
                 }
                 model = new MsgJoinRoom
                 {
-                    UserInfos = userInRoom1
+                    UserInfos = usersInRoom
                 };
                 break;
             case InGameCommand.GAME_PLAYING:
@@ -97,9 +97,9 @@ public class InLiengDataProcessStream : ISubStream
                     userInfos.Add(user);
                 }
                 List<LiengGameAction> actions = new List<LiengGameAction>(reconnect.ActionCount);
-                foreach (var res in reconnect.ActionList)
+                foreach (var actionValue in reconnect.ActionList)
                 {
-                    actions.Add((LiengGameAction)res);
+                    actions.Add((LiengGameAction)actionValue);
                 };
                 int time = reconnect.TimeLimit;
                 model = new MsgReconnect
@@ -141,9 +141,9 @@ public class InLiengDataProcessStream : ISubStream
             case LiengCommand.LIENG_NEXT_TURN:
                 LiengNextTurn nextTurn = liengMsg.LiengNextTurn;
                 List<LiengGameAction> actions = new List<LiengGameAction>(nextTurn.ActionCount);
-                foreach (var res in nextTurn.ActionList)
+                foreach (var actionValue in nextTurn.ActionList)
                 {
-                    actions.Add((LiengGameAction)res);
+                    actions.Add((LiengGameAction)actionValue);
                 };
                 model = new MsgLiengTurnInfo
                 {
@@ -197,7 +197,7 @@ public class InLiengDataProcessStream : ISubStream
                 var results = new List<LiengResultInfo>(result.ResultLiengPlayerCount);
                 foreach (var player in result.ResultLiengPlayerList)
                 {
-                    var res = new LiengResultInfo
+                    var resultInfo = new LiengResultInfo
                     {
                         UserId = player.UserId,
                         ListCards = new List<int>(player.HoldCardList),
@@ -208,7 +208,7 @@ public class InLiengDataProcessStream : ISubStream
                         TotalMoney = player.TotalMoney,
                         Rank = (RankType)player.RankPlayer
                     };
-                    results.Add(res);
+                    results.Add(resultInfo);
                 }
                 model = new MsgResult
                 {
