@@ -95,11 +95,11 @@ public class InXitoDataProcessStream : ISubStream
 
                 // TimeLimit comes in milliseconds and is turned into whole seconds by integer
                 // division, for example 15500 becomes 15.
-                var gameTimeRemain = reconnect.TimeLimit / 1000;
+                var gameDuration = reconnect.TimeLimit / 1000;
                 model = new MsgGamePlaying()
                 {
-                    GameDuration = gameTimeRemain,
-                    GameTimeRemained = gameTimeRemain - reconnect.TimeRemain,
+                    GameDuration = gameDuration,
+                    GameTimeRemained = gameDuration - reconnect.TimeRemain,
                     UserGotTurnId = reconnect.CurrentUserId,
                     UserInfos = playersInRoom
                 };
@@ -133,11 +133,11 @@ public class InXitoDataProcessStream : ISubStream
                     actions.Add((XitoGameAction)action);
                 }
 
-                var gameTimeRemainReal = reconnectReal.TimeLimit / 1000;
+                var gameDurationReal = reconnectReal.TimeLimit / 1000;
                 model = new MsgReconnect()
                 {
-                    GameDuration = gameTimeRemainReal,
-                    GameTimeRemained = gameTimeRemainReal - reconnectReal.TimeRemain,
+                    GameDuration = gameDurationReal,
+                    GameTimeRemained = gameDurationReal - reconnectReal.TimeRemain,
                     UserGotTurnId = reconnectReal.CurrentUserId,
                     UserInfos = realPlayersInRoom,
                     Actions = actions
