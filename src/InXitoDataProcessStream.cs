@@ -74,11 +74,11 @@ public class InXitoDataProcessStream : ISubStream
 
                 break;
             case InGameCommand.GAME_PLAYING:
-                // Despite the variable name, this handles GAME_PLAYING; the real reconnect payload
+                // This handles GAME_PLAYING; the real reconnect payload
                 // arrives under DRAW_CARD below.
-                XiToGamePlaying reconnect = inGameMsg.XiToMessage.XiToPlaying;
-                List<XitoUserInRoomInfo> playersInRoom = new List<XitoUserInRoomInfo>(reconnect.ListPlayerCount);
-                foreach (var player in reconnect.ListPlayerList)
+                XiToGamePlaying gamePlaying = inGameMsg.XiToMessage.XiToPlaying;
+                List<XitoUserInRoomInfo> playersInRoom = new List<XitoUserInRoomInfo>(gamePlaying.ListPlayerCount);
+                foreach (var player in gamePlaying.ListPlayerList)
                 {
                     XitoUserInRoomInfo userInRoomInfo = new XitoUserInRoomInfo()
                     {
@@ -95,12 +95,12 @@ public class InXitoDataProcessStream : ISubStream
 
                 // TimeLimit comes in milliseconds and is turned into whole seconds by integer
                 // division, for example 15500 becomes 15.
-                var gameDuration = reconnect.TimeLimit / 1000;
+                var gameDuration = gamePlaying.TimeLimit / 1000;
                 model = new MsgGamePlaying()
                 {
                     GameDuration = gameDuration,
-                    GameTimeRemained = gameDuration - reconnect.TimeRemain,
-                    UserGotTurnId = reconnect.CurrentUserId,
+                    GameTimeRemained = gameDuration - gamePlaying.TimeRemain,
+                    UserGotTurnId = gamePlaying.CurrentUserId,
                     UserInfos = playersInRoom
                 };
 
