@@ -21,7 +21,7 @@ public class InXitoDataProcessStream : ISubStream
     /// </summary>
     public bool Process(out object[] reData, params object[] args)
     {
-        bool res = true;
+        bool handled = true;
 
         InGameMessage inGameMsg = args[0] as InGameMessage;
         IMessageBaseModel model = null;
@@ -152,7 +152,7 @@ public class InXitoDataProcessStream : ISubStream
             default:
                 // Unknown commands still yield a one-element array with a null model; callers must
                 // check the returned flag.
-                res = false;
+                handled = false;
                 break;
         }
 
@@ -161,7 +161,7 @@ public class InXitoDataProcessStream : ISubStream
                 model
         };
 
-        return res;
+        return handled;
     }
 
     /// <summary>
