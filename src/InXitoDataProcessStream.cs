@@ -230,7 +230,7 @@ public class InXitoDataProcessStream : ISubStream
                 {
                     // The action is cast through int, which assumes the proto and app enums share
                     // numeric values.
-                    actions.Add((XitoGameAction)((int)action));
+                    actions.Add((XitoGameAction)action);
                 }
 
                 model = new MsgXitoTurnInfo()
