@@ -188,8 +188,8 @@ namespace Assets.Scripts.View.Scene.SicboScene
 
         public void OnSicboResultInfo(MsgSicboResultAndDetai info)
         {
-            MsgSicboResult data = info.Result;
-            MsgSciboDetail data2 = info.Detail;
+            MsgSicboResult result = info.Result;
+            MsgSciboDetail detail = info.Detail;
 
             // Reads info.Result and info.Detail directly, so a message missing either part throws
             // here before any field is updated.
@@ -198,23 +198,23 @@ namespace Assets.Scripts.View.Scene.SicboScene
             // The session comes from the detail part, not the result part.
             // ShowGoldEffectAtResultState compares it with DetailModel.Session.
             ResultModel.Session = info.Detail.Session;
-            ResultModel.Status = data.Status;
-            ResultModel.RefundNCoin = data.RefundNCoin;
-            ResultModel.WinNCoin = data.WinNCoin;
+            ResultModel.Status = result.Status;
+            ResultModel.RefundNCoin = result.RefundNCoin;
+            ResultModel.WinNCoin = result.WinNCoin;
             if(ResultModel.Point == null)
             {
-                ResultModel.Point = new List<int>(data.Point);
+                ResultModel.Point = new List<int>(result.Point);
             }
             else
             {
                 ResultModel.Point.Clear();
-                ResultModel.Point.AddRange(data.Point);
+                ResultModel.Point.AddRange(result.Point);
             }
             
             // Only the two pot totals are copied from the detail part here. The other DetailModel
             // fields keep their earlier values.
-            DetailModel.TotalNCoinMax = data2.TotalNCoinMax;
-            DetailModel.TotalNCoinMin = data2.TotalNCoinMin;
+            DetailModel.TotalNCoinMax = detail.TotalNCoinMax;
+            DetailModel.TotalNCoinMin = detail.TotalNCoinMin;
         }
 
         public void OnSicboRuleInfo(MsgSicboRule data)
