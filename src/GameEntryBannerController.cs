@@ -175,17 +175,17 @@ public class GameEntryBannerController : MonoBehaviour
 
 	private void _RefreshIndicators()
 	{
-		int num = ((mPictureLinks != null) ? mPictureLinks.Length : 0);
-		int num2 = mIndicators.Length;
-		for (int i = 0; i < num; i++)
+		int countPicture = ((mPictureLinks != null) ? mPictureLinks.Length : 0);
+		int countIndicator = mIndicators.Length;
+		for (int i = 0; i < countPicture; i++)
 		{
-			if (i < num2)
+			if (i < countIndicator)
 			{
 				mIndicators[i].gameObject.SetActive(true);
 				mIndicators[i].sprite = ((i == mCurPictureLink) ? mIndicatorActive : mIndicatorDeactive);
 			}
 		}
-		for (int j = num; j < num2; j++)
+		for (int j = countPicture; j < countIndicator; j++)
 		{
 			mIndicators[j].gameObject.SetActive(false);
 		}
