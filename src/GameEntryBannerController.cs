@@ -84,9 +84,9 @@ public class GameEntryBannerController : MonoBehaviour
 			}
 			if (Input.GetMouseButton(0))
 			{
-				Vector2 localPoint2;
-				RectTransformUtility.ScreenPointToLocalPointInRectangle(position: Input.mousePosition, rect: mMainImageRect, cam: GetComponentInParent<Canvas>().worldCamera, localPoint: out localPoint2);
-				mCurPos = Rect.PointToNormalized(mMainImageRect.rect, localPoint2);
+				Vector2 localPoint;
+				RectTransformUtility.ScreenPointToLocalPointInRectangle(position: Input.mousePosition, rect: mMainImageRect, cam: GetComponentInParent<Canvas>().worldCamera, localPoint: out localPoint);
+				mCurPos = Rect.PointToNormalized(mMainImageRect.rect, localPoint);
 				// A swipe needs to move 0.3 of the image width. A swipe right shows the previous
 				// picture and a swipe left shows the next. Each swipe changes the page only once,
 				// and the auto timer restarts.
