@@ -43,23 +43,23 @@ public class FriendZoneTabController : BaseTabController
 
 	private void SetTabItemListener()
 	{
-		Button component = _friendZoneFriendTabItem.GetComponent<Button>();
+		Button friendButton = _friendZoneFriendTabItem.GetComponent<Button>();
 		// Existing listeners are removed so that re-initialising doesn't stack duplicate click
 		// handlers.
-		component.onClick.RemoveAllListeners();
-		component.onClick.AddListener(delegate
+		friendButton.onClick.RemoveAllListeners();
+		friendButton.onClick.AddListener(delegate
 		{
 			OnTabItemClick(0);
 		});
-		Button component2 = _friendZoneFollowTabItem.GetComponent<Button>();
-		component2.onClick.RemoveAllListeners();
-		component2.onClick.AddListener(delegate
+		Button followButton = _friendZoneFollowTabItem.GetComponent<Button>();
+		followButton.onClick.RemoveAllListeners();
+		followButton.onClick.AddListener(delegate
 		{
 			OnTabItemClick(1);
 		});
-		Button component3 = _friendZoneFriendReuqestTabItem.GetComponent<Button>();
-		component3.onClick.RemoveAllListeners();
-		component3.onClick.AddListener(delegate
+		Button requestButton = _friendZoneFriendReuqestTabItem.GetComponent<Button>();
+		requestButton.onClick.RemoveAllListeners();
+		requestButton.onClick.AddListener(delegate
 		{
 			OnTabItemClick(2);
 		});
