@@ -33,7 +33,7 @@ public class XitoEventProcessor : ISubMessageBroadCaster
                 {
                     // Every Xito sub-command shares this one message id. The actual action is
                     // taken from the model's Command field and handled separately.
-                    var command = (XiToCommandEx)((MessageModel.XitoModel.MsgXitoBase)msg.Model).Command;
+                    var command = ((MessageModel.XitoModel.MsgXitoBase)msg.Model).Command;
                     OnHandleXitoCommand(command, msg);
                     break;
                 }
