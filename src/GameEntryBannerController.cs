@@ -84,9 +84,9 @@ public class GameEntryBannerController : MonoBehaviour
 			}
 			if (Input.GetMouseButton(0))
 			{
-				Vector2 localPoint2;
-				RectTransformUtility.ScreenPointToLocalPointInRectangle(position: Input.mousePosition, rect: mMainImageRect, cam: GetComponentInParent<Canvas>().worldCamera, localPoint: out localPoint2);
-				mCurPos = Rect.PointToNormalized(mMainImageRect.rect, localPoint2);
+				Vector2 localPoint;
+				RectTransformUtility.ScreenPointToLocalPointInRectangle(position: Input.mousePosition, rect: mMainImageRect, cam: GetComponentInParent<Canvas>().worldCamera, localPoint: out localPoint);
+				mCurPos = Rect.PointToNormalized(mMainImageRect.rect, localPoint);
 				// A swipe needs to move 0.3 of the image width. A swipe right shows the previous
 				// picture and a swipe left shows the next. Each swipe changes the page only once,
 				// and the auto timer restarts.
@@ -175,17 +175,17 @@ public class GameEntryBannerController : MonoBehaviour
 
 	private void _RefreshIndicators()
 	{
-		int num = ((mPictureLinks != null) ? mPictureLinks.Length : 0);
-		int num2 = mIndicators.Length;
-		for (int i = 0; i < num; i++)
+		int countPicture = ((mPictureLinks != null) ? mPictureLinks.Length : 0);
+		int countIndicator = mIndicators.Length;
+		for (int i = 0; i < countPicture; i++)
 		{
-			if (i < num2)
+			if (i < countIndicator)
 			{
 				mIndicators[i].gameObject.SetActive(true);
 				mIndicators[i].sprite = ((i == mCurPictureLink) ? mIndicatorActive : mIndicatorDeactive);
 			}
 		}
-		for (int j = num; j < num2; j++)
+		for (int j = countPicture; j < countIndicator; j++)
 		{
 			mIndicators[j].gameObject.SetActive(false);
 		}

@@ -21,7 +21,7 @@ public class InXitoDataProcessStream : ISubStream
     /// </summary>
     public bool Process(out object[] reData, params object[] args)
     {
-        bool res = true;
+        bool handled = true;
 
         InGameMessage inGameMsg = args[0] as InGameMessage;
         IMessageBaseModel model = null;
@@ -74,11 +74,11 @@ public class InXitoDataProcessStream : ISubStream
 
                 break;
             case InGameCommand.GAME_PLAYING:
-                // Despite the variable name, this handles GAME_PLAYING; the real reconnect payload
+                // This handles GAME_PLAYING; the real reconnect payload
                 // arrives under DRAW_CARD below.
-                XiToGamePlaying reconnect = inGameMsg.XiToMessage.XiToPlaying;
-                List<XitoUserInRoomInfo> playersInRoom = new List<XitoUserInRoomInfo>(reconnect.ListPlayerCount);
-                foreach (var player in reconnect.ListPlayerList)
+                XiToGamePlaying gamePlaying = inGameMsg.XiToMessage.XiToPlaying;
+                List<XitoUserInRoomInfo> playersInRoom = new List<XitoUserInRoomInfo>(gamePlaying.ListPlayerCount);
+                foreach (var player in gamePlaying.ListPlayerList)
                 {
                     XitoUserInRoomInfo userInRoomInfo = new XitoUserInRoomInfo()
                     {
@@ -95,12 +95,12 @@ public class InXitoDataProcessStream : ISubStream
 
                 // TimeLimit comes in milliseconds and is turned into whole seconds by integer
                 // division, for example 15500 becomes 15.
-                var gameTimeRemain = reconnect.TimeLimit / 1000;
+                var gameDuration = gamePlaying.TimeLimit / 1000;
                 model = new MsgGamePlaying()
                 {
-                    GameDuration = gameTimeRemain,
-                    GameTimeRemained = gameTimeRemain - reconnect.TimeRemain,
-                    UserGotTurnId = reconnect.CurrentUserId,
+                    GameDuration = gameDuration,
+                    GameTimeRemained = gameDuration - gamePlaying.TimeRemain,
+                    UserGotTurnId = gamePlaying.CurrentUserId,
                     UserInfos = playersInRoom
                 };
 
@@ -133,11 +133,11 @@ public class InXitoDataProcessStream : ISubStream
                     actions.Add((XitoGameAction)action);
                 }
 
-                var gameTimeRemainReal = reconnectReal.TimeLimit / 1000;
+                var gameDurationReal = reconnectReal.TimeLimit / 1000;
                 model = new MsgReconnect()
                 {
-                    GameDuration = gameTimeRemainReal,
-                    GameTimeRemained = gameTimeRemainReal - reconnectReal.TimeRemain,
+                    GameDuration = gameDurationReal,
+                    GameTimeRemained = gameDurationReal - reconnectReal.TimeRemain,
                     UserGotTurnId = reconnectReal.CurrentUserId,
                     UserInfos = realPlayersInRoom,
                     Actions = actions
@@ -152,7 +152,7 @@ public class InXitoDataProcessStream : ISubStream
             default:
                 // Unknown commands still yield a one-element array with a null model; callers must
                 // check the returned flag.
-                res = false;
+                handled = false;
                 break;
         }
 
@@ -161,7 +161,7 @@ public class InXitoDataProcessStream : ISubStream
                 model
         };
 
-        return res;
+        return handled;
     }
 
     /// <summary>
@@ -230,7 +230,7 @@ public class InXitoDataProcessStream : ISubStream
                 {
                     // The action is cast through int, which assumes the proto and app enums share
                     // numeric values.
-                    actions.Add((XitoGameAction)((int)action));
+                    actions.Add((XitoGameAction)action);
                 }
 
                 model = new MsgXitoTurnInfo()
