@@ -100,7 +100,7 @@ public class MaubinhEventProcessor : ISubMessageBroadCaster
             }
             break;
         case (int)InGameCommand.DRAW_CARD:
-            // Sub-command 52 reuses the MsgStart payload, but only its hand is read to refresh the
+            // DRAW_CARD reuses the MsgStart payload, but only its hand is read to refresh the
             // local hand.
             MsgStart refreshHandRes = res.Model as MsgStart;
             messageMgr.BroadcastEvent<IMaubinhGameUpdate>(x => x.OnRefreshHand(refreshHandRes.HandInfo));

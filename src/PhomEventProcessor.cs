@@ -104,7 +104,7 @@ public class PhomEventProcessor : ISubMessageBroadCaster
                                                                        showPhomRes.ListPhom));
 
                 PhomInGameDataModel showPhomData = CoreFramework.Singleton.DefaultInstance<RoomController>.Default.InGameData as PhomInGameDataModel;
-                // ListInfos is only filled by the resync in case 19, so before a resync the melds
+                // ListInfos is only filled by the GAME_PLAYING resync, so before a resync the melds
                 // shown are not cached.
                 if(showPhomData != null && showPhomData.ListInfos != null)
                 {
@@ -156,7 +156,7 @@ public class PhomEventProcessor : ISubMessageBroadCaster
                 dataModel.UserGotTurnId = gamePlayingRes.CurrentUserMoveId;
                 dataModel.RemainCards = gamePlayingRes.RemainCard;
                 // Replaces the whole cached player list, which also drops any melds cached earlier
-                // by case 41.
+                // by HA_PHOM.
                 dataModel.ListInfos = new List<PhomUserInfo>(gamePlayingRes.ListUserInfo);
             }
             break;
