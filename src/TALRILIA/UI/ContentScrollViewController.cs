@@ -115,10 +115,7 @@ namespace TALRILIA.UI
                     _lstSelectIndex = i;
                 }
             }
-            for (int i = listProduct.Count; i < _poolItem.Count; i++)
-            {
-                _poolItem[i].SetActive(false);
-            }
+            HidePoolItemsFrom(listProduct.Count);
         }
 
         public void SetScrollViewContent(List<ShopPaidItemModel> listPaidItem, int curSelectedIndex = -1)
@@ -142,10 +139,7 @@ namespace TALRILIA.UI
                     _lstSelectIndex = i;
                 }
             }
-            for (int i = listPaidItem.Count; i < _poolItem.Count; i++)
-            {
-                _poolItem[i].SetActive(false);
-            }
+            HidePoolItemsFrom(listPaidItem.Count);
         }
 
         public void SetScrollViewContent(List<ShopSubTabItemModel> listSubTabItem)
@@ -166,7 +160,15 @@ namespace TALRILIA.UI
                 var itemController = _poolItem[i].GetComponent<DropDownItemController>();
                 itemController.SetItemContent(listSubTabItem[i], i);
             }
-            for (int i = listSubTabItem.Count; i < _poolItem.Count; i++)
+            HidePoolItemsFrom(listSubTabItem.Count);
+        }
+
+        /// <summary>
+        /// Hides the pooled items past the shown list's count.
+        /// </summary>
+        private void HidePoolItemsFrom(int count)
+        {
+            for (int i = count; i < _poolItem.Count; i++)
             {
                 _poolItem[i].SetActive(false);
             }
