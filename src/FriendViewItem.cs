@@ -70,8 +70,6 @@ public class FriendViewItem : MonoBehaviour {
         _kFriendType = model.FriendType;
         _tab = tab;
         _isOnline = model.IsOnline;
-        // A null or empty avatar link returns early, so a recycled row keeps the previous player's
-        // picture.
         UpdateAvatar(model.LinkAvatar);
         UpdateIconSelect();
         UpdateIconCheck();
@@ -89,13 +87,13 @@ public class FriendViewItem : MonoBehaviour {
 
     private void UpdateAvatar(string linkAvatar)
     {
+        // Resetting to the default first keeps a reused row from showing the old avatar while the
+        // new one loads, or when the new player has none.
+        _ImageAvatar.UpdateDefault();
         if(string.IsNullOrEmpty(linkAvatar))
         {
             return;
         }
-        // Resetting to the default first keeps a reused row from showing the old avatar while the
-        // new one loads.
-        _ImageAvatar.UpdateDefault();
         _ImageAvatar.UpdateAvatar(linkAvatar, true);
     }
 

@@ -49,10 +49,11 @@ public class MailBoxSceneController : BaseSceneControllerV2, IMailBoxInfo, IInga
 
     public void OnGetMailBoxData(MailBoxModel mailBoxModel)
     {
-        // If the server no longer lists the active tab type, the first tab becomes active; this
-        // throws when the list is empty.
+        // If the server no longer lists the active tab type, the first tab becomes active; with no
+        // tab at all there is nothing to show.
         if (IsNeedToResetActiveTab(mailBoxModel))
         {
+            if (mailBoxModel.ListMailTabItem.Count == 0) { LoadingIndicator.Dismiss(); return; }
             //reset type
             mailBoxModel.ActiveType = mailBoxModel.ListMailTabItem[0].TabType;
         }

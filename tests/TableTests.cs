@@ -113,6 +113,15 @@ public class TableTests
                 // An empty seat invites: the players waiting in the lobby are listed, one is picked and invited.
                 a.Tap(Seats + "Seat1");
                 Assert.True(a.RunUntil(() => Shows(a, "FriendItem0 \"Binh"), 10));
+                // The friend tab reuses the rows: a friend's avatar shows, and goes with him when the row shows Binh, who has none.
+                var friend = GameServer.Accounts.Login(com.velretor.nplay.proto.LoginType.GUEST, Guid.NewGuid().ToString("N"), GameServer.Profiles.FreeAvatars[0]);
+                friend.Name = "Cúc";
+                GameServer.Accounts.Named("An").Friends.Add(friend.Id);
+                a.Tap("_ToggleTabFriend");
+                Assert.True(a.RunUntil(() => Shows(a, "FriendItem0 \"Cúc") && Shows(a, "FriendItem0/_ImageAvatar/_image avatar_1"), 10));
+                a.Tap("_ToggleTabLobby");
+                Assert.True(a.RunUntil(() => Shows(a, "FriendItem0 \"Binh"), 10));
+                Assert.False(Shows(a, "avatar_1"));
                 a.Tap("FriendItem0");
                 Assert.True(Shows(a, "_ButtonInvite \"Mời (1/9)\""));
                 a.Tap("_ButtonInvite");

@@ -301,6 +301,7 @@ namespace CoreFramework.Core
         /// </summary>
         void OnSendCustomData()
         {
+            lock (_customData)
             lock (_delayedCustomData) 
             {
                 _customData.AddRange(_delayedCustomData);
